@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class BlockAnimTrigger : MonoBehaviour
+{
+    [SerializeField] GameObject blocks;
+
+    public void DeactivatingBlocks()
+    {
+        blocks.SetActive(false);
+    }
+}

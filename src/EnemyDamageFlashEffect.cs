@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class EnemyDamageFlashEffect : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+}
