@@ -8,7 +8,8 @@ public class DialogCharacter
     public string name;           // персонаж
     public string localizationNameKey; // ключ локализации имени
     public Sprite icon;           // иконка
-    public DialogueSide side;     // сторона
+    public CharacterSide side;    // сторона
+    public enum CharacterSide { Left, Right }
 
     /// <summary>
     /// Falls back to the inspector name when no key is set or no LocalizationManager exists.

@@ -141,7 +141,7 @@ public class LearningSystem : MonoBehaviour
         // Falls back to keyboard icons when no device manager exists.
         DeviceType device = InputDeviceManager.Instance != null
             ? InputDeviceManager.Instance.CurrentDevice
-            : DeviceType.Keyboard;
+            : DeviceType.KeyboardMouse;
 
         Sprite icon = inputIconsData.GetIcon(currentActionName, device);
 

@@ -1,0 +1,7 @@
+/// <summary>
+/// A UI panel that UIManager can close.
+/// </summary>
+public interface IClosable
+{
+    void Close();
+}
