@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// visual scripts would find those members missing in a built game.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         /// <summary>
