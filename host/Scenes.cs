@@ -55,8 +55,8 @@ namespace Host
             var main = new GameObject("Main Camera") { tag = "MainCamera" };
             main.AddComponent<Camera>();
 
+            new GameObject("SaveManager").AddComponent<SaveManager>();
             var managers = new GameObject("Managers");
-            managers.AddComponent<SaveManager>();
             managers.AddComponent<GameInitializer>();
             managers.AddComponent<UIManager>();
 
@@ -87,7 +87,7 @@ namespace Host
             player.AddComponent<Animator>();
             player.AddComponent<SpriteRenderer>();
             player.AddComponent<AudioSource>();
-            var controller = player.AddComponent<Controller>();
+            var controller = player.AddComponent<Controller>().Set("Charlie", new GameObject("Charlie"));
             controller.groundCheck = groundCheck.transform;
             controller.groundLayer = LayerMask.GetMask("Ground");
             controller.inputReader = input;
