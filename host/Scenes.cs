@@ -59,18 +59,91 @@ namespace Host
             var managers = new GameObject("Managers");
             managers.AddComponent<GameInitializer>();
             managers.AddComponent<UIManager>();
+            managers.AddComponent<LocalizationManager>()
+                .Set("russian", ScriptableObject.CreateInstance<LocalizationData>())
+                .Set("english", ScriptableObject.CreateInstance<LocalizationData>());
+            new GameObject("InputDeviceManager").AddComponent<InputDeviceManager>();
+            managers.AddComponent<GamepadVibration>();
+            managers.AddComponent<Hitstop>();
+            managers.AddComponent<MusicManager>();
+            managers.AddComponent<MushroomNetwork>();
+            managers.AddComponent<LevelBossRespawnManager>();
+            managers.AddComponent<SoulOrbEventsManager>().Set("rubAnimObject", new GameObject("RubAltarAnimation"));
+            if (SceneManager.GetActiveScene().name == "Level2") managers.AddComponent<Level2Manager>();
+            else managers.AddComponent<Level1Manager>();
 
             var player = CreatePlayer(new Vector3(0, 0.8f, 0));
             var input = player.GetComponent<InputReader>();
             managers.GetComponent<UIManager>().Set("inputReader", input);
             player.GetComponent<PlayerRespawn>().Set("vcam", vcam);
 
-            var pauseUI = new GameObject("PauseUI");
+            var canvas = new GameObject("Canvas");
+            var pauseUI = canvas.Child("PauseUI");
             var resume = MakeButton("Resume", null);
             resume.transform.SetParent(pauseUI.transform);
             var pause = managers.AddComponent<PauseMenu>().Set("inputReader", input).Set("pauseUI", pauseUI).Set("firstSelectedButton", resume.gameObject);
             resume.onClick.AddListener(pause.Resume);
             pauseUI.SetActive(false);
+
+            var dialoguePanel = canvas.Child("DialoguePanel");
+            dialoguePanel.AddComponent<Panel>().Set("inputReader", input);
+            var dialogue = managers.AddComponent<DialogueManager>()
+                .Set("dialoguePanel", dialoguePanel).Set("inputReader", input)
+                .Set("leftIcon", dialoguePanel.Child("LeftIcon").AddComponent<Image>())
+                .Set("leftName", dialoguePanel.Child("LeftName").AddComponent<TMPro.TextMeshProUGUI>())
+                .Set("rightIcon", dialoguePanel.Child("RightIcon").AddComponent<Image>())
+                .Set("rightName", dialoguePanel.Child("RightName").AddComponent<TMPro.TextMeshProUGUI>())
+                .Set("dialogueText", dialoguePanel.Child("DialogueText").AddComponent<TMPro.TextMeshProUGUI>());
+            dialogue.submitButton = MakeButton("Submit", dialogue.OnInteract);
+            dialogue.submitButton.transform.SetParent(dialoguePanel.transform);
+
+            var travelPanel = canvas.Child("TravelPanel");
+            travelPanel.AddComponent<Panel>().Set("inputReader", input);
+            var travelButton = EngineLoop.Prefab("TravelButton");
+            travelButton.AddComponent<MushroomTravelButton>()
+                .Set("buttonText", travelButton.AddComponent<TMPro.TextMeshProUGUI>())
+                .Set("button", travelButton.AddComponent<Button>())
+                .Set("currentIndicator", travelButton.Child("Current"));
+            managers.AddComponent<MushroomTravelUI>().Set("player", player).Set("panel", travelPanel)
+                .Set("buttonContainer", travelPanel.Child("Buttons").transform)
+                .Set("buttonPrefab", travelButton.GetComponent<MushroomTravelButton>()).Set("inputReader", input);
+
+            var notice = canvas.Child("NoticePanel");
+            managers.AddComponent<NoticeManager>().Set("noticePanel", notice).Set("noticeText", notice.AddComponent<TMPro.TextMeshProUGUI>());
+            var title = canvas.Child("LocationTitle");
+            managers.AddComponent<LocationTitleSystem>().Set("locationTitlePanel", title)
+                .Set("locationNameText", title.Child("Name").AddComponent<TMPro.TextMeshProUGUI>())
+                .Set("locationSubtitleText", title.Child("Subtitle").AddComponent<TMPro.TextMeshProUGUI>())
+                .Set("panelAnimator", title.AddComponent<Animator>());
+            var tip = canvas.Child("LearningPanel");
+            managers.AddComponent<LearningSystem>().Set("learningPanel", tip)
+                .Set("learningText", tip.Child("Text").AddComponent<TMPro.TextMeshProUGUI>())
+                .Set("buttonImage", tip.Child("Icon").AddComponent<Image>())
+                .Set("panelAnimator", tip.AddComponent<Animator>())
+                .Set("inputIconsData", ScriptableObject.CreateInstance<InputIconsData>());
+
+            var coin = EngineLoop.Prefab("LifeCoin");
+            var coinAnimator = coin.AddComponent<Animator>();
+            coinAnimator.AddParameter("cure", AnimatorControllerParameterType.Trigger);
+            coinAnimator.AddParameter("addMaxHealth", AnimatorControllerParameterType.Trigger);
+            coinAnimator.AddParameter("temporary", AnimatorControllerParameterType.Bool);
+            coin.AddComponent<LifeCoinUI>();
+            Wiring.FillPlaceholders(coin);
+            var health = canvas.Child("HealthUI").AddComponent<HealthUI>();
+            health.playerStats = player.GetComponent<PlayerStats>();
+            health.lifeCoinPrefab = coin;
+            health.lifeContainer = health.transform;
+            canvas.Child("ManaBar").AddComponent<ManaBarUI>()
+                .Set("fillImage", canvas.Child("ManaFill").AddComponent<Image>()).Set("playerMana", player.GetComponent<PlayerMana>());
+
+            var inventoryPanel = canvas.Child("InventoryPanel");
+            var slots = new[] { MakeButton("Slot0", null), MakeButton("Slot1", null), MakeButton("Slot2", null) };
+            foreach (var b in slots) b.transform.SetParent(inventoryPanel.transform);
+            var inventoryUI = inventoryPanel.AddComponent<InventoryUI>().Set("inventory", player.GetComponent<NoraInventory>()).Set("slotButtons", slots);
+            var potionBag = canvas.Child("PotionBag").AddComponent<PotionBagUI>();
+            inventoryPanel.SetActive(false);
+            player.GetComponent<Controller>().Set("inventoryPanel", inventoryPanel).Set("inventoryUI", inventoryUI).Set("potionBagUI", potionBag);
+            Wiring.FillPlaceholders(managers);
         }
 
         /// <summary>The player object with the components its scripts need from one another.</summary>
@@ -111,6 +184,8 @@ namespace Host
             player.AddComponent<PlayerHeal>().Set("inputReader", input).Set("playerMana", mana).Set("playerStats", player.GetComponent<PlayerStats>());
             player.AddComponent<PlayerRespawn>();
             player.AddComponent<SniffController>().Set("inputReader", input);
+            player.AddComponent<PlayerSounds>();
+            player.AddComponent<NoraAnimationEvents>().Set("controller", controller);
             Wiring.FillPlaceholders(player);
             return player;
         }
