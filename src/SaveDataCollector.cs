@@ -56,7 +56,7 @@ public static class SaveDataCollector
             }
             
             // Collect picked up shop items
-            data.collectedItemIDs = new System.Collections.Generic.List<string>(noraInventory.collectedItemIDs);
+            data.collectedItemIDs.AddRange(noraInventory.collectedItemIDs);
             Debug.Log($"[SaveDataCollector] Saved {data.collectedItemIDs.Count} collected item IDs");
         }
 
