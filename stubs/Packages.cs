@@ -42,8 +42,16 @@ namespace UnityEngine.UI
     {
         public class ButtonClickedEvent : Events.UnityEvent { }
         public ButtonClickedEvent onClick { get; set; } = new ButtonClickedEvent();
-        /// <summary>Engine side: a click, as the UI would deliver it (only while the button can be clicked).</summary>
-        public void Click() { if (interactable && isActiveAndEnabled) onClick.Invoke(); }
+        /// <summary>
+        /// Engine side: a click, as the UI would deliver it (only while the button can be clicked);
+        /// a listener's exception is logged, as Unity's event system does, and the frame goes on.
+        /// </summary>
+        public void Click()
+        {
+            if (!interactable || !isActiveAndEnabled) return;
+            try { onClick.Invoke(); }
+            catch (Exception e) { Debug.LogException(e); }
+        }
     }
 }
 
