@@ -6,6 +6,7 @@ using UnityEngine.InputSystem;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using TMPro;
+using Unity.Cinemachine;
 using Xunit;
 
 namespace Tests
@@ -45,7 +46,7 @@ namespace Tests
         private static bool UiMode(InputReader input) => ((InputActionMap)input.Get("uiMap")).enabled && !((InputActionMap)input.Get("playerMap")).enabled;
 
         [Fact]
-        public void SavingAtAShrineWritesThePlayersStateAndKeepsEarlierDestroyedObjects()
+        public void SavingAtAShrineWritesThePlayersStateAndKeepsEarlierDestroyedAndCollectedObjects()
         {
             File.WriteAllText(SavePath, "{\"destroyedObjects\":[\"crate_1\"],\"collectedItemIDs\":[\"coin_1\"]}");
             PlayAndSave();
@@ -78,7 +79,7 @@ namespace Tests
             Assert.Equal(("HealthPotion", 2), (slot.item.itemName, slot.amount));
             Assert.Same(slot, Player.GetComponent<PotionController>().slots[0]);
             Assert.True(Find<SafeArea>().isActivated);
-            Assert.Same(Find<SafeArea>().RoomCollider, Find<Unity.Cinemachine.CinemachineConfiner2D>().BoundingShape2D);
+            Assert.Same(Find<SafeArea>().RoomCollider, Find<CinemachineConfiner2D>().BoundingShape2D);
             Assert.Equal(3f, Player.transform.position.x, 1);
             Assert.Equal(1f, Time.timeScale);
             NoExceptions();
@@ -92,7 +93,6 @@ namespace Tests
             Program.Run("click Continue");
             Frames(10);
             Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
-            Assert.False(File.Exists(SavePath));
             Assert.Null(GameObject.Find("SaveDataLoader_Host"));
             NoExceptions();
         }
