@@ -1,0 +1,207 @@
+using Host;
+using UnityEngine;
+using UnityEngine.InputSystem;
+using Xunit;
+
+namespace Tests
+{
+    public class PlayerTests : World
+    {
+        private static GameObject Ground(float x, float y, float width)
+        {
+            var ground = new GameObject("Ground") { layer = LayerMask.NameToLayer("Ground") };
+            ground.transform.position = new Vector3(x, y, 0);
+            ground.AddComponent<BoxCollider2D>().size = new Vector2(width, 1);
+            return ground;
+        }
+
+        /// <summary>Ground at y 0, the player standing on it (as the play scene joins it), 5 max HP.</summary>
+        private static void PlayScene(System.Action more = null, float playerX = 0, float playerY = 0.8f)
+        {
+            Scene(() =>
+            {
+                Ground(0, -0.5f, 200);
+                var player = Scenes.CreatePlayer(new Vector3(playerX, playerY, 0));
+                var controller = player.GetComponent<Controller>();
+                controller.attackHitboxTransform = controller.GetComponent<PlayerCombat>().attackPoint;
+                player.GetComponent<PlayerStats>().Set("maxHealth", 5);
+                more?.Invoke();
+            });
+            Frames(5);
+        }
+
+        private static DamageableObject Enemy(Vector3 position, int health = 3)
+        {
+            var enemy = new GameObject("Enemy") { tag = "Enemy", layer = LayerMask.NameToLayer("Enemy") };
+            enemy.transform.position = position;
+            enemy.AddComponent<BoxCollider2D>().size = new Vector2(1, 1);
+            enemy.AddComponent<SpriteRenderer>();
+            enemy.AddComponent<AudioSource>();
+            var damageable = enemy.AddComponent<DamageableObject>();
+            damageable.maxHealth = health;
+            return damageable;
+        }
+
+        [Fact]
+        public void RunAcceleratesTurnsAndJumpHeightFollowsTheHeldKey()
+        {
+            PlayScene();
+            var rb = Player.GetComponent<Rigidbody2D>();
+            InputSystem.SetKey("d", true);
+            Frames(2);
+            Frames(30);
+            Assert.Equal(8f, rb.linearVelocity.x, 1);
+            InputSystem.SetKey("d", false);
+            Hold("a", 20);
+            Assert.Equal(180f, Player.transform.eulerAngles.y, 1);
+            Frames(30);
+
+            float groundY = Player.transform.position.y;
+            float Peak(int holdFrames)
+            {
+                InputSystem.SetKey("space", true);
+                float top = groundY;
+                for (int i = 0; i < 90; i++)
+                {
+                    if (i == holdFrames) InputSystem.SetKey("space", false);
+                    Frames(1);
+                    top = Mathf.Max(top, Player.transform.position.y);
+                }
+                return top - groundY;
+            }
+            float low = Peak(2), high = Peak(40);
+            Assert.True(low > 0.5f && high > low + 0.4f, $"low {low} high {high}");
+            Assert.Equal(groundY, Player.transform.position.y, 2);
+
+            // a press just before landing is buffered and jumps on touchdown
+            Hold("space", 30);
+            while (Player.GetComponent<Rigidbody2D>().linearVelocity.y >= 0) Frames(1);
+            while (Player.transform.position.y > groundY + 0.6f) Frames(1);
+            Press("space");
+            Frames(10);
+            Assert.True(Player.transform.position.y > groundY + 0.5f);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void PlayerStandingOnAMovingPlatformIsCarriedAlong()
+        {
+            PlayScene(() =>
+            {
+                var platform = Ground(10, 2.5f, 3);
+                var rb = platform.AddComponent<Rigidbody2D>();
+                rb.bodyType = RigidbodyType2D.Kinematic;
+                var end = new GameObject("End");
+                end.transform.position = new Vector3(20, 2.5f, 0);
+                platform.AddComponent<MovingPlatform>().Set("waypoints", new[] { end.transform });
+            }, 10, 3.8f);
+            Frames(60);
+            Assert.True(Player.transform.position.x > 11.5f, $"x {Player.transform.position.x}");
+            Assert.Equal(3.8f, Player.transform.position.y, 1);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void GroundAttacksComboDamageTheEnemyGiveManaAndRecoil()
+        {
+            DamageableObject enemy = null;
+            PlayScene(() => enemy = Enemy(new Vector3(1.5f, 0.5f, 0)));
+            var animator = Player.GetComponent<Animator>();
+            Press("j");
+            Frames(3);
+            Assert.Equal("Attack2", animator.CurrentState);
+            Assert.Equal(2f, enemy.currentHealth);
+            Assert.Equal(5, Player.GetComponent<PlayerMana>().CurrentMana);
+            Assert.True(Player.GetComponent<Rigidbody2D>().linearVelocity.x < 0);
+            Seconds(0.5f);
+            Press("j");
+            Frames(3);
+            Assert.Equal("Attack3", animator.CurrentState);
+            Assert.Equal(1f, enemy.currentHealth);
+            Assert.Equal(10, Player.GetComponent<PlayerMana>().CurrentMana);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void AirAttackWithThePogoHitboxOnAnEnemyBouncesThePlayer()
+        {
+            DamageableObject enemy = null;
+            PlayScene(() => enemy = Enemy(new Vector3(0, 0.5f, 0)), 0, 3.5f);
+            while (Player.transform.position.y > 2.4f) Frames(1);
+            Press("j");
+            Frames(3);
+            Assert.Equal(2f, enemy.currentHealth);
+            Assert.True(Player.GetComponent<Rigidbody2D>().linearVelocity.y > 8f);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void FallingOntoAPogoBouncerWithThePogoHitboxOnLaunchesThePlayer()
+        {
+            PlayScene(() =>
+            {
+                var bouncer = new GameObject("Bouncer");
+                bouncer.transform.position = new Vector3(0, 0.5f, 0);
+                bouncer.AddComponent<PogoBouncer>();
+            }, 0, 4f);
+            while (Player.transform.position.y > 2.6f) Frames(1);
+            Press("j");
+            Frames(20);
+            Assert.True(Player.transform.position.y > 4f, $"y {Player.transform.position.y}");
+            NoExceptions();
+        }
+
+        private static GameObject Breakable(Vector3 position)
+        {
+            var box = new GameObject("Crate") { tag = "RubBreakable" };
+            box.transform.position = position;
+            box.AddComponent<BoxCollider2D>().isTrigger = true;
+            box.AddComponent<DiveBreakable>();
+            return box;
+        }
+
+        [Fact]
+        public void DiveSlamHoversDivesAndHurtsEnemiesAndBreaksCratesWhereItLands()
+        {
+            DamageableObject enemy = null;
+            GameObject crate = null;
+            PlayScene(() => { enemy = Enemy(new Vector3(1.6f, 0.5f, 0)); crate = Breakable(new Vector3(-1f, 0.5f, 0)); });
+            Player.GetComponent<PlayerAbilities>().hasDiveAttack = true;
+            Player.GetComponent<PlayerMana>().AddMana(30);
+            Hold("space", 12);
+            Press("k");
+            float hoverY = Player.transform.position.y;
+            Frames(4);
+            Assert.Equal(hoverY, Player.transform.position.y, 2);
+            Assert.Equal(5, Player.GetComponent<PlayerMana>().CurrentMana);
+            Seconds(0.5f);
+            Assert.Equal(0.8f, Player.transform.position.y, 1);
+            Assert.Equal(1.5f, enemy.currentHealth);
+            Assert.False(crate);
+            Assert.True(Player.GetComponent<PlayerStats>().isInvincible);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void DiveWithoutTheAbilityOrWithoutManaDoesNothing()
+        {
+            PlayScene();
+            var mana = Player.GetComponent<PlayerMana>();
+            mana.AddMana(30);
+            Hold("space", 12);
+            Press("k");
+            Frames(4);
+            Assert.Equal(30, mana.CurrentMana);
+            Assert.Equal(4f, Player.GetComponent<Rigidbody2D>().gravityScale);
+            Seconds(1);
+            Player.GetComponent<PlayerAbilities>().hasDiveAttack = true;
+            mana.SpendMana(10);
+            Hold("space", 12);
+            Press("k");
+            Frames(4);
+            Assert.Equal(20, mana.CurrentMana);
+            Assert.False(Player.GetComponent<RubAttackController>().IsDiveAttacking);
+            NoExceptions();
+        }
+    }
+}
