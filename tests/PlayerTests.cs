@@ -1,6 +1,8 @@
 using Host;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using UnityEngine.UI;
+using Unity.Cinemachine;
 using Xunit;
 
 namespace Tests
@@ -16,7 +18,7 @@ namespace Tests
         }
 
         /// <summary>Ground at y 0, the player standing on it (as the play scene joins it), 5 max HP.</summary>
-        private static void PlayScene(System.Action more = null, float playerX = 0, float playerY = 0.8f)
+        private static void PlayScene(System.Action<GameObject> more = null, float playerX = 0, float playerY = 0.8f)
         {
             Scene(() =>
             {
@@ -25,7 +27,7 @@ namespace Tests
                 var controller = player.GetComponent<Controller>();
                 controller.attackHitboxTransform = controller.GetComponent<PlayerCombat>().attackPoint;
                 player.GetComponent<PlayerStats>().Set("maxHealth", 5);
-                more?.Invoke();
+                more?.Invoke(player);
             });
             Frames(5);
         }
@@ -86,7 +88,7 @@ namespace Tests
         [Fact]
         public void PlayerStandingOnAMovingPlatformIsCarriedAlong()
         {
-            PlayScene(() =>
+            PlayScene(_ =>
             {
                 var platform = Ground(10, 2.5f, 3);
                 var rb = platform.AddComponent<Rigidbody2D>();
@@ -105,7 +107,7 @@ namespace Tests
         public void GroundAttacksComboDamageTheEnemyGiveManaAndRecoil()
         {
             DamageableObject enemy = null;
-            PlayScene(() => enemy = Enemy(new Vector3(1.5f, 0.5f, 0)));
+            PlayScene(_ => enemy = Enemy(new Vector3(1.5f, 0.5f, 0)));
             var animator = Player.GetComponent<Animator>();
             Press("j");
             Frames(3);
@@ -126,7 +128,7 @@ namespace Tests
         public void AirAttackWithThePogoHitboxOnAnEnemyBouncesThePlayer()
         {
             DamageableObject enemy = null;
-            PlayScene(() => enemy = Enemy(new Vector3(0, 0.5f, 0)), 0, 3.5f);
+            PlayScene(_ => enemy = Enemy(new Vector3(0, 0.5f, 0)), 0, 3.5f);
             while (Player.transform.position.y > 2.4f) Frames(1);
             Press("j");
             Frames(3);
@@ -138,7 +140,7 @@ namespace Tests
         [Fact]
         public void FallingOntoAPogoBouncerWithThePogoHitboxOnLaunchesThePlayer()
         {
-            PlayScene(() =>
+            PlayScene(_ =>
             {
                 var bouncer = new GameObject("Bouncer");
                 bouncer.transform.position = new Vector3(0, 0.5f, 0);
@@ -165,7 +167,7 @@ namespace Tests
         {
             DamageableObject enemy = null;
             GameObject crate = null;
-            PlayScene(() => { enemy = Enemy(new Vector3(1.6f, 0.5f, 0)); crate = Breakable(new Vector3(-1f, 0.5f, 0)); });
+            PlayScene(_ => { enemy = Enemy(new Vector3(1.6f, 0.5f, 0)); crate = Breakable(new Vector3(-1f, 0.5f, 0)); });
             Player.GetComponent<PlayerAbilities>().hasDiveAttack = true;
             Player.GetComponent<PlayerMana>().AddMana(30);
             Hold("space", 12);
@@ -202,6 +204,92 @@ namespace Tests
             Assert.Equal(20, mana.CurrentMana);
             Assert.False(Player.GetComponent<RubAttackController>().IsDiveAttacking);
             NoExceptions();
+        }
+
+        private static DamageZone Spikes(Vector3 position, int damage)
+        {
+            var spikes = new GameObject("Spikes");
+            spikes.transform.position = position;
+            spikes.AddComponent<BoxCollider2D>().isTrigger = true;
+            var zone = spikes.AddComponent<DamageZone>();
+            zone.damageAmount = damage;
+            return zone;
+        }
+
+        [Fact]
+        public void HoldingHealTradesManaForHealthAndDamageInterruptsIt()
+        {
+            Image fill = null;
+            PlayScene(player =>
+            {
+                fill = new GameObject("ManaFill").AddComponent<Image>();
+                new GameObject("ManaBar").AddComponent<ManaBarUI>().Set("fillImage", fill).Set("playerMana", player.GetComponent<PlayerMana>());
+            });
+            var stats = Player.GetComponent<PlayerStats>();
+            var mana = Player.GetComponent<PlayerMana>();
+            stats.currentHealth = 2;
+            mana.AddMana(30);
+            InputSystem.SetKey("h", true);
+            Frames(2);
+            Assert.Equal(3, stats.currentHealth);
+            Assert.Equal(20, mana.CurrentMana);
+            Seconds(0.45f);
+            Assert.Equal(4, stats.currentHealth);
+            Assert.Equal(0.1f, fill.fillAmount, 3);
+
+            Spikes(Player.transform.position, 1);
+            Frames(3);
+            Seconds(0.3f);
+            Assert.Equal(3, stats.currentHealth);
+            Assert.Equal(10, mana.CurrentMana);
+            InputSystem.SetKey("h", false);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void DamageTakesTemporaryHealthFirstBlinksRumblesAndDeathHandsInputToTheUI()
+        {
+            var pad = Gamepad.Add("Pad", "Maker");
+            var coin = EngineLoop.Prefab("LifeCoin");
+            coin.AddComponent<Animator>();
+            coin.AddComponent<LifeCoinUI>();
+            Transform container = null;
+            PlayScene(player =>
+            {
+                new GameObject("Rumble").AddComponent<GamepadVibration>();
+                container = new GameObject("Lives").transform;
+                var ui = new GameObject("HealthUI").AddComponent<HealthUI>();
+                ui.playerStats = player.GetComponent<PlayerStats>();
+                ui.lifeCoinPrefab = coin;
+                ui.lifeContainer = container;
+            });
+            var stats = Player.GetComponent<PlayerStats>();
+            stats.AddTemporaryHealth(1);
+            Assert.Equal(6, ActiveCoins(container));
+
+            Spikes(Player.transform.position, 3);
+            Frames(3);
+            Assert.Equal(0, stats.temporaryHealth);
+            Assert.Equal(3, stats.currentHealth);
+            Assert.Equal(3, ActiveCoins(container));
+            Assert.Equal(0.3f, pad.lowFrequencyMotorSpeed, 3);
+            Assert.False(stats.playerSpriteRenderer.enabled);
+
+            Seconds(1.2f);
+            Assert.Equal(0, stats.currentHealth);
+            Assert.True(stats.isDead);
+            Assert.NotNull(GameObject.Find("Charlie"));
+            float x = Player.transform.position.x;
+            Hold("d", 30);
+            Assert.Equal(x, Player.transform.position.x, 2);
+            NoExceptions();
+        }
+
+        private static int ActiveCoins(Transform container)
+        {
+            int n = 0;
+            foreach (Transform t in container) if (t.gameObject.activeSelf) n++;
+            return n;
         }
     }
 }
