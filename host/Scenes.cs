@@ -105,6 +105,7 @@ namespace Host
             weapon.layer = LayerMask.NameToLayer("PlayerWeapon");
             combat.playerWeapon = weapon;
             combat.attackPoint = weapon.transform;
+            controller.attackHitboxTransform = weapon.transform;
             combat.attackHitbox = Hitbox(player, "AttackHitbox", new Vector3(0.9f, 0, 0), new Vector2(1.2f, 1f), false);
             combat.airAttackHitBox = Hitbox(player, "AirAttackHitbox", new Vector3(0.9f, 0, 0), new Vector2(1.2f, 1f), false);
             combat.pogoHitbox = Hitbox(player, "PogoHitbox", new Vector3(0, -1.1f, 0), new Vector2(1f, 0.8f), true);

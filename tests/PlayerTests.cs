@@ -20,16 +20,22 @@ namespace Tests
         /// <summary>Ground at y 0, the player standing on it (as the play scene joins it), 5 max HP.</summary>
         private static void PlayScene(System.Action<GameObject> more = null, float playerX = 0, float playerY = 0.8f)
         {
+            PlayerRespawn.hasCheckpoint = false;
             Scene(() =>
             {
                 Ground(0, -0.5f, 200);
                 var player = Scenes.CreatePlayer(new Vector3(playerX, playerY, 0));
-                var controller = player.GetComponent<Controller>();
-                controller.attackHitboxTransform = controller.GetComponent<PlayerCombat>().attackPoint;
                 player.GetComponent<PlayerStats>().Set("maxHealth", 5);
                 more?.Invoke(player);
             });
             Frames(5);
+        }
+
+        /// <summary>Steps frames until the condition holds (at most 5 s).</summary>
+        private static void Until(System.Func<bool> condition)
+        {
+            for (int i = 0; i < 300 && !condition(); i++) Frames(1);
+            Assert.True(condition());
         }
 
         private static DamageableObject Enemy(Vector3 position, int health = 3)
@@ -77,8 +83,7 @@ namespace Tests
 
             // a press just before landing is buffered and jumps on touchdown
             Hold("space", 30);
-            while (Player.GetComponent<Rigidbody2D>().linearVelocity.y >= 0) Frames(1);
-            while (Player.transform.position.y > groundY + 0.6f) Frames(1);
+            Until(() => rb.linearVelocity.y < 0 && Player.transform.position.y < groundY + 0.6f);
             Press("space");
             Frames(10);
             Assert.True(Player.transform.position.y > groundY + 0.5f);
@@ -129,7 +134,7 @@ namespace Tests
         {
             DamageableObject enemy = null;
             PlayScene(_ => enemy = Enemy(new Vector3(0, 0.5f, 0)), 0, 3.5f);
-            while (Player.transform.position.y > 2.4f) Frames(1);
+            Until(() => Player.transform.position.y < 2.4f);
             Press("j");
             Frames(3);
             Assert.Equal(2f, enemy.currentHealth);
@@ -146,7 +151,7 @@ namespace Tests
                 bouncer.transform.position = new Vector3(0, 0.5f, 0);
                 bouncer.AddComponent<PogoBouncer>();
             }, 0, 4f);
-            while (Player.transform.position.y > 2.6f) Frames(1);
+            Until(() => Player.transform.position.y < 2.6f);
             Press("j");
             Frames(20);
             Assert.True(Player.transform.position.y > 4f, $"y {Player.transform.position.y}");
@@ -254,8 +259,11 @@ namespace Tests
             coin.AddComponent<Animator>();
             coin.AddComponent<LifeCoinUI>();
             Transform container = null;
+            GameObject spirit = null;
             PlayScene(player =>
             {
+                spirit = new GameObject("Spirit");
+                spirit.AddComponent<FirstSpiritGiftEvents>().Set("playerHealth", player.GetComponent<PlayerStats>());
                 new GameObject("Rumble").AddComponent<GamepadVibration>();
                 container = new GameObject("Lives").transform;
                 var ui = new GameObject("HealthUI").AddComponent<HealthUI>();
@@ -264,10 +272,12 @@ namespace Tests
                 ui.lifeContainer = container;
             });
             var stats = Player.GetComponent<PlayerStats>();
+            spirit.SendMessage("AddMaxHealth");
             stats.AddTemporaryHealth(1);
-            Assert.Equal(6, ActiveCoins(container));
+            Assert.Equal(6, stats.currentHealth);
+            Assert.Equal(7, ActiveCoins(container));
 
-            Spikes(Player.transform.position, 3);
+            Spikes(Player.transform.position, 4);
             Frames(3);
             Assert.Equal(0, stats.temporaryHealth);
             Assert.Equal(3, stats.currentHealth);
@@ -290,6 +300,147 @@ namespace Tests
             int n = 0;
             foreach (Transform t in container) if (t.gameObject.activeSelf) n++;
             return n;
+        }
+
+        private static GameObject Tagged(string name, string tag, Vector3 position)
+        {
+            var go = new GameObject(name) { tag = tag };
+            go.transform.position = position;
+            return go;
+        }
+
+        [Fact]
+        public void RespawnEventsReturnThePlayerToTheCheckpointHealedWithEnemiesBackAndCoinsGone()
+        {
+            GameObject enemy = null, coin = null;
+            RespawnTrigger trigger = null;
+            PlayScene(player =>
+            {
+                var checkpoint = new GameObject("Checkpoint");
+                checkpoint.transform.position = new Vector3(3, 0.8f, 0);
+                checkpoint.AddComponent<BoxCollider2D>().isTrigger = true;
+                checkpoint.AddComponent<Checkpoint>();
+                new GameObject("Level1Manager").AddComponent<Level1Manager>();
+                new GameObject("Bosses").AddComponent<LevelBossRespawnManager>();
+                enemy = new GameObject("Enemy");
+                enemy.transform.position = new Vector3(8, 0.5f, 0);
+                enemy.AddComponent<EnemyRespawn>();
+                coin = Tagged("Coin", "coin", new Vector3(5, 0.3f, 0));
+                var charlie = GameObject.Find("Charlie");
+                player.GetComponent<PlayerRespawn>().Set("Charlie", charlie);
+                trigger = new GameObject("Savior").AddComponent<RespawnTrigger>()
+                    .Set("playerSprite", player.GetComponent<SpriteRenderer>())
+                    .Set("playerCol", player.GetComponent<Collider2D>())
+                    .Set("respawn", player.GetComponent<PlayerRespawn>());
+            });
+            Hold("d", 60);
+            Assert.True(Player.transform.position.x > 6);
+            enemy.transform.position = new Vector3(12, 0.5f, 0);
+            enemy.SetActive(false);
+            var stats = Player.GetComponent<PlayerStats>();
+            stats.Damage(5);
+            Seconds(1);
+
+            trigger.gameObject.SendMessage("LetSphereInvinsible");
+            Assert.False(Player.GetComponent<SpriteRenderer>().enabled);
+            trigger.gameObject.SendMessage("RespawnPlayer");
+            Frames(2);
+            Assert.Equal(3f, Player.transform.position.x, 1);
+            Assert.Equal(5, stats.currentHealth);
+            Assert.True(Player.GetComponent<SpriteRenderer>().enabled);
+            Assert.True(enemy.activeSelf);
+            Assert.Equal(8f, enemy.transform.position.x);
+            Assert.False(coin);
+            Hold("d", 20);
+            Assert.True(Player.transform.position.x > 4);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void ShrineInteractHealsSetsCheckpointAndRoomDepositsSoulsAndSaves()
+        {
+            GameObject bridge = null, door = null, rubAnim = null, coin = null;
+            BoxCollider2D room = null;
+            PlayScene(player =>
+            {
+                new GameObject("SaveManager").AddComponent<SaveManager>();
+                var cam = new GameObject("PlayerCamera") { tag = "PlayerCamera" };
+                cam.AddComponent<CinemachineCamera>();
+                cam.AddComponent<CinemachineConfiner2D>();
+                var level = new GameObject("Level1Manager").AddComponent<Level1Manager>();
+                coin = Tagged("Coin", "coin", new Vector3(-5, 0.3f, 0));
+                bridge = new GameObject("Bridge");
+                door = new GameObject("Door");
+                rubAnim = new GameObject("RubAltar");
+                new GameObject("Altar").AddComponent<SoulOrbEventsManager>()
+                    .Set("rubAnimObject", rubAnim)
+                    .Set("soulEvents", new System.Collections.Generic.List<SoulEvent>
+                    {
+                        new SoulEvent { eventName = "Bridge", threshold = 10, eventObject = bridge },
+                        new SoulEvent { eventName = "Door", threshold = 100, eventObject = door },
+                    });
+                room = new GameObject("Room").AddComponent<BoxCollider2D>();
+                room.isTrigger = true;
+                room.transform.position = new Vector3(0, 50, 0);
+                var shrine = new GameObject("Shrine");
+                shrine.transform.position = new Vector3(3, 0.8f, 0);
+                shrine.AddComponent<BoxCollider2D>().isTrigger = true;
+                var savePoint = shrine.Child("SavePoint", new Vector3(0.5f, 0, 0));
+                shrine.AddComponent<SafeArea>()
+                    .Set("inputReader", player.GetComponent<InputReader>())
+                    .Set("levelManager", level)
+                    .Set("savePoint", savePoint.transform)
+                    .Set("roomCollider", room)
+                    .Set("playerStats", player.GetComponent<PlayerStats>());
+                var inventory = player.GetComponent<NoraInventory>();
+                inventory.totalSoulCounter = 15;
+                inventory.rubOrb = 1;
+            });
+            var stats = Player.GetComponent<PlayerStats>();
+            stats.currentHealth = 2;
+            Hold("d", 24);
+            Frames(10);
+            Press("e");
+            Assert.Equal(5, stats.currentHealth);
+            Assert.Equal(3.5f, PlayerRespawn.lastCheckPointPosition.x, 2);
+            Assert.Same(room, Find<CinemachineConfiner2D>().BoundingShape2D);
+            Assert.True(bridge.activeSelf);
+            Assert.False(door.activeSelf);
+            Assert.True(rubAnim.activeSelf);
+            Assert.Equal(0, Player.GetComponent<NoraInventory>().totalSoulCounter);
+            Frames(1);
+            Assert.False(coin);
+            var save = JsonUtility.FromJson<SaveData>(System.IO.File.ReadAllText(System.IO.Path.Combine(DataPath, "savegame.json")));
+            Assert.Equal("checkpoint_1", save.lastCheckpointID);
+            Assert.Equal(5, save.currentHealth);
+            Assert.Equal(0, save.totalSouls);
+            Assert.Contains("Bridge", save.triggeredSoulEvents);
+            Assert.Contains("Rub Orb Event", save.triggeredSoulEvents);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void ABulletKnocksThePlayerAwayAndLocksMovementBriefly()
+        {
+            PlayScene(player =>
+            {
+                player.GetComponent<Knockback>().Set("takeDamageEff", player.AddComponent<NoraAnimationEvents>());
+                var bullet = new GameObject("Bullet");
+                bullet.transform.position = new Vector3(-4, 0.8f, 0);
+                bullet.AddComponent<CircleCollider2D>().isTrigger = true;
+                bullet.AddComponent<Bullet>();
+            });
+            InputSystem.SetKey("a", true);
+            var rb = Player.GetComponent<Rigidbody2D>();
+            Until(() => Player.GetComponent<PlayerStats>().currentHealth < 5);
+            Frames(1);
+            Assert.True(rb.linearVelocity.x > 0 && rb.linearVelocity.y > 0, $"v {rb.linearVelocity}");
+            Assert.False(Player.GetComponent<Controller>().canMove);
+            Seconds(0.3f);
+            Assert.True(Player.GetComponent<Controller>().canMove);
+            Assert.True(rb.linearVelocity.x < 0);
+            InputSystem.SetKey("a", false);
+            NoExceptions();
         }
     }
 }
