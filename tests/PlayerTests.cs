@@ -51,18 +51,21 @@ namespace Tests
         }
 
         [Fact]
-        public void RunAcceleratesTurnsAndJumpHeightFollowsTheHeldKey()
+        public void RunTurnsTheSwingDashesAndJumpsGoHigherTheLongerTheKeyIsHeld()
         {
             PlayScene();
             var rb = Player.GetComponent<Rigidbody2D>();
             InputSystem.SetKey("d", true);
-            Frames(2);
-            Frames(30);
+            Frames(32);
             Assert.Equal(8f, rb.linearVelocity.x, 1);
             InputSystem.SetKey("d", false);
             Hold("a", 20);
             Assert.Equal(180f, Player.transform.eulerAngles.y, 1);
             Frames(30);
+            float x = Player.transform.position.x;
+            Press("j"); // a swing dashes the way the player faces
+            Frames(10);
+            Assert.Equal(x - 0.4f, Player.transform.position.x, 1);
 
             float groundY = Player.transform.position.y;
             float Peak(int holdFrames)
