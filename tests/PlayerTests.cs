@@ -250,7 +250,6 @@ namespace Tests
             Seconds(0.3f);
             Assert.Equal(3, stats.currentHealth);
             Assert.Equal(10, mana.CurrentMana);
-            InputSystem.SetKey("h", false);
             NoExceptions();
         }
 
@@ -416,6 +415,7 @@ namespace Tests
             var save = JsonUtility.FromJson<SaveData>(System.IO.File.ReadAllText(System.IO.Path.Combine(DataPath, "savegame.json")));
             Assert.Equal("checkpoint_1", save.lastCheckpointID);
             Assert.Equal(5, save.currentHealth);
+            Assert.Equal(3.5f, save.checkpointX, 2);
             Assert.Equal(0, save.totalSouls);
             Assert.Contains("Bridge", save.triggeredSoulEvents);
             Assert.Contains("Rub Orb Event", save.triggeredSoulEvents);
@@ -442,7 +442,6 @@ namespace Tests
             Seconds(0.3f);
             Assert.True(Player.GetComponent<Controller>().canMove);
             Assert.True(rb.linearVelocity.x < 0);
-            InputSystem.SetKey("a", false);
             NoExceptions();
         }
     }
