@@ -160,7 +160,8 @@ namespace Host
             player.AddComponent<Animator>();
             player.AddComponent<SpriteRenderer>();
             player.AddComponent<AudioSource>();
-            var controller = player.AddComponent<Controller>().Set("Charlie", new GameObject("Charlie"));
+            var charlie = new GameObject("Charlie");
+            var controller = player.AddComponent<Controller>().Set("Charlie", charlie);
             controller.groundCheck = groundCheck.transform;
             controller.groundLayer = LayerMask.GetMask("Ground");
             controller.inputReader = input;
@@ -186,7 +187,9 @@ namespace Host
             player.AddComponent<PlayerRespawn>();
             player.AddComponent<SniffController>().Set("inputReader", input);
             player.AddComponent<PlayerSounds>();
-            player.AddComponent<NoraAnimationEvents>().Set("controller", controller);
+            var noraEvents = player.AddComponent<NoraAnimationEvents>().Set("controller", controller);
+            player.GetComponent<Knockback>().Set("takeDamageEff", noraEvents);
+            player.GetComponent<PlayerRespawn>().Set("Charlie", charlie);
             Wiring.FillPlaceholders(player);
             return player;
         }
