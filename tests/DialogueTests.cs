@@ -1,0 +1,159 @@
+using System.IO;
+using Host;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Tests
+{
+    public class DialogueTests : World
+    {
+        // ---------- scene parts ----------
+
+        private static GameObject Ground()
+        {
+            var ground = new GameObject("Ground") { layer = LayerMask.NameToLayer("Ground") };
+            ground.transform.position = new Vector3(0, -0.5f, 0);
+            ground.AddComponent<BoxCollider2D>().size = new Vector2(400, 1);
+            new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
+            return ground;
+        }
+
+        private static LocalizationData Language(params string[] keyValues)
+        {
+            var data = ScriptableObject.CreateInstance<LocalizationData>();
+            var entries = new LocalizationData.LocalizedEntry[keyValues.Length / 2];
+            for (int i = 0; i < entries.Length; i++)
+                entries[i] = new LocalizationData.LocalizedEntry { key = keyValues[2 * i], value = keyValues[2 * i + 1] };
+            data.categories = new[] { new LocalizationData.LocalizationCategory { categoryName = "Main", entries = entries } };
+            return data;
+        }
+
+        private static LocalizationManager Localization()
+        {
+            var ru = Language("NAME_NORA", "Нора", "NAME_CHARLIE", "Чарли", "L0", "Привет", "L1", "Кто ты?",
+                "L2", "Я Чарли", "HINT", "Прыгай", "TITLE", "Лес", "SUB", "Тихий", "TIP", "Нажми", "NODE", "Гриб");
+            var en = Language("NAME_NORA", "Nora", "NAME_CHARLIE", "Charlie", "L0", "Hello", "L1", "Who are you?",
+                "L2", "I am Charlie", "HINT", "Jump", "TITLE", "Forest", "SUB", "Quiet", "TIP", "Press", "NODE", "Mushroom");
+            return new GameObject("Localization").AddComponent<LocalizationManager>().Set("russian", ru).Set("english", en);
+        }
+
+        private static TMP_Text Text(GameObject parent, string name) => parent.Child(name).AddComponent<TextMeshProUGUI>();
+
+        /// <summary>The dialogue canvas: panel with portraits, names, text and the submit button bound to OnInteract.</summary>
+        private static DialogueManager DialogueUI(InputReader input)
+        {
+            var canvas = new GameObject("DialogueCanvas");
+            var panel = canvas.Child("DialoguePanel");
+            panel.AddComponent<Panel>().Set("inputReader", input);
+            var submit = panel.Child("Submit").AddComponent<Button>();
+            var manager = canvas.AddComponent<DialogueManager>()
+                .Set("dialoguePanel", panel)
+                .Set("leftIcon", panel.Child("LeftIcon").AddComponent<Image>())
+                .Set("leftName", Text(panel, "LeftName"))
+                .Set("rightIcon", panel.Child("RightIcon").AddComponent<Image>())
+                .Set("rightName", Text(panel, "RightName"))
+                .Set("dialogueText", Text(panel, "DialogueText"))
+                .Set("inputReader", input)
+                .Set("submitButton", submit);
+            submit.onClick.AddListener(manager.OnInteract);
+            return manager;
+        }
+
+        private static DialogueLine Line(string name, string nameKey, DialogCharacter.CharacterSide side, string key) =>
+            new DialogueLine { character = new DialogCharacter { name = name, localizationNameKey = nameKey, icon = new Sprite { name = name }, side = side }, line = key, localizationKey = key };
+
+        private static Dialogue NpcDialogue(params GameObject[] companions)
+        {
+            var d = new Dialogue { type = DialogueType.NPC, linesPerSession = 2, companionsToShow = companions };
+            d.dialogueLines.Add(Line("Nora", "NAME_NORA", DialogCharacter.CharacterSide.Left, "L0"));
+            d.dialogueLines.Add(Line("Charlie", "NAME_CHARLIE", DialogCharacter.CharacterSide.Right, "L1"));
+            d.dialogueLines.Add(Line("Charlie", "NAME_CHARLIE", DialogCharacter.CharacterSide.Right, "L2"));
+            return d;
+        }
+
+        private static DialogTrigger NpcTrigger(string id, Dialogue dialogue, InputReader input, TriggerMode mode, Vector3 at)
+        {
+            var go = new GameObject("NPC_" + id);
+            go.transform.position = at;
+            var box = go.AddComponent<BoxCollider2D>();
+            box.size = new Vector2(3, 3);
+            box.isTrigger = true;
+            go.AddComponent<AudioSource>();
+            var trigger = go.AddComponent<DialogTrigger>().Set("triggerID", id).Set("dialogue", dialogue)
+                .Set("inputReader", input).Set("triggerMode", mode).Set("triggerOnce", false);
+            Wiring.FillPlaceholders(go);
+            return trigger;
+        }
+
+        private static GameObject Companion()
+        {
+            var companion = new GameObject("Companion");
+            var anim = companion.AddComponent<Animator>();
+            anim.AddState("idle");
+            anim.AddState("apear");
+            anim.AddState("disappear");
+            companion.SetActive(false);
+            return companion;
+        }
+
+        private static TMP_Text Shown(string name) => GameObject.Find(name).GetComponent<TMP_Text>();
+        private static GameObject DialoguePanel => Find<DialogueManager>().Get("dialoguePanel") as GameObject;
+        private static void Submit() => Find<DialogueManager>().submitButton.Click();
+
+        // ---------- 1. NPC dialogue ----------
+
+        [Fact]
+        public void InteractKeyStartsDialogueTypesLinesAdvancesBySessionsAndSavesProgress()
+        {
+            GameObject companion = null;
+            DialogTrigger trigger = null;
+            Scene(() =>
+            {
+                Ground();
+                new GameObject("SaveManager").AddComponent<SaveManager>();
+                Localization();
+                var player = Scenes.CreatePlayer(new Vector3(0, 0.8f, 0));
+                var input = player.GetComponent<InputReader>();
+                DialogueUI(input);
+                companion = Companion();
+                new GameObject("Companions").AddComponent<DialogueCompanions>();
+                trigger = NpcTrigger("npc_charlie", NpcDialogue(companion), input, TriggerMode.Manual, new Vector3(1, 0.8f, 0));
+            });
+            Frames(3);
+            Press("f");
+            Assert.True(DialoguePanel.activeSelf);
+            Assert.Equal("Нора", Shown("LeftName").text);
+            Assert.Equal("", Shown("RightName").text);
+            Assert.True(companion.activeSelf);
+            Assert.Equal("apear", companion.GetComponent<Animator>().CurrentState);
+            Assert.NotEqual("Привет", Shown("DialogueText").text);
+            Assert.StartsWith(Shown("DialogueText").text, "Привет");
+
+            Submit();                                   // finishes typing
+            Assert.Equal("Привет", Shown("DialogueText").text);
+            Submit();                                   // next line
+            Seconds(1);
+            Assert.Equal("Кто ты?", Shown("DialogueText").text);
+            Assert.Equal("Чарли", Shown("RightName").text);
+            float x = Player.transform.position.x;
+            Hold("d", 10);                              // the panel holds UI input
+            Assert.Equal(x, Player.transform.position.x, 2);
+
+            Submit();                                   // session of 2 lines ends
+            Frames(1);
+            Assert.False(DialoguePanel.activeSelf);
+            Assert.Equal("disappear", companion.GetComponent<Animator>().CurrentState);
+            var save = JsonUtility.FromJson<SaveData>(File.ReadAllText(Path.Combine(DataPath, "savegame.json")));
+            Assert.Equal("npc_charlie", save.dialogueStates[0].triggerID);
+            Assert.Equal(2, save.dialogueStates[0].currentIndex);
+            Assert.Same(trigger, DialogueRegistry.GetTriggerByID("npc_charlie"));
+
+            Press("f");                                 // resumes at the saved line
+            Seconds(1);
+            Assert.Equal("Я Чарли", Shown("DialogueText").text);
+            NoExceptions();
+        }
+    }
+}
