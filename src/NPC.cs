@@ -24,7 +24,7 @@ public class NPC : MonoBehaviour
 
     public void Interact()
     {
-        if (dialogueData == null || !isDialogueActive || !playerReady)
+        if (dialogueData == null || !playerReady)
         {
             return;
         }

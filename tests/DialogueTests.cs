@@ -155,5 +155,181 @@ namespace Tests
             Assert.Equal("Я Чарли", Shown("DialogueText").text);
             NoExceptions();
         }
+
+        // ---------- 2. Hints ----------
+
+        private static Dialogue Hint() => new Dialogue
+        {
+            type = DialogueType.Hint, lockPlayer = true, hintDuration = 1f,
+            dialogueLines = { Line("", "", DialogCharacter.CharacterSide.Left, "HINT") },
+        };
+
+        [Fact]
+        public void HintShowsItsFirstLineLocksThePlayerAndClosesAfterItsDuration()
+        {
+            Scene(() =>
+            {
+                Ground();
+                Localization();
+                var input = Scenes.CreatePlayer(new Vector3(-5, 0.8f, 0)).GetComponent<InputReader>();
+                DialogueUI(input);
+                NpcTrigger("hint_jump", Hint(), input, TriggerMode.OnEnter, new Vector3(-4, 0.8f, 0));
+            });
+            Frames(3);                                  // the player lands inside the hint's trigger
+            Assert.True(DialoguePanel.activeSelf);
+            Assert.Equal("Прыгай", Shown("DialogueText").text);
+            float x = Player.transform.position.x;
+            Hold("d", 10);
+            Assert.Equal(x, Player.transform.position.x, 2);
+
+            Seconds(1);
+            Assert.False(DialoguePanel.activeSelf);
+            Hold("d", 10);
+            Assert.True(Player.transform.position.x > x + 0.1f);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void HintWhileADialogueRunsIsIgnored()
+        {
+            DialogTrigger hint = null;
+            Scene(() =>
+            {
+                Ground();
+                Localization();
+                var input = Scenes.CreatePlayer(new Vector3(0, 0.8f, 0)).GetComponent<InputReader>();
+                DialogueUI(input);
+                NpcTrigger("npc", NpcDialogue(), input, TriggerMode.OnEnable, new Vector3(20, 0.8f, 0));
+                hint = NpcTrigger("hint", Hint(), input, TriggerMode.Manual, new Vector3(20, 0.8f, 0));
+            });
+            Submit();
+            hint.LetsTalk();
+            Frames(2);
+            Assert.Equal("Привет", Shown("DialogueText").text);
+            Assert.Equal("Нора", Shown("LeftName").text);
+            NoExceptions();
+        }
+
+        // ---------- 3. Typewriter NPC ----------
+
+        [Fact]
+        public void NpcInteractButtonTypesItsLinesAdvancesAndCloses()
+        {
+            GameObject panel = null;
+            TMP_Text text = null, nameText = null;
+            Button talk = null;
+            Scene(() =>
+            {
+                Ground();
+                Scenes.CreatePlayer(new Vector3(0, 0.8f, 0));
+                var data = ScriptableObject.CreateInstance<NPCDialogue>();
+                data.npcName = "Telmeza";
+                data.dialogueLines = new[] { "Hi there", "Bye" };
+                data.autoPtogressLines = new bool[0];
+                panel = new GameObject("NpcPanel");
+                text = Text(panel, "Text");
+                nameText = Text(panel, "Name");
+                var go = new GameObject("Telmeza");
+                go.transform.position = new Vector3(1, 0.8f, 0);
+                var box = go.AddComponent<BoxCollider2D>();
+                box.size = new Vector2(3, 3);
+                box.isTrigger = true;
+                var npc = go.AddComponent<NPC>();
+                npc.dialogueData = data;
+                npc.dialoguePanel = panel;
+                npc.dialogueText = text;
+                npc.nameText = nameText;
+                talk = Scenes.MakeButton("Talk", npc.Interact);
+                panel.SetActive(false);
+            });
+            Frames(3);
+            talk.Click();
+            Frames(3);
+            Assert.True(panel.activeSelf);
+            Assert.Equal("Telmeza", nameText.text);
+            Assert.StartsWith(text.text, "Hi there");
+            Assert.NotEqual("Hi there", text.text);
+            talk.Click();
+            Assert.Equal("Hi there", text.text);
+            talk.Click();
+            Seconds(1);
+            Assert.Equal("Bye", text.text);
+            talk.Click();
+            Assert.False(panel.activeSelf);
+            NoExceptions();
+        }
+
+        // ---------- 4. Signs ----------
+
+        [Fact]
+        public void SignShowsItsPromptAndTheInteractKeyShowsItsMessageUntilThePlayerLeaves()
+        {
+            GameObject prompt = null, message = null, sign = null;
+            Scene(() =>
+            {
+                Ground();
+                var input = Scenes.CreatePlayer(new Vector3(-5, 0.8f, 0)).GetComponent<InputReader>();
+                sign = new GameObject("Sign");
+                sign.transform.position = new Vector3(0, 0.8f, 0);
+                var box = sign.AddComponent<BoxCollider2D>();
+                box.size = new Vector2(2, 3);
+                box.isTrigger = true;
+                sign.AddComponent<AudioSource>();
+                sign.Child("Glow").AddComponent<ParticleSystem>();
+                prompt = sign.Child("Prompt");
+                message = sign.Child("Message");
+                sign.AddComponent<MessageInteractable>().Set("messagePanel", message);
+                sign.AddComponent<InteractionTrigger>().Set("inputReader", input).Set("button", prompt);
+                Wiring.FillPlaceholders(sign);
+            });
+            Frames(3);
+            Assert.False(prompt.activeSelf);
+            Hold("d", 30);
+            Assert.True(prompt.activeSelf);
+            Assert.False(message.activeSelf);
+            Press("f");
+            Assert.True(message.activeSelf);
+            Assert.Single(sign.GetComponent<AudioSource>().played);
+            Frames(1);
+            Assert.True(prompt == null);                // the prompt is gone after the first read
+            Player.transform.position = new Vector3(-8, 0.8f, 0);
+            Frames(3);
+            Assert.False(message.activeSelf);
+            NoExceptions();
+        }
+
+        // ---------- 5. Notices ----------
+
+        [Fact]
+        public void NoticeTriggerShowsItsNoticeWhichHidesAfterItsDelayOrByHide()
+        {
+            GameObject panel = null, first = null, second = null;
+            Button close = null;
+            Scene(() =>
+            {
+                panel = new GameObject("NoticePanel");
+                var manager = new GameObject("Notices").AddComponent<NoticeManager>()
+                    .Set("noticePanel", panel).Set("noticeText", Text(panel, "NoticeText")).Set("autoHideDuration", 2f);
+                close = Scenes.MakeButton("Close", manager.Hide);
+                close.transform.SetParent(panel.transform);
+                first = new GameObject("Notice1");
+                first.AddComponent<NoticeTrigger>().Set("noticeText", "Door opened");
+                second = new GameObject("Notice2");
+                second.AddComponent<NoticeTrigger>().Set("noticeText", "Bridge lowered");
+            });
+            first.SendMessage("TriggerNotice");
+            Assert.True(panel.activeSelf);
+            Assert.Equal("Door opened", Shown("NoticeText").text);
+            Seconds(2.1f);
+            Assert.False(panel.activeSelf);
+
+            second.SendMessage("TriggerNotice");
+            Assert.Equal("Bridge lowered", Shown("NoticeText").text);
+            close.Click();
+            Assert.False(panel.activeSelf);
+            first.SendMessage("TriggerNotice");      // shown only once
+            Assert.False(panel.activeSelf);
+            NoExceptions();
+        }
     }
 }
