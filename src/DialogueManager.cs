@@ -402,10 +402,10 @@ public class DialogueManager : MonoBehaviour
         {
             // обновляем имя и текст
             ShowCharacter(allLines[currentLineIndex - 1]);
+            currentFullLine = allLines[currentLineIndex - 1].GetLocalizedLine();
         }
 
-        // currentFullLine still holds the text fetched in the previous language, so only the name
-        // is refreshed here; this also cuts any typing in progress short.
+        // This also cuts any typing in progress short.
         dialogueText.text = currentFullLine;
     }
 }

@@ -331,5 +331,136 @@ namespace Tests
             Assert.False(panel.activeSelf);
             NoExceptions();
         }
+
+        // ---------- 6. Localization ----------
+
+        private static GameObject MushroomTravel(GameObject player, InputReader input)
+        {
+            new GameObject("MushroomNetwork").AddComponent<MushroomNetwork>();
+            var canvas = new GameObject("TravelCanvas");
+            var panel = canvas.Child("TravelPanel");
+            var container = panel.Child("Buttons");
+            var prefab = EngineLoop.Prefab("TravelButton");
+            var label = Text(prefab, "Label");
+            prefab.AddComponent<MushroomTravelButton>().Set("buttonText", label).Set("button", prefab.AddComponent<Button>());
+            canvas.AddComponent<MushroomTravelUI>().Set("player", player).Set("panel", panel).Set("buttonContainer", container.transform)
+                .Set("buttonPrefab", prefab.GetComponent<MushroomTravelButton>()).Set("inputReader", input);
+            var node = new GameObject("Node");
+            node.transform.position = player.transform.position;
+            var box = node.AddComponent<BoxCollider2D>();
+            box.size = new Vector2(3, 3);
+            box.isTrigger = true;
+            node.AddComponent<MushroomNode>().Set("nodeNameKey", "NODE").Set("inputReader", input).Set("mushroomLight", node.Child("Light"));
+            return container;
+        }
+
+        [Fact]
+        public void LanguageButtonsSwitchTheDialogueAndLabelsOnScreenAndTheChoiceIsReadBackAtStart()
+        {
+            Button en = null;
+            GameObject travelButtons = null;
+            DialogTrigger trigger = null;
+            Scene(() =>
+            {
+                Ground();
+                Localization();
+                var player = Scenes.CreatePlayer(new Vector3(0, 0.8f, 0));
+                var input = player.GetComponent<InputReader>();
+                DialogueUI(input);
+                travelButtons = MushroomTravel(player, input);
+                trigger = NpcTrigger("npc", NpcDialogue(), input, TriggerMode.Manual, new Vector3(0, 0.8f, 0));
+                en = Scenes.MakeButton("EN", null);
+                new GameObject("LanguageSwitcher").AddComponent<LanguageSwitcher>()
+                    .Set("ruButton", Scenes.MakeButton("RU", null)).Set("enButton", en);
+            });
+            Frames(3);
+            Press("e");                                 // opens the travel menu of the node
+            var label = travelButtons.GetComponentInChildren<TMP_Text>();
+            Assert.Equal("Гриб", label.text);
+            trigger.SendMessage("LetsTalk");
+            Submit();
+            Assert.Equal("Привет", Shown("DialogueText").text);
+
+            en.Click();
+            Assert.Equal("Nora", Shown("LeftName").text);
+            Assert.Equal("Hello", Shown("DialogueText").text);
+            Assert.Equal("Mushroom", label.text);
+            Assert.Equal("EN", PlayerPrefs.GetString("Language"));
+
+            Scene(() =>
+            {
+                Ground();
+                Localization();
+                var input = Scenes.CreatePlayer(new Vector3(0, 0.8f, 0)).GetComponent<InputReader>();
+                DialogueUI(input);
+                NpcTrigger("npc", NpcDialogue(), input, TriggerMode.OnEnable, new Vector3(0, 0.8f, 0));
+            }, "Again");
+            Frames(1);
+            Assert.Equal("Nora", Shown("LeftName").text);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void EmptyOrMissingLocalizationKeysFallBack()
+        {
+            Scene(() =>
+            {
+                Ground();
+                Localization();
+                var input = Scenes.CreatePlayer(new Vector3(0, 0.8f, 0)).GetComponent<InputReader>();
+                DialogueUI(input);
+                var d = new Dialogue();
+                d.dialogueLines.Add(Line("Old Frog", "", DialogCharacter.CharacterSide.Left, "NO_SUCH_KEY"));
+                d.dialogueLines.Add(new DialogueLine { character = d.dialogueLines[0].character, line = "Croak" });
+                NpcTrigger("frog", d, input, TriggerMode.OnEnable, new Vector3(0, 0.8f, 0));
+            });
+            Submit();
+            Assert.Equal("Old Frog", Shown("LeftName").text);
+            Assert.Equal("NO_SUCH_KEY", Shown("DialogueText").text);
+            Submit();
+            Submit();
+            Assert.Equal("Croak", Shown("DialogueText").text);
+            NoExceptions();
+        }
+
+        // ---------- 7. Location titles ----------
+
+        [Fact]
+        public void EnteringALocationShowsItsLocalizedTitleThatHidesAfterItsDuration()
+        {
+            GameObject panel = null;
+            Scene(() =>
+            {
+                Ground();
+                Localization();
+                Scenes.CreatePlayer(new Vector3(-3, 0.8f, 0));
+                var canvas = new GameObject("TitleCanvas");
+                panel = canvas.Child("TitlePanel");
+                var anim = canvas.AddComponent<Animator>();
+                anim.AddState("idle");
+                anim.AddState("title_appear");
+                anim.AddState("title_disappear");
+                canvas.AddComponent<LocationTitleSystem>().Set("locationTitlePanel", panel).Set("locationNameText", Text(panel, "Title"))
+                    .Set("locationSubtitleText", Text(panel, "Subtitle")).Set("panelAnimator", anim).Set("displayDuration", 2f);
+                var zone = new GameObject("ForestEntrance");
+                var box = zone.AddComponent<BoxCollider2D>();
+                box.size = new Vector2(1, 4);
+                box.isTrigger = true;
+                zone.AddComponent<LocationTitleTrigger>().Set("locationNameKey", "TITLE").Set("locationSubtitleKey", "SUB");
+            });
+            Frames(3);
+            Assert.False(panel.activeSelf);
+            Hold("d", 30);
+            Assert.True(panel.activeSelf);
+            Assert.Equal("Лес", Shown("Title").text);
+            Assert.Equal("Тихий", Shown("Subtitle").text);
+            var titleAnimator = Find<LocationTitleSystem>().GetComponent<Animator>();
+            Assert.Equal("title_appear", titleAnimator.CurrentState);
+            Seconds(2);
+            Assert.Equal("title_disappear", titleAnimator.CurrentState);
+            titleAnimator.gameObject.SendMessage("DisableLocationTitlePanel");   // the disappear clip's event
+            Assert.False(panel.activeSelf);
+            NoExceptions();
+        }
     }
 }
