@@ -52,6 +52,7 @@ namespace UnityEngine
                 var copy = (Object)Activator.CreateInstance(original.GetType(), true);
                 Cloner.CopyFields(original, copy, null);
                 copy.name = original.name + "(Clone)";
+                if (copy is ScriptableObject) { EngineLoop.Send(copy, "Awake", null); EngineLoop.Send(copy, "OnEnable", null); }
                 return copy;
             }
             var map = new Dictionary<Object, Object>();

@@ -2,6 +2,7 @@ using System.IO;
 using Host;
 using TMPro;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using Xunit;
 
@@ -460,6 +461,164 @@ namespace Tests
             Assert.Equal("title_disappear", titleAnimator.CurrentState);
             titleAnimator.gameObject.SendMessage("DisableLocationTitlePanel");   // the disappear clip's event
             Assert.False(panel.activeSelf);
+            NoExceptions();
+        }
+
+        // ---------- 8. Tips ----------
+
+        private static readonly Sprite KeyIcon = new Sprite { name = "key" }, XboxIcon = new Sprite { name = "xbox" }, PsIcon = new Sprite { name = "ps" };
+
+        private static InputIconsData Icons(string action)
+        {
+            var data = ScriptableObject.CreateInstance<InputIconsData>();
+            data.actionMappings = new[] { new ActionIconMapping { actionName = action, keyboardMouseIcon = KeyIcon, xboxIcon = XboxIcon, playStationIcon = PsIcon } };
+            return Object.Instantiate(data);            // an asset gets OnEnable with its data in place
+        }
+
+        private static GameObject Zone(string name, float x)
+        {
+            var zone = new GameObject(name);
+            zone.transform.position = new Vector3(x, 0.8f, 0);
+            var box = zone.AddComponent<BoxCollider2D>();
+            box.size = new Vector2(1, 3);
+            box.isTrigger = true;
+            return zone;
+        }
+
+        [Fact]
+        public void TipZonesShowTheirLocalizedTipWithTheDeviceIconOrAFixedSpriteAndHideOnExit()
+        {
+            var pauseSprite = new Sprite { name = "pause" };
+            Image icon = null;
+            Scene(() =>
+            {
+                Ground();
+                Localization();
+                Scenes.CreatePlayer(new Vector3(-8, 0.8f, 0));
+                new GameObject("InputDeviceManager").AddComponent<InputDeviceManager>();
+                var canvas = new GameObject("TipCanvas");
+                var panel = canvas.Child("TipPanel");
+                var anim = canvas.AddComponent<Animator>();
+                anim.AddState("idle");
+                anim.AddState("tip_appear");
+                anim.AddState("tip_disappear");
+                icon = panel.Child("Icon").AddComponent<Image>();
+                canvas.AddComponent<LearningSystem>().Set("learningPanel", panel).Set("learningText", Text(panel, "TipText"))
+                    .Set("buttonImage", icon).Set("panelAnimator", anim).Set("inputIconsData", Icons("Jump"));
+                Zone("JumpTip", 0).AddComponent<TipsTrigger>().Set("tipLocalizationKey", "TIP").Set("actionName", "Jump");
+                Zone("PauseTip", 5).AddComponent<TipsTrigger>().Set("tipLocalizationKey", "TIP")
+                    .Set("staticButtonSprite", pauseSprite).Set("useStaticSprite", true);
+            });
+            Frames(3);
+            var tipAnimator = Find<LearningSystem>().GetComponent<Animator>();
+            Player.transform.position = new Vector3(0, 0.8f, 0);
+            Frames(2);
+            Assert.True(GameObject.Find("TipPanel").activeSelf);
+            Assert.Equal("Нажми", Shown("TipText").text);
+            Assert.Same(KeyIcon, icon.sprite);
+            Assert.Equal("tip_appear", tipAnimator.CurrentState);
+
+            Player.transform.position = new Vector3(-8, 0.8f, 0);
+            Frames(2);
+            Assert.Equal("tip_disappear", tipAnimator.CurrentState);
+
+            Player.transform.position = new Vector3(5, 0.8f, 0);
+            Frames(2);
+            Assert.Equal("tip_appear", tipAnimator.CurrentState);
+            Assert.Same(pauseSprite, icon.sprite);
+            NoExceptions();
+        }
+
+        // ---------- 9. Input devices ----------
+
+        private const string MenuActions = @"{ ""name"": ""Menu"", ""maps"": [ { ""name"": ""UI"",
+            ""actions"": [ { ""name"": ""Submit"", ""type"": ""Button"" } ],
+            ""bindings"": [ { ""path"": ""<Keyboard>/enter"", ""action"": ""Submit"" }, { ""path"": ""<Gamepad>/buttonSouth"", ""action"": ""Submit"" } ] } ] }";
+
+        [Fact]
+        public void TheDeviceUsedSwapsTheIconsAndHoldingTheActionFillsTheHoldButton()
+        {
+            SpriteRenderer worldIcon = null;
+            Image uiIcon = null, fill = null;
+            Scene(() =>
+            {
+                new GameObject("InputDeviceManager").AddComponent<InputDeviceManager>();
+                var submit = UnityEngine.InputSystem.InputActionAsset.FromJson(MenuActions).FindActionMap("UI").FindAction("Submit");
+                var icons = Icons("Submit");
+                var world = new GameObject("WorldIcon");
+                worldIcon = world.AddComponent<SpriteRenderer>();
+                world.AddComponent<InputIcon>().Set("iconsData", icons).Set("actionName", "Submit");
+                var ui = new GameObject("UiIcon");
+                uiIcon = ui.AddComponent<Image>();
+                ui.AddComponent<InputIconUpdater>().Set("iconsData", icons).Set("actionName", "Submit");
+                var hold = new GameObject("HoldToSkip").AddComponent<HoldButton>();
+                hold.interactAction = UnityEngine.InputSystem.InputActionReference.Create(submit);
+                hold.fillImage = fill = hold.gameObject.Child("Fill").AddComponent<Image>();
+            });
+            Frames(2);
+            Assert.Same(KeyIcon, worldIcon.sprite);
+            Assert.Same(KeyIcon, uiIcon.sprite);
+            Assert.Equal(0f, fill.fillAmount);
+
+            UnityEngine.InputSystem.Gamepad.Add("DualSense Wireless Controller", "Sony Interactive Entertainment");
+            InputSystem.SetKey("<Gamepad>/buttonSouth", true);
+            Frames(15);
+            Assert.Equal(DeviceType.PlayStation, InputDeviceManager.Instance.CurrentDevice);
+            Assert.Same(PsIcon, worldIcon.sprite);
+            Assert.Same(PsIcon, uiIcon.sprite);
+            Assert.InRange(fill.fillAmount, 0.4f, 0.6f);
+            InputSystem.SetKey("<Gamepad>/buttonSouth", false);
+            Frames(30);
+            Assert.Equal(0f, fill.fillAmount);
+
+            UnityEngine.InputSystem.Gamepad.Add("Xbox Wireless Controller", "Microsoft");
+            Press("<Gamepad>/buttonSouth");
+            Assert.Same(XboxIcon, uiIcon.sprite);
+            Press("enter");
+            Assert.Same(KeyIcon, worldIcon.sprite);
+            Assert.Equal(DeviceType.KeyboardMouse, InputDeviceManager.Instance.CurrentDevice);
+            NoExceptions();
+        }
+
+        // ---------- 10. Title screen ----------
+
+        [Fact]
+        public void FirstPressOnTheTitleStartsTheIntroOncePlaysItsEffectAndShowsSkipAfterItsDelay()
+        {
+            GameObject title = null, pressAny = null, skip = null;
+            Scene(() =>
+            {
+                new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
+                title = new GameObject("TitleArt");
+                var anim = title.AddComponent<Animator>();
+                anim.AddParameter("Start", AnimatorControllerParameterType.Trigger);
+                anim.AddState("idle");
+                anim.AddState("intro", 5f);
+                anim.AddTransition("idle", "Start", "intro");
+                pressAny = new GameObject("PressAnyButton");
+                skip = Scenes.MakeButton("Skip", null).gameObject;
+                var starter = new GameObject("Starter");
+                starter.AddComponent<AudioSource>();
+                starter.AddComponent<DeviceDetectionStarter>().Set("targetObject", title).Set("pressAnyButtonUI", pressAny)
+                    .Set("skipButton", skip).Set("skipButtonDelay", 2f);
+                Wiring.FillPlaceholders(starter);
+            });
+            Frames(2);
+            Assert.False(skip.activeSelf);
+            var effect = (ParticleSystem)Find<DeviceDetectionStarter>().Get("pressEff");
+            Press("a");
+            Frames(1);
+            Assert.Equal("intro", title.GetComponent<Animator>().CurrentState);
+            Assert.False(pressAny.activeSelf);
+            Assert.Equal(1, effect.playCount);
+            Assert.Single(Find<DeviceDetectionStarter>().GetComponent<AudioSource>().played);
+            Press("<Mouse>/leftButton");
+            Assert.Equal(1, effect.playCount);
+            Seconds(1);
+            Assert.False(skip.activeSelf);
+            Seconds(1.1f);
+            Assert.True(skip.activeSelf);
+            Assert.Same(skip, UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject);
             NoExceptions();
         }
     }
