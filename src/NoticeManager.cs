@@ -35,13 +35,14 @@ public class NoticeManager : MonoBehaviour
         }
     }
 
-    public void Show(string text)
+    public void Show(string text, NoticeTrigger trigger = null)
     {
         // Hiding first lets the prior trigger receive OnNoticeClosed.
         if (noticePanel.activeSelf)
         {
             Hide();
         }
+        currentTrigger = trigger;
         
         if (noticeText != null)
             noticeText.text = text;
@@ -69,7 +70,6 @@ public class NoticeManager : MonoBehaviour
             autoHideCoroutine = null;
         }
         
-        // currentTrigger is never assigned here, so this call currently has no target.
         currentTrigger?.OnNoticeClosed();
         currentTrigger = null;
     }

@@ -28,7 +28,7 @@ public class NoticeTrigger : MonoBehaviour
             return;
         }
 
-        NoticeManager.Instance.Show(noticeText);
+        NoticeManager.Instance.Show(noticeText, this);
         alreadyShown = true;
     }
 

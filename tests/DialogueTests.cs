@@ -126,6 +126,7 @@ namespace Tests
             Press("f");
             Assert.True(DialoguePanel.activeSelf);
             Assert.Equal("Нора", Shown("LeftName").text);
+            Assert.Equal("Nora", GameObject.Find("LeftIcon").GetComponent<Image>().sprite.name);
             Assert.Equal("", Shown("RightName").text);
             Assert.True(companion.activeSelf);
             Assert.Equal("apear", companion.GetComponent<Animator>().CurrentState);
@@ -316,19 +317,20 @@ namespace Tests
                 first = new GameObject("Notice1");
                 first.AddComponent<NoticeTrigger>().Set("noticeText", "Door opened");
                 second = new GameObject("Notice2");
-                second.AddComponent<NoticeTrigger>().Set("noticeText", "Bridge lowered");
+                second.AddComponent<NoticeTrigger>().Set("noticeText", "Bridge lowered").Set("showOnEnable", false);
             });
-            first.SendMessage("TriggerNotice");
+            first.SendMessage("TriggerNotice");         // as an animation event or UnityEvent calls it
             Assert.True(panel.activeSelf);
             Assert.Equal("Door opened", Shown("NoticeText").text);
             Seconds(2.1f);
             Assert.False(panel.activeSelf);
+            Assert.False(first.activeSelf);             // a showOnEnable trigger is switched off once closed
 
             second.SendMessage("TriggerNotice");
             Assert.Equal("Bridge lowered", Shown("NoticeText").text);
             close.Click();
             Assert.False(panel.activeSelf);
-            first.SendMessage("TriggerNotice");      // shown only once
+            second.SendMessage("TriggerNotice");        // shown only once
             Assert.False(panel.activeSelf);
             NoExceptions();
         }
@@ -526,6 +528,25 @@ namespace Tests
             Frames(2);
             Assert.Equal("tip_appear", tipAnimator.CurrentState);
             Assert.Same(pauseSprite, icon.sprite);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void ParomTipShowsAndHidesOnItsEvents()
+        {
+            Animator tip = null;
+            Scene(() =>
+            {
+                var go = new GameObject("ParomTip");
+                tip = go.AddComponent<Animator>();
+                tip.AddParameter("state", AnimatorControllerParameterType.Int);
+                go.AddComponent<TipManagerParom>();
+            });
+            Frames(1);
+            TipManagerParom.displayTipParomEvent?.Invoke();
+            Assert.Equal(1, tip.GetInteger("state"));
+            TipManagerParom.disableTipParomEvent?.Invoke();
+            Assert.Equal(0, tip.GetInteger("state"));
             NoExceptions();
         }
 
