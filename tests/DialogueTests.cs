@@ -121,6 +121,11 @@ namespace Tests
                 companion = Companion();
                 new GameObject("Companions").AddComponent<DialogueCompanions>();
                 trigger = NpcTrigger("npc_charlie", NpcDialogue(companion), input, TriggerMode.Manual, new Vector3(1, 0.8f, 0));
+                var charlie = trigger.gameObject.Child("Charlie");
+                var anim = trigger.gameObject.AddComponent<Animator>();
+                anim.AddParameter("disappear", AnimatorControllerParameterType.Trigger);
+                trigger.gameObject.AddComponent<CharlieFirstInterraction>().Set("charlie", charlie)
+                    .Set("playerMana", player.GetComponent<PlayerMana>()).Set("anim", anim);
             });
             Frames(3);
             Press("f");
@@ -151,10 +156,13 @@ namespace Tests
             Assert.Equal("npc_charlie", save.dialogueStates[0].triggerID);
             Assert.Equal(2, save.dialogueStates[0].currentIndex);
             Assert.Same(trigger, DialogueRegistry.GetTriggerByID("npc_charlie"));
+            Assert.Equal(0, Player.GetComponent<PlayerMana>().CurrentMana);
 
-            Press("f");                                 // resumes at the saved line
+            Press("f");                                 // resumes at the saved line, the last one
             Seconds(1);
             Assert.Equal("Я Чарли", Shown("DialogueText").text);
+            var mana = Player.GetComponent<PlayerMana>();
+            Assert.Equal(mana.MaxMana, mana.CurrentMana);   // Charlie's last line fills the mana
             NoExceptions();
         }
 
