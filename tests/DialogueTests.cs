@@ -572,7 +572,7 @@ namespace Tests
             Scene(() =>
             {
                 new GameObject("InputDeviceManager").AddComponent<InputDeviceManager>();
-                var submit = UnityEngine.InputSystem.InputActionAsset.FromJson(MenuActions).FindActionMap("UI").FindAction("Submit");
+                var submit = InputActionAsset.FromJson(MenuActions).FindActionMap("UI").FindAction("Submit");
                 var icons = Icons("Submit");
                 var world = new GameObject("WorldIcon");
                 worldIcon = world.AddComponent<SpriteRenderer>();
@@ -581,7 +581,7 @@ namespace Tests
                 uiIcon = ui.AddComponent<Image>();
                 ui.AddComponent<InputIconUpdater>().Set("iconsData", icons).Set("actionName", "Submit");
                 var hold = new GameObject("HoldToSkip").AddComponent<HoldButton>();
-                hold.interactAction = UnityEngine.InputSystem.InputActionReference.Create(submit);
+                hold.interactAction = InputActionReference.Create(submit);
                 hold.fillImage = fill = hold.gameObject.Child("Fill").AddComponent<Image>();
             });
             Frames(2);
@@ -589,7 +589,7 @@ namespace Tests
             Assert.Same(KeyIcon, uiIcon.sprite);
             Assert.Equal(0f, fill.fillAmount);
 
-            UnityEngine.InputSystem.Gamepad.Add("DualSense Wireless Controller", "Sony Interactive Entertainment");
+            Gamepad.Add("DualSense Wireless Controller", "Sony Interactive Entertainment");
             InputSystem.SetKey("<Gamepad>/buttonSouth", true);
             Frames(15);
             Assert.Equal(DeviceType.PlayStation, InputDeviceManager.Instance.CurrentDevice);
@@ -600,7 +600,7 @@ namespace Tests
             Frames(30);
             Assert.Equal(0f, fill.fillAmount);
 
-            UnityEngine.InputSystem.Gamepad.Add("Xbox Wireless Controller", "Microsoft");
+            Gamepad.Add("Xbox Wireless Controller", "Microsoft");
             Press("<Gamepad>/buttonSouth");
             Assert.Same(XboxIcon, uiIcon.sprite);
             Press("enter");
