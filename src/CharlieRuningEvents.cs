@@ -93,7 +93,7 @@ public class CharlieRuningEvents : MonoBehaviour
     {
         if (panelAnimation != null)
         {
-            panelAnimation.SetActive(true);
+            panelAnimation.SetActive(false);
         }
         else
         {
