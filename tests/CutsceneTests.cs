@@ -98,6 +98,103 @@ namespace Tests
             NoExceptions();
         }
 
+        [Fact]
+        public void CatMeetingStopsThePlayerThenGivesControlBackAndSavesTheEvent()
+        {
+            GameObject meeting = null, cat = null, comment = null;
+            Scene(() =>
+            {
+                Play(out var input, out _);
+                Trigger("StopZone", Vector2.zero).AddComponent<StopMove>().Set("inputReader", input);
+                meeting = new GameObject("CatFirstMeet");
+                cat = meeting.Child("Cat");
+                cat.AddComponent<AudioSource>();
+                cat.AddComponent<EventStateSaver>().Set("eventID", "cat_first_meet");
+                comment = new GameObject("CharlieReact");
+                cat.AddComponent<CatJumpEvents>().Set("catFirstMeetEvent", meeting).Set("inputReader", input).Set("charlieReact", comment);
+                Wiring.FillPlaceholders(cat);
+            });
+            Frames(3);
+            float x = Player.transform.position.x;
+            Hold("d", 20);
+            Assert.Equal(x, Player.transform.position.x, 2);
+
+            foreach (var e in new[] { "PlayMeawSound", "HairBurst", "CharlieComment", "ReturnControlToPlayer" }) cat.SendMessage(e);
+            Assert.Single(cat.GetComponent<AudioSource>().played);
+            Assert.Equal(1, ((ParticleSystem)cat.GetComponent<CatJumpEvents>().Get("hair")).playCount);
+            Assert.True(comment.activeSelf);
+            Hold("d", 20);
+            Assert.True(Player.transform.position.x > x + 1f);
+            cat.SendMessage("DisableFirsrMeetEvent");
+            Assert.False(meeting.activeSelf);
+            Find<SaveManager>().SaveGame();
+            Assert.Contains("cat_first_meet", Saved().triggeredEvents);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void ShapelessFirstAppearanceTakesTheCameraAndEndsWithEnemiesAndControlBack()
+        {
+            GameObject shapeless = null, block = null, anim = null, spirit1 = null, spirit2 = null, flying = null, gambler = null, intro = null, dark = null, floor = null;
+            CinemachineCamera playerCam = null, eventCam = null;
+            Collider2D startZone = null;
+            Scene(() =>
+            {
+                Play(out var input, out playerCam);
+                eventCam = new GameObject("EventCamera").AddComponent<CinemachineCamera>();
+                shapeless = new GameObject("Shapeless"); block = new GameObject("Block");
+                Trigger("ShapelessZone", new Vector2(0, 0)).AddComponent<ShaplessTrigger>().Set("shapeless", shapeless).Set("block", block);
+                anim = new GameObject("ShapelessAnim");
+                spirit1 = new GameObject("Spirit1"); spirit2 = new GameObject("Spirit2");
+                flying = new GameObject("Flying"); gambler = new GameObject("Gambler");
+                var zone = Trigger("AppearZone", new Vector2(0, 0));
+                startZone = zone.GetComponent<Collider2D>();
+                zone.AddComponent<ShapeLessFirstAppear>().Set("inputReader", input).Set("playerCamera", playerCam).Set("eventCamera", eventCam)
+                    .Set("flyong", flying).Set("gambler", gambler).Set("shapeLessAnim", anim);
+                anim.AddComponent<EventStateSaver>().Set("eventID", "shapeless_first");
+                anim.AddComponent<ShapelessAnimEvents>().Set("inputReader", input).Set("charlieComment", new GameObject("Comment")).Set("playerCamera", playerCam)
+                    .Set("eventCamera", eventCam).Set("littleSpirit1", spirit1).Set("littleSpirit2", spirit2).Set("flyong", flying).Set("gambler", gambler)
+                    .Set("shapeLessAnim", anim).Set("coll2D", startZone);
+                intro = shapeless.Child("Intro");
+                dark = new GameObject("Dark"); floor = new GameObject("Floor");
+                var cloud = new GameObject("Cloud").AddComponent<Animator>();
+                cloud.AddParameter("toBlack", AnimatorControllerParameterType.Trigger);
+                cloud.AddState("white"); cloud.AddState("black"); cloud.AddTransition(null, "toBlack", "black");
+                intro.AddComponent<ShaplessIntroAnimEvents>().Set("clouds", new[] { cloud.gameObject }).Set("dark", dark).Set("floor", floor);
+                Wiring.FillPlaceholders(anim); Wiring.FillPlaceholders(intro);
+            });
+            Frames(3);
+            Assert.True(shapeless.activeSelf);
+            Assert.True(block.activeSelf);
+            Assert.True(anim.activeSelf);
+            Assert.Equal(20, (int)eventCam.Priority);
+            Assert.False(flying.activeSelf);
+            float x = Player.transform.position.x;
+            Hold("d", 20);
+            Assert.Equal(x, Player.transform.position.x, 2);
+
+            foreach (var e in new[] { "PlayGrin", "PlayDark", "PlayCloud", "DisableFloor" }) intro.SendMessage(e);
+            Frames(1);
+            Assert.True(dark.activeSelf);
+            Assert.False(floor.activeSelf);
+            Assert.Equal("black", GameObject.Find("Cloud").GetComponent<Animator>().CurrentState);
+            intro.SendMessage("DeactivateShapless");
+            Assert.False(intro.activeSelf);
+
+            foreach (var e in new[] { "playGrinSound", "PlayEff", "PlayExtraEff", "CharlieCom", "RemoveSpirit", "StopEff", "ActivateEnemies", "ReturnControlToPlayer" }) anim.SendMessage(e);
+            Assert.False(spirit1.activeSelf || spirit2.activeSelf);
+            Assert.True(flying.activeSelf && gambler.activeSelf);
+            Assert.Same(playerCam, CinemachineCamera.Live);
+            Hold("d", 20);
+            Assert.True(Player.transform.position.x > x + 1f);
+            anim.SendMessage("EndEvent");
+            Assert.False(anim.activeSelf);
+            Assert.False(startZone.enabled);
+            Find<SaveManager>().SaveGame();
+            Assert.Contains("shapeless_first", Saved().triggeredEvents);
+            NoExceptions();
+        }
+
         // ---- scene parts ----
 
         /// <summary>Ground, the player, a player camera at priority 10, a save manager and a dialogue manager.</summary>
