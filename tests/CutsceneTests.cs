@@ -195,6 +195,67 @@ namespace Tests
             NoExceptions();
         }
 
+        [Fact]
+        public void TelmezaEventSpawnsTheShapelessWhoseEventsTurnSpiritsIntoEnemiesAndGiveTheViewBack()
+        {
+            GameObject shapeless = null, blocks = null, spirit = null, telmeza = null;
+            CinemachineCamera playerCam = null, eventCam = null;
+            Level2.Enemies.EnemyChaseTelmeza chaser = null;
+            Scene(() =>
+            {
+                Play(out var input, out playerCam);
+                eventCam = new GameObject("EventCamera").AddComponent<CinemachineCamera>();
+                shapeless = new GameObject("Shapeless"); blocks = new GameObject("Blocks");
+                telmeza = new GameObject("Telmeza");
+                telmeza.transform.position = new Vector3(1, 0, 0);
+                var dialog = telmeza.AddComponent<DialogTrigger>().Set("dialogue", Lines(1)).Set("triggerMode", TriggerMode.OnEnter).Set("inputReader", input);
+                var zone = Trigger("TelmezaZone", Vector2.zero);
+                var controller = zone.AddComponent<TelmezaEventController>().Set("playerCamera", playerCam).Set("eventCamera", eventCam)
+                    .Set("telmezaDialog", dialog).Set("shapelessObject", shapeless).Set("blocks", blocks);
+                zone.AddComponent<TelmezaTrigger>().Set("eventController", controller);
+                var talkZone = telmeza.AddComponent<BoxCollider2D>();
+                talkZone.size = new Vector2(4, 4); talkZone.isTrigger = true;
+                spirit = new GameObject("PeacefulSpirit");
+                var exit = new GameObject("Exit"); exit.transform.position = new Vector3(-10, 0, 0);
+                var point = new GameObject("SpawnPoint"); point.transform.position = new Vector3(5, 0, 0);
+                chaser = new GameObject("Chaser").AddComponent<Level2.Enemies.EnemyChaseTelmeza>().Set("exitPoint", exit.transform);
+                shapeless.AddComponent<ShapelessAnimEventsLvl2>().Set("inputReader", input).Set("playerCamera", playerCam).Set("eventCamera", eventCam)
+                    .Set("blocks", blocks).Set("peacefulSpirits", new[] { spirit }).Set("enemyPrefabs", new[] { EngineLoop.Prefab("SpiritEnemy") })
+                    .Set("enemySpawnPoints", new[] { point.transform }).Set("telmeza", telmeza.transform).Set("telmezaExitPoint", exit.transform)
+                    .Set("chasingEnemy", chaser);
+                Wiring.FillPlaceholders(shapeless);
+            });
+            Frames(3);
+            Assert.Equal(20, (int)eventCam.Priority);
+            Assert.Same(eventCam, CinemachineCamera.Live);
+            Assert.False(shapeless.activeSelf);
+            var submit = Find<DialogueManager>().submitButton;
+            submit.Click(); Frames(1); submit.Click(); Frames(2);
+            Assert.True(shapeless.activeSelf);
+            Assert.True(blocks.activeSelf);
+            Assert.False(chaser.gameObject.activeSelf);
+
+            foreach (var e in new[] { "StopPlayerMovement", "ReplaceSpiritsWithEnemies", "StartChasingTelmeza", "TelmezaRun" }) shapeless.SendMessage(e);
+            Frames(1);
+            Assert.True(spirit == null);
+            Assert.Equal(new Vector3(5, 0, 0), GameObject.Find("SpiritEnemy(Clone)").transform.position);
+            Assert.True(chaser.gameObject.activeSelf);
+            float x = Player.transform.position.x;
+            Hold("d", 20);
+            Assert.Equal(x, Player.transform.position.x, 2);
+            Assert.True(chaser.transform.position.x < -1f);
+            Seconds(3);
+            Assert.False(telmeza.activeSelf);
+            Assert.False(chaser.gameObject.activeSelf);
+
+            foreach (var e in new[] { "SwitchToPlayerCamera", "DisableBlocks", "ResumePlayerMovement", "StopShapelessEffect" }) shapeless.SendMessage(e);
+            Assert.Same(playerCam, CinemachineCamera.Live);
+            Assert.False(blocks.activeSelf);
+            Hold("d", 20);
+            Assert.True(Player.transform.position.x > x + 1f);
+            NoExceptions();
+        }
+
         // ---- scene parts ----
 
         /// <summary>Ground, the player, a player camera at priority 10, a save manager and a dialogue manager.</summary>
