@@ -256,6 +256,161 @@ namespace Tests
             NoExceptions();
         }
 
+        [Fact]
+        public void SunsetPassAwayAndTheOrbsEndWithTheMusicFadedAndTheMainMenuLoaded()
+        {
+            GameObject sunset = null, passAway = null, goldOrb = null, orbsEvents = null, orb = null, calm = null, space1 = null, flash = null;
+            Animator nora = null;
+            AudioSource music = null;
+            Scene(() =>
+            {
+                nora = new GameObject("Nora").AddComponent<Animator>();
+                nora.AddParameter("passAway", AnimatorControllerParameterType.Trigger);
+                nora.AddState("idle"); nora.AddState("passAway"); nora.AddTransition(null, "passAway", "passAway");
+                sunset = new GameObject("Sunset");
+                sunset.AddComponent<SunSetEvent>().Set("Nora", nora);
+                goldOrb = new GameObject("GoldOrb");
+                var orbAnim = goldOrb.AddComponent<Animator>(); orbAnim.AddState("idle"); orbAnim.AddState("appear");
+                passAway = new GameObject("PassAway");
+                passAway.AddComponent<PassAwayAnimEvents>().Set("goldOrb", goldOrb);
+                orb = Orb("SelfMoveOrb"); calm = Orb("CalmOrb");
+                space1 = new GameObject("Space1"); flash = new GameObject("Flash");
+                music = new GameObject("Music").AddComponent<AudioSource>();
+                music.clip = new AudioClip { length = 100 }; music.volume = 0.8f; music.Play();
+                orbsEvents = new GameObject("OrbsEvents");
+                orbsEvents.AddComponent<OrbsAnimEvents>().Set("selfMoveOrbs", new[] { orb }).Set("calmOrbs", new[] { calm }).Set("space1", space1)
+                    .Set("space2", new GameObject("Space2")).Set("flash", flash).Set("sceneName", "MainMenu").Set("musicSource", music)
+                    .Set("stars", new[] { new GameObject("Stars").AddComponent<ParticleSystem>() });
+                Wiring.FillPlaceholders(passAway); Wiring.FillPlaceholders(orbsEvents);
+            }, "Ending");
+            Frames(1);
+            Assert.False(goldOrb.activeSelf || orb.activeSelf || space1.activeSelf || flash.activeSelf);
+            sunset.SendMessage("StartNoraAdventure");
+            Frames(1);
+            Assert.Equal("passAway", nora.CurrentState);
+            passAway.SendMessage("PlayEff");
+            passAway.SendMessage("EnableGoldOrb");
+            Assert.True(goldOrb.activeSelf);
+            Assert.Equal("appear", goldOrb.GetComponent<Animator>().CurrentState);
+
+            foreach (var e in new[] { "StartOrbs", "CalmOrbs", "StartSpac_1", "StartSpac_2", "PlayStars", "PlayFlash", "PlaySpeedEff" }) orbsEvents.SendMessage(e);
+            Assert.True(orb.activeSelf && calm.activeSelf && space1.activeSelf && flash.activeSelf);
+            orbsEvents.SendMessage("StopOrbs");
+            Assert.Equal("disappear", orb.GetComponent<Animator>().CurrentState);
+            Assert.False(orb.GetComponentInChildren<ParticleSystem>().isPlaying);
+            orbsEvents.SendMessage("FadeOutMusic");
+            Seconds(0.5f);
+            Assert.InRange(music.volume, 0.3f, 0.5f);
+            Seconds(0.6f);
+            Assert.Equal(0f, music.volume);
+            Assert.False(music.isPlaying);
+            orbsEvents.SendMessage("LoadMainMenu");
+            Frames(2);
+            Assert.Equal("MainMenu", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void RedOrbBringsRubWhoseTwoDialoguesGiveTheDiveAttack()
+        {
+            GameObject redOrb = null, rub = null, first = null, second = null;
+            PlayerAbilities abilities = null;
+            Scene(() =>
+            {
+                var player = Play(out var input, out _);
+                abilities = player.GetComponent<PlayerAbilities>();
+                rub = new GameObject("Rub");
+                var anim = rub.AddComponent<Animator>();
+                anim.AddState("idle"); anim.AddState("wagging_tail_2"); anim.AddState("Jump");
+                first = rub.Child("FirstDialog"); second = rub.Child("SecondDialog");
+                first.AddComponent<DialogTrigger>().Set("triggerID", "rub_1").Set("dialogue", Lines(1)).Set("triggerMode", TriggerMode.OnEnable);
+                second.AddComponent<DialogTrigger>().Set("triggerID", "rub_2").Set("dialogue", Lines(1)).Set("triggerMode", TriggerMode.OnEnable);
+                first.SetActive(false); second.SetActive(false);
+                var poof = EngineLoop.Prefab("RubPoof").AddComponent<VisualEffect>();
+                rub.AddComponent<RubFirstAnimEvents>().Set("rubFirstDialog", first).Set("rubSecondDialog", second).Set("playerAbilities", abilities)
+                    .Set("disappearEffectPrefab", poof);
+                rub.SetActive(false);
+                redOrb = new GameObject("RedOrb");
+                redOrb.AddComponent<RedOrbAnimEvents>().Set("rubEvents", rub).Set("rubAnim", anim).Set("inputReader", input)
+                    .Set("orbDisappearEff", EngineLoop.Prefab("OrbPoof").AddComponent<ParticleSystem>());
+                Wiring.FillPlaceholders(redOrb);
+            });
+            Frames(1);
+            redOrb.SendMessage("PlayAppearEff");
+            float x = Player.transform.position.x;
+            Hold("d", 20);
+            Assert.Equal(x, Player.transform.position.x, 2);
+            redOrb.SendMessage("RubAppear");
+            Assert.True(rub.activeSelf);
+            Assert.Equal("wagging_tail_2", rub.GetComponent<Animator>().CurrentState);
+            redOrb.SendMessage("PlayDisappearEff");
+            redOrb.SendMessage("DeactivateThis");
+            Assert.False(redOrb.activeSelf);
+            Assert.Equal(1, GameObject.Find("OrbPoof(Clone)").GetComponent<ParticleSystem>().playCount);
+            Frames(1);
+
+            var submit = Find<DialogueManager>().submitButton;
+            rub.SendMessage("StartFirstDialogue");
+            submit.Click(); Frames(1); submit.Click(); Frames(1);
+            Assert.Equal("Jump", rub.GetComponent<Animator>().CurrentState);
+            Assert.False(abilities.hasDiveAttack);
+            rub.SendMessage("StartSecondDialogue");
+            submit.Click(); Frames(1); submit.Click(); Frames(1);
+            Assert.True(abilities.hasDiveAttack);
+            Assert.Equal(1, GameObject.Find("RubPoof(Clone)").GetComponent<VisualEffect>().playCount);
+            Seconds(2.1f);
+            Assert.False(rub.activeSelf);
+            Hold("d", 20);
+            Assert.True(Player.transform.position.x > x + 1f);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void FirstSpiritGiftRaisesMaxHealthOnceAndSavesTheEvent()
+        {
+            GameObject spirit = null, thanks = null, friends = null, saviot = null;
+            Scene(() =>
+            {
+                var player = Play(out _, out _);
+                spirit = new GameObject("Spirit");
+                thanks = new GameObject("Thanks");
+                spirit.AddComponent<FirstSpiritGiftEvents>().Set("thanksText", thanks).Set("playerHealth", player.GetComponent<PlayerStats>().Set("maxHealth", 5))
+                    .Set("eventStateSaver", spirit.AddComponent<EventStateSaver>().Set("eventID", "first_spirit_gift"));
+                friends = new GameObject("Friends");
+                friends.AddComponent<Friends_appear_events>();
+                saviot = new GameObject("Saviot");
+                saviot.AddComponent<SaviotEffect>();
+                foreach (var go in new[] { spirit, friends, saviot }) Wiring.FillPlaceholders(go);
+            });
+            Frames(1);
+            var burst = saviot.GetComponent<SaviotEffect>().burst;
+            Assert.False(burst.enabled);
+            saviot.SendMessage("BurstAwake");
+            Assert.True(burst.enabled);
+            Assert.Contains("OnPlay", burst.sentEvents);
+            saviot.SendMessage("BurstOff");
+            Assert.False(burst.enabled);
+            friends.SendMessage("PlayEff");
+            friends.SendMessage("Deactivate");
+            Assert.False(friends.activeSelf);
+
+            spirit.SendMessage("PlaySpiritEff");
+            spirit.SendMessage("ShowThanks");
+            Assert.True(thanks.activeSelf);
+            spirit.SendMessage("AddMaxHealth");
+            spirit.SendMessage("AddMaxHealth");
+            spirit.SendMessage("HideThanks");
+            spirit.SendMessage("DeactivateSpirit");
+            Assert.False(thanks.activeSelf || spirit.activeSelf);
+            var stats = Player.GetComponent<PlayerStats>();
+            Assert.Equal(6, stats.maxHealth);
+            Assert.Equal(6, stats.currentHealth);
+            Find<SaveManager>().SaveGame();
+            Assert.Contains("first_spirit_gift", Saved().triggeredEvents);
+            Assert.Equal(6, Saved().maxHealth);
+            NoExceptions();
+        }
+
         // ---- scene parts ----
 
         /// <summary>Ground, the player, a player camera at priority 10, a save manager and a dialogue manager.</summary>
@@ -294,6 +449,15 @@ namespace Tests
             for (int i = 0; i < n; i++)
                 d.dialogueLines.Add(new DialogueLine { line = "Hi", character = new DialogCharacter { name = "Charlie" } });
             return d;
+        }
+
+        private static GameObject Orb(string name)
+        {
+            var orb = new GameObject(name);
+            var anim = orb.AddComponent<Animator>();
+            anim.AddState("idle"); anim.AddState("disappear");
+            orb.Child("Particles").AddComponent<ParticleSystem>().Play();
+            return orb;
         }
 
         private static GameObject Trigger(string name, Vector2 at)
