@@ -411,6 +411,71 @@ namespace Tests
             NoExceptions();
         }
 
+        [Fact]
+        public void NoraSpriteEventsPlayEffectsToggleTheAirHitboxAndBlockControl()
+        {
+            GameObject sprite = null;
+            PlayerCombat combat = null;
+            Scene(() =>
+            {
+                var player = Play(out _, out _);
+                combat = player.GetComponent<PlayerCombat>();
+                sprite = player.Child("NoraSprite");
+                sprite.AddComponent<NoraAnimationEvents>().Set("airAttackHitBox", combat.airAttackHitBox).Set("controller", player.GetComponent<Controller>());
+                Wiring.FillPlaceholders(sprite);
+            });
+            Frames(5);
+            var events = sprite.GetComponent<NoraAnimationEvents>();
+            foreach (var e in new[] { "PlayTakeDamage1", "StepEffects", "JumpEff", "PlayJumpTrail" }) sprite.SendMessage(e);
+            Assert.True(events.takeDamageEff1.isPlaying && events.takeDamageEff2.isPlaying);
+            Assert.True(((ParticleSystem)events.Get("stepEff1")).isPlaying);
+            Assert.True(((ParticleSystem)events.Get("jumpeff")).isPlaying);
+            sprite.SendMessage("StopPlayJumpTrail");
+            Assert.False(((ParticleSystem)events.Get("jumpTrail")).isPlaying);
+            sprite.SendMessage("EnableAirHitBox");
+            Assert.True(combat.airAttackHitBox.enabled);
+            sprite.SendMessage("DisableAirHitBox");
+            Assert.False(combat.airAttackHitBox.enabled);
+
+            sprite.SendMessage("BlockControl");
+            float x = Player.transform.position.x;
+            Hold("d", 20);
+            Assert.Equal(x, Player.transform.position.x, 2);
+            sprite.SendMessage("ReturnControl");
+            Hold("d", 20);
+            Assert.True(Player.transform.position.x > x + 1f);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void RespawnEventsHideThePlayerThenBringItBackToTheCheckpoint()
+        {
+            GameObject sprite = null;
+            PlayerRespawn.hasCheckpoint = false;
+            PlayerRespawn.lastCheckPointPosition = Vector3.zero;
+            Scene(() =>
+            {
+                var player = Play(out _, out _);
+                var respawn = player.GetComponent<PlayerRespawn>().Set("Charlie", new GameObject("Charlie"));
+                sprite = player.Child("NoraSprite");
+                sprite.AddComponent<RespawnTrigger>().Set("playerSprite", player.GetComponent<SpriteRenderer>()).Set("playerCol", player.GetComponent<Collider2D>()).Set("respawn", respawn);
+            });
+            Frames(5);
+            Vector3 start = Player.transform.position;
+            Hold("d", 30);
+            Assert.True(Player.transform.position.x > start.x + 2f);
+            int playerLayer = LayerMask.NameToLayer("Player"), enemy = LayerMask.NameToLayer("Enemy");
+
+            sprite.SendMessage("LetSphereInvinsible");
+            Assert.False(Player.GetComponent<SpriteRenderer>().enabled);
+            Assert.True(Physics2D.GetIgnoreLayerCollision(playerLayer, enemy));
+            sprite.SendMessage("RespawnPlayer");
+            Assert.Equal(start.x, Player.transform.position.x, 2);
+            Assert.True(Player.GetComponent<SpriteRenderer>().enabled);
+            Assert.False(Physics2D.GetIgnoreLayerCollision(playerLayer, enemy));
+            NoExceptions();
+        }
+
         // ---- scene parts ----
 
         /// <summary>Ground, the player, a player camera at priority 10, a save manager and a dialogue manager.</summary>
