@@ -476,6 +476,82 @@ namespace Tests
             NoExceptions();
         }
 
+        [Fact]
+        public void SafeAreaAltarEventsLightTheCandlesOpenTheVineDoorAndRemoveTheBlocks()
+        {
+            GameObject altar = null, candles = null, block = null, sparkle = null, blocks = null, blockTrigger = null;
+            Animator door = null;
+            Scene(() =>
+            {
+                altar = new GameObject("Altar");
+                var anim = altar.AddComponent<Animator>();
+                anim.AddParameter("Decor", AnimatorControllerParameterType.Trigger);
+                anim.AddState("idle"); anim.AddState("decor"); anim.AddTransition(null, "Decor", "decor");
+                candles = new GameObject("Candles"); block = new GameObject("Block");
+                altar.AddComponent<SafeAreaEvents>().Set("candles", candles).Set("block", block);
+                door = new GameObject("DoorLiane").AddComponent<Animator>();
+                sparkle = new GameObject("Sparkle");
+                sparkle.AddComponent<OpenSparkleEvents>().Set("doorLiane", door);
+                blocks = new GameObject("Blocks");
+                blockTrigger = new GameObject("BlockAnim");
+                blockTrigger.AddComponent<BlockAnimTrigger>().Set("blocks", blocks);
+                Wiring.FillPlaceholders(altar); Wiring.FillPlaceholders(sparkle);
+            });
+            Frames(1);
+            Assert.False(candles.activeSelf);
+            Assert.False(door.enabled);
+            var flowers = (ParticleSystem)altar.GetComponent<SafeAreaEvents>().Get("flowerEffect");
+            foreach (var e in new[] { "FlowerEffect", "Decor_appear", "ActivateCandles", "DestroyBlock" }) altar.SendMessage(e);
+            Frames(1);
+            Assert.True(flowers.isPlaying);
+            Assert.Equal("decor", altar.GetComponent<Animator>().CurrentState);
+            Assert.True(candles.activeSelf);
+            Assert.True(block == null);
+            sparkle.SendMessage("PlayOpenDoor");
+            sparkle.SendMessage("PlaySound");
+            Assert.True(door.enabled);
+            Assert.Single(sparkle.GetComponent<AudioSource>().played);
+            blockTrigger.SendMessage("DeactivatingBlocks");
+            Assert.False(blocks.activeSelf);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void ZonesShowTheirObjectsWhenThePlayerEntersAndTheButtonHidesOnExit()
+        {
+            GameObject spirit = null, button = null, ghost = null, ghostAnim = null, biter = null, bitePoint = null;
+            Scene(() =>
+            {
+                Play(out _, out _);
+                spirit = new GameObject("Spirit"); button = new GameObject("EButton"); ghost = new GameObject("Ghost");
+                Trigger("AppearZone", Vector2.zero).AddComponent<ApeearEvent>().Set("spirit", spirit);
+                Trigger("ButtonZone", Vector2.zero).AddComponent<ButtonAppear>().Set("button", button);
+                Trigger("GhostZone", Vector2.zero).AddComponent<EnemyGhostBehavior>().Set("enemyGhost", ghost);
+                ghostAnim = ghost.Child("GhostAnim");
+                ghostAnim.AddComponent<EnemyGhostAnimBehavior>().Set("enemyGhost", ghost);
+                biter = new GameObject("Biter");
+                bitePoint = biter.Child("BitePoint", new Vector3(1, 0, 0));
+                var renderer = biter.AddComponent<SpriteRenderer>();
+                renderer.flipX = true;
+                biter.AddComponent<ByteAnimation>().Set("biteAnim_1", EngineLoop.Prefab("Bite")).Set("bitePoint", bitePoint.transform).Set("character", renderer);
+            });
+            Frames(3);
+            Assert.True(spirit.activeSelf);
+            Assert.True(button.activeSelf);
+            Assert.True(ghost.activeSelf);
+            Hold("d", 60);
+            Assert.False(button.activeSelf);
+            Assert.True(spirit.activeSelf);
+            ghostAnim.SendMessage("DestroyGhost");
+            Assert.False(ghost.activeSelf);
+
+            biter.SendMessage("ByteAnimation_1_Play");
+            var bite = GameObject.Find("Bite(Clone)");
+            Assert.Equal(bitePoint.transform.position, bite.transform.position);
+            Assert.Equal(-1f, bite.transform.localScale.x);
+            NoExceptions();
+        }
+
         // ---- scene parts ----
 
         /// <summary>Ground, the player, a player camera at priority 10, a save manager and a dialogue manager.</summary>
