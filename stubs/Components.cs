@@ -197,7 +197,7 @@ namespace UnityEngine
         public void Play(int stateNameHash) => Play(stateNameHash, -1, 0f);
         public void Play(int stateNameHash, int layer, float normalizedTime = 0f)
         {
-            var s = states.Values.FirstOrDefault(x => StringToHash(x.name) == stateNameHash);
+            var s = stateNameHash == 0 ? current : states.Values.FirstOrDefault(x => StringToHash(x.name) == stateNameHash); // 0: the current state, as in Unity
             if (s != null) Enter(s, normalizedTime);
             else Debug.LogWarning("Animator.Play: State could not be found");
         }

@@ -552,6 +552,182 @@ namespace Tests
             NoExceptions();
         }
 
+        [Fact]
+        public void AmbientMoversDriftSpinPulseFollowAndPlayAsTheirCodeSays()
+        {
+            GameObject spiritSpawner = null, spirit = null, variant = null, patrol = null, patrolCenter = null, arc = null, spinner = null, lamp = null, guard = null,
+                water = null, sniff = null, glow = null, goldOrb = null, follower = null, target = null;
+            Scene(() =>
+            {
+                var player = new GameObject("Player") { tag = "Player" };
+                spiritSpawner = new GameObject("SpiritSpawner");
+                spiritSpawner.AddComponent<SpiritSpawner>().Set("spirits", new[] { new SpiritSpawnData { prefab = EngineLoop.Prefab("Wisp"), count = 3 } })
+                    .Set("minBounds", new Vector2(-2, -2)).Set("maxBounds", new Vector2(2, 2));
+                spirit = Sprite("Spirit", new Vector3(-5, 3, 0));
+                var p1 = new GameObject("P1"); p1.transform.position = new Vector3(-3, 3, 0);
+                spirit.AddComponent<SpiritsBehavior>().Set("patrolPoints", new[] { p1.transform }).Set("player", player.transform);
+                variant = Sprite("SpiritVariant", new Vector3(10, 10, 0));
+                variant.AddComponent<SpiritsBehabiorVariant>().Set("minBounds", new Vector2(20, 10)).Set("maxBounds", new Vector2(20, 10)).Set("player", player.transform);
+                patrolCenter = new GameObject("PatrolCenter"); patrolCenter.transform.position = new Vector3(0, 20, 0);
+                patrol = Sprite("Patrol", new Vector3(0, 20, 0));
+                patrol.AddComponent<PatrolBehavior>().Set("areaCenterPoint", patrolCenter.transform).Set("areaRadius", 1f);
+                arc = Sprite("Arc", new Vector3(0, 5, 0));
+                var end = new GameObject("ArcEnd"); end.transform.position = new Vector3(-4, 5, 0);
+                arc.AddComponent<SimpleArcMove>().Set("endPoint", end.transform);
+                arc.AddComponent<SpriteFlipper>().Set("rotationMode", SpriteFlipper.RotationMode.Flip);
+                spinner = new GameObject("Spinner");
+                spinner.AddComponent<RotateSprite>();
+                lamp = new GameObject("Lamp"); guard = new GameObject("Guard");
+                var guardAnim = guard.AddComponent<Animator>(); guardAnim.AddParameter("state", AnimatorControllerParameterType.Int);
+                new GameObject("FloatLamp").AddComponent<FloatLamp>().Set("lamp", lamp).Set("guard", guard).Set("guardAnimator", guardAnim);
+                water = new GameObject("Water");
+                water.AddComponent<Animator>().AddState("flow", 10f);
+                water.AddComponent<WaterAnimDelay>().Set("minDelay", 1f).Set("maxDelay", 1f);
+                sniff = new GameObject("SniffArea"); sniff.transform.position = new Vector3(3, 3, 0);
+                sniff.AddComponent<SniffAreaVisual>();
+                glow = Sprite("Glow", Vector3.zero);
+                glow.AddComponent<GlowPulse>();
+                goldOrb = new GameObject("GoldOrb");
+                goldOrb.AddComponent<GoldOrbMover>().Set("startOnAwake", true).Set("delayBeforeMove", 1f);
+                target = new GameObject("Target"); target.transform.position = new Vector3(1, 0, 0);
+                var cam = new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
+                cam.transform.position = new Vector3(0, 0, -10);
+                follower = new GameObject("HealthBar");
+                var follow = follower.AddComponent<UIWorldFollower>();
+                follow.target = target.transform; follow.offset = Vector3.up; follow.cam = cam;
+            });
+            Frames(1);
+            Assert.Equal(3, spiritSpawner.transform.childCount);
+            foreach (Transform wisp in spiritSpawner.transform) Assert.True(Mathf.Abs(wisp.position.x) <= 2 && Mathf.Abs(wisp.position.y) <= 2);
+            Assert.False(lamp.activeSelf);
+            Assert.Equal(1, guard.GetComponent<Animator>().GetInteger("state"));
+            arc.SendMessage("ArcMove");
+            GameObject.Find("FloatLamp").SendMessage("MovingGuard");
+            Assert.True(lamp.activeSelf);
+            Assert.Equal(2, guard.GetComponent<Animator>().GetInteger("state"));
+            Assert.Equal(new Vector3(1068, 648, 10), follower.transform.position);
+            Color glow0 = glow.GetComponent<SpriteRenderer>().color;
+            Vector3 variant0 = variant.transform.position;
+
+            Seconds(0.25f);
+            Assert.Equal(7f, arc.transform.position.y, 1);
+            Assert.True(arc.GetComponent<SpriteRenderer>().flipX);
+            Seconds(0.25f);
+            Assert.Equal(-4f, spirit.transform.position.x, 1);
+            Assert.True(spirit.GetComponent<SpriteRenderer>().flipX);
+            Assert.Equal(0f, goldOrb.transform.position.y, 2);
+            Assert.NotEqual(new Vector3(3, 3, 0), sniff.transform.position);
+            Assert.True(Vector3.Distance(new Vector3(3, 3, 0), sniff.transform.position) < 0.08f);
+            Assert.NotEqual(glow0, glow.GetComponent<SpriteRenderer>().color);
+            Assert.Equal(new Vector3(-4, 5, 0), arc.transform.position);
+            Seconds(0.45f);
+            Assert.InRange(water.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).normalizedTime, 0.09f, 0.1f);
+            Seconds(0.1f);
+            Assert.True(water.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).normalizedTime < 0.01f);
+            Seconds(1f);
+            Assert.InRange(goldOrb.transform.position.y, 4.9f, 5.7f);
+            Assert.Equal(360f - 90f * Time.time, spinner.transform.eulerAngles.z, 0);
+            Assert.InRange(Vector3.Distance(variant0, variant.transform.position), 3.5f, 2f * Time.time);
+            Assert.True(variant.transform.position.x > variant0.x + 3f);
+            Assert.NotEqual(1f, variant.GetComponent<SpriteRenderer>().color.a);
+            Assert.InRange(variant.transform.localScale.x, 0.2f, 0.6f);
+            Assert.True(Vector2.Distance(patrol.transform.position, patrolCenter.transform.position) <= 1.001f);
+            Assert.NotEqual(new Vector3(0, 20, 0), patrol.transform.position);
+            Assert.Equal(180f, guard.transform.eulerAngles.y, 0);
+            Assert.Equal(1, guard.GetComponent<Animator>().GetInteger("state"));
+            target.transform.position = new Vector3(0, 0, -20);
+            Frames(1);
+            Assert.False(follower.activeSelf);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void ZonesReactToThePlayerWalkingInAndOut()
+        {
+            GameObject bubbles = null, fading = null, boardZone = null;
+            ParticleSystem particles = null;
+            Scene(() =>
+            {
+                Play(out _, out _);
+                fading = Sprite("Foliage", Vector3.zero);
+                Trigger("FadeZone", Vector2.zero).AddComponent<FadingArea>().Set("fadingArea", fading.GetComponent<SpriteRenderer>()).Set("transparentAlpha", 0.2f);
+                bubbles = new GameObject("Bubbles");
+                Trigger("BubbleZone", Vector2.zero).AddComponent<TriggerArea>().Set("bubbleParent", bubbles);
+                particles = new GameObject("Splash").AddComponent<ParticleSystem>();
+                Trigger("SplashZone", Vector2.zero).AddComponent<TriggerParticle>().Set("particleEffect", particles);
+                boardZone = Trigger("Boat", Vector2.zero);
+                boardZone.AddComponent<onBoardTrigger>();
+            });
+            Frames(1);
+            Assert.False(bubbles.activeSelf);
+            Frames(40);
+            Assert.True(bubbles.activeSelf);
+            Assert.Equal(1, particles.playCount);
+            Assert.True(boardZone.GetComponent<onBoardTrigger>().onBoard);
+            Assert.Equal(0.2f, fading.GetComponent<SpriteRenderer>().color.a, 2);
+            Hold("d", 60);
+            Seconds(0.5f);
+            Assert.False(bubbles.activeSelf);
+            Assert.False(boardZone.GetComponent<onBoardTrigger>().onBoard);
+            Assert.Equal(1f, fading.GetComponent<SpriteRenderer>().color.a, 2);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void SpawnersScatterCoinsAndOrbsThatFallAndVanishWhileEffectsPlay()
+        {
+            GameObject enemy = null, orbs = null, bubbles = null, puff = null, hitstop = null;
+            Scene(() =>
+            {
+                var coin = EngineLoop.Prefab("Coin");
+                coin.AddComponent<CoinScatter>();
+                enemy = new GameObject("Enemy");
+                enemy.transform.position = new Vector3(0, 10, 0);
+                enemy.AddComponent<EnemyCoinSpawner>().Set("coinPrefab", coin).spawnerCoinPoint = enemy.transform;
+                var orb = EngineLoop.Prefab("Orb");
+                orb.AddComponent<Rigidbody2D>();
+                orb.AddComponent<DropOrb>();
+                orbs = new GameObject("OrbSpawner");
+                orbs.transform.position = new Vector3(20, 10, 0);
+                orbs.AddComponent<OrbsSpawner>().Set("orbPrefab", orb).Set("orbSpawnPosition", orbs.transform).Set("minOrbs", 2).Set("maxOrbs", 3);
+                puff = new GameObject("Puff");
+                puff.AddComponent<AutoDestroy>();
+                bubbles = new GameObject("Bubbles");
+                bubbles.transform.position = new Vector3(-20, 0, 0);
+                bubbles.AddComponent<ParticleSystem>();
+                bubbles.AddComponent<AudioSource>();
+                bubbles.AddComponent<PlaySoundOnContact>();
+                Trigger("Water", new Vector2(-20, 0));
+                Wiring.FillPlaceholders(bubbles);
+                hitstop = new GameObject("Hitstop");
+                hitstop.AddComponent<Hitstop>();
+                new GameObject("FPS").AddComponent<FPSCounter>();
+            });
+            Frames(1);
+            enemy.SendMessage("SpawnOrbs");
+            orbs.SendMessage("SpawnOrbs");
+            bubbles.GetComponent<ParticleSystem>().Play();
+            Frames(2);
+            var coins = Object.FindObjectsByType<CoinScatter>(FindObjectsSortMode.None);
+            Assert.InRange(coins.Length, 3, 5);
+            Assert.All(coins, c => Assert.NotEqual(new Vector3(0, 10, 0), c.transform.position));
+            var drops = Object.FindObjectsByType<DropOrb>(FindObjectsSortMode.None);
+            Assert.Equal(2, drops.Length);
+            Assert.All(drops, d => Assert.True(d.GetComponent<Rigidbody2D>().linearVelocity.y > 0));
+            Assert.Single(bubbles.GetComponent<AudioSource>().played);
+            Assert.Contains("FPS: 60", GUI.Labels);
+
+            hitstop.SendMessage("RequestHitstop", 0.05f);
+            Assert.Equal(0f, Time.timeScale);
+            Frames(4);
+            Assert.Equal(1f, Time.timeScale);
+            Seconds(0.3f);
+            Assert.True(puff == null);
+            Seconds(5f);
+            Assert.Empty(Object.FindObjectsByType<CoinScatter>(FindObjectsSortMode.None));
+            NoExceptions();
+        }
+
         // ---- scene parts ----
 
         /// <summary>Ground, the player, a player camera at priority 10, a save manager and a dialogue manager.</summary>
@@ -590,6 +766,14 @@ namespace Tests
             for (int i = 0; i < n; i++)
                 d.dialogueLines.Add(new DialogueLine { line = "Hi", character = new DialogCharacter { name = "Charlie" } });
             return d;
+        }
+
+        private static GameObject Sprite(string name, Vector3 at)
+        {
+            var go = new GameObject(name);
+            go.transform.position = at;
+            go.AddComponent<SpriteRenderer>();
+            return go;
         }
 
         private static GameObject Orb(string name)
