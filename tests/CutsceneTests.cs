@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.IO;
 using Host;
 using TMPro;
@@ -70,6 +69,7 @@ namespace Tests
             Assert.True(jump.activeSelf);
 
             jump.SendMessage("PlayJumoSound");
+            Assert.Single(jump.GetComponent<AudioSource>().played);
             jump.SendMessage("StopPlayingRunSound");
             jump.SendMessage("StartBarking");
             Frames(1);
@@ -563,15 +563,15 @@ namespace Tests
                 spiritSpawner = new GameObject("SpiritSpawner");
                 spiritSpawner.AddComponent<SpiritSpawner>().Set("spirits", new[] { new SpiritSpawnData { prefab = EngineLoop.Prefab("Wisp"), count = 3 } })
                     .Set("minBounds", new Vector2(-2, -2)).Set("maxBounds", new Vector2(2, 2));
-                spirit = Sprite("Spirit", new Vector3(-5, 3, 0));
+                spirit = SpriteObject("Spirit", new Vector3(-5, 3, 0));
                 var p1 = new GameObject("P1"); p1.transform.position = new Vector3(-3, 3, 0);
                 spirit.AddComponent<SpiritsBehavior>().Set("patrolPoints", new[] { p1.transform }).Set("player", player.transform);
-                variant = Sprite("SpiritVariant", new Vector3(10, 10, 0));
+                variant = SpriteObject("SpiritVariant", new Vector3(10, 10, 0));
                 variant.AddComponent<SpiritsBehabiorVariant>().Set("minBounds", new Vector2(20, 10)).Set("maxBounds", new Vector2(20, 10)).Set("player", player.transform);
                 patrolCenter = new GameObject("PatrolCenter"); patrolCenter.transform.position = new Vector3(0, 20, 0);
-                patrol = Sprite("Patrol", new Vector3(0, 20, 0));
+                patrol = SpriteObject("Patrol", new Vector3(0, 20, 0));
                 patrol.AddComponent<PatrolBehavior>().Set("areaCenterPoint", patrolCenter.transform).Set("areaRadius", 1f);
-                arc = Sprite("Arc", new Vector3(0, 5, 0));
+                arc = SpriteObject("Arc", new Vector3(0, 5, 0));
                 var end = new GameObject("ArcEnd"); end.transform.position = new Vector3(-4, 5, 0);
                 arc.AddComponent<SimpleArcMove>().Set("endPoint", end.transform);
                 arc.AddComponent<SpriteFlipper>().Set("rotationMode", SpriteFlipper.RotationMode.Flip);
@@ -585,7 +585,7 @@ namespace Tests
                 water.AddComponent<WaterAnimDelay>().Set("minDelay", 1f).Set("maxDelay", 1f);
                 sniff = new GameObject("SniffArea"); sniff.transform.position = new Vector3(3, 3, 0);
                 sniff.AddComponent<SniffAreaVisual>();
-                glow = Sprite("Glow", Vector3.zero);
+                glow = SpriteObject("Glow", Vector3.zero);
                 glow.AddComponent<GlowPulse>();
                 goldOrb = new GameObject("GoldOrb");
                 goldOrb.AddComponent<GoldOrbMover>().Set("startOnAwake", true).Set("delayBeforeMove", 1f);
@@ -649,7 +649,7 @@ namespace Tests
             Scene(() =>
             {
                 Play(out _, out _);
-                fading = Sprite("Foliage", Vector3.zero);
+                fading = SpriteObject("Foliage", Vector3.zero);
                 Trigger("FadeZone", Vector2.zero).AddComponent<FadingArea>().Set("fadingArea", fading.GetComponent<SpriteRenderer>()).Set("transparentAlpha", 0.2f);
                 bubbles = new GameObject("Bubbles");
                 Trigger("BubbleZone", Vector2.zero).AddComponent<TriggerArea>().Set("bubbleParent", bubbles);
@@ -768,7 +768,7 @@ namespace Tests
             return d;
         }
 
-        private static GameObject Sprite(string name, Vector3 at)
+        private static GameObject SpriteObject(string name, Vector3 at)
         {
             var go = new GameObject(name);
             go.transform.position = at;
