@@ -1,0 +1,165 @@
+using System.IO;
+using System.Linq;
+using Host;
+using Unity.Cinemachine;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    public class BossTests : World
+    {
+        private static GameObject Box(string name, Vector3 pos, Vector2 size, string layer = "Default", bool trigger = false)
+        {
+            var go = new GameObject(name) { layer = LayerMask.NameToLayer(layer) };
+            go.transform.position = pos;
+            var box = go.AddComponent<BoxCollider2D>();
+            box.size = size;
+            box.isTrigger = trigger;
+            return go;
+        }
+
+        private static Animator Anim(GameObject go, string[] triggers, params string[] states)
+        {
+            var anim = go.AddComponent<Animator>();
+            foreach (var t in triggers) anim.AddParameter(t, AnimatorControllerParameterType.Trigger);
+            foreach (var s in states) anim.AddState(s);
+            return anim;
+        }
+
+        /// <summary>The start's player, with the health and damage effects a level's player has.</summary>
+        private static GameObject NewPlayer(Vector3 position)
+        {
+            var player = Scenes.CreatePlayer(position);
+            player.GetComponent<PlayerStats>().maxHealth = 5;
+            var events = player.Child("Sprite").AddComponent<NoraAnimationEvents>();
+            Wiring.FillPlaceholders(events.gameObject);
+            player.GetComponent<Knockback>().Set("takeDamageEff", events);
+            return player;
+        }
+
+        private static AudioSource Music(AudioClip levelMusic)
+        {
+            var source = new GameObject("Music").AddComponent<AudioSource>();
+            source.clip = levelMusic;
+            source.Play();
+            source.gameObject.AddComponent<MusicManager>().Set("musicSource", source);
+            return source;
+        }
+
+        /// <summary>The level 1 stone boss's arena: music trigger, waking trigger with walls, the boss, a rock spawner.</summary>
+        private static GameObject StoneBossArena(GameObject player, AudioClip bossMusic)
+        {
+            var ground = Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+            ground.tag = "Ground";
+            new GameObject("SaveManager").AddComponent<SaveManager>();
+            var cam = new GameObject("PlayerCamera").AddComponent<CinemachineCamera>();
+            cam.gameObject.AddComponent<CinemachineBasicMultiChannelPerlin>();
+
+            var boss = Box("StoneBoss", new Vector3(6, 0.5f, 0), new Vector2(1, 1), "Boss");
+            boss.tag = "Boss";
+            var rb = boss.AddComponent<Rigidbody2D>();
+            rb.constraints = RigidbodyConstraints2D.FreezeRotation;
+            var visual = boss.Child("Visual");
+            visual.AddComponent<SpriteRenderer>();
+            var anim = Anim(visual, new[] { "wake", "death", "idle", "jump", "roll", "rollRight" }, "sleep", "boss_lvl1_idle", "death");
+            anim.AddParameter("isSecondStage", AnimatorControllerParameterType.Bool);
+            anim.AddTransition(null, "wake", "boss_lvl1_idle");
+            anim.AddTransition(null, "death", "death");
+            boss.AddComponent<AudioSource>();
+
+            var wall = Box("Wall", new Vector3(1, 1, 0), new Vector2(0.5f, 3), "Wall");
+            var wallAnim = Anim(wall, new[] { "down", "up" }, "raised", "closed", "open");
+            wallAnim.AddTransition(null, "down", "closed");
+            wallAnim.AddTransition(null, "up", "open");
+
+            var effects = visual.AddComponent<BossAnimEffect>().Set("playerCam", cam).Set("boss", boss);
+            var arena = Box("ArenaTrigger", new Vector3(3, 1, 0), new Vector2(0.5f, 3), trigger: true);
+            var waking = arena.AddComponent<MiniBossTrigger>().Set("bossAnim", anim).Set("blocksObjectAnim", wallAnim).Set("bossAnimCameraNoiseEffect", effects);
+            waking.blocks.Add(wall);
+            var musicTrigger = Box("BossMusicTrigger", new Vector3(2, 1, 0), new Vector2(0.5f, 3), trigger: true);
+
+            var rock = EngineLoop.Prefab("BossFallingRock");
+            rock.AddComponent<Rigidbody2D>();
+            rock.AddComponent<BoxCollider2D>().size = new Vector2(0.4f, 0.4f);
+            rock.AddComponent<SpriteRenderer>();
+            rock.AddComponent<BossFallingRock>().Set("fallDelay", 0.2f);
+            var spawnArea = Box("RockArea", new Vector3(4.5f, 3.8f, 0), new Vector2(0.1f, 0.1f), trigger: true).GetComponent<BoxCollider2D>();
+            var spawner = new GameObject("RockSpawner").AddComponent<FallingRockSpawner>().Set("spawnArea", spawnArea).Set("rockPrefab", rock).Set("spawnDelay", 5f);
+
+            var center = new GameObject("ArenaCenter").transform;
+            center.position = new Vector3(6, 0, 0);
+            var combat = boss.AddComponent<BossCombat>().Set("playerStats", player.GetComponent<PlayerStats>()).Set("player", player)
+                .Set("arenaCenter", center).Set("animator", anim).Set("rb", rb).Set("wakingTrigger", waking).Set("bossRockSpawner", spawner)
+                .Set("bossMusic", bossMusic).Set("playerCam", cam).Set("bossStage2Cam", new GameObject("BossCam").AddComponent<CinemachineCamera>());
+            combat.bossMaxHealth = 4;
+            musicTrigger.AddComponent<BossMusicTrigger>().Set("bossMusic", bossMusic).Set("bossCombat", combat);
+            boss.AddComponent<BossLvl1Behavior>().Set("miniBossTrigger", waking);
+            boss.AddComponent<BossesRespawn>().Set("bossCombat", combat).Set("animator", anim).Set("rb", rb)
+                .Set("trigger", arena).Set("musicTrigger", musicTrigger).Set("fallingRock", spawner);
+            Wiring.FillPlaceholders(boss);
+            return boss;
+        }
+
+        [Fact]
+        public void StoneBossFightFromTriggerToDefeatAndSave()
+        {
+            AudioSource music = null;
+            GameObject boss = null;
+            var levelMusic = new AudioClip { name = "level", length = 100 };
+            var bossMusic = new AudioClip { name = "boss", length = 100 };
+            Scene(() =>
+            {
+                var player = NewPlayer(new Vector3(0, 0.8f, 0));
+                music = Music(levelMusic);
+                boss = StoneBossArena(player, bossMusic);
+            });
+            Frames(2);
+            var combat = boss.GetComponent<BossCombat>();
+            var stats = Player.GetComponent<PlayerStats>();
+
+            // Walking in starts the boss music, wakes the boss and closes the arena.
+            Hold("d", 40);
+            Assert.Equal(bossMusic, music.clip);
+            Assert.True(music.isPlaying);
+            Assert.Equal("closed", GameObject.Find("Wall").GetComponent<Animator>().CurrentState);
+
+            // Walking into the awake boss hurts the player.
+            for (int i = 0; i < 60 && stats.currentHealth == 5; i++) Hold("d", 1);
+            Assert.Equal(4, stats.currentHealth);
+            Assert.True(Player.GetComponent<Rigidbody2D>().linearVelocity.x < 0);
+
+            // Hits land through IDamageable: health, mana for the player, the flash.
+            for (int i = 0; i < 6 && combat.currentBossHealth > 2; i++)
+            {
+                if (Player.transform.position.x < boss.transform.position.x - 1.6f) Hold("d", 10);
+                Press("j");
+                Frames(40);
+            }
+            Assert.Equal(2, combat.currentBossHealth);
+            Assert.True(Player.GetComponent<PlayerMana>().CurrentMana >= 2 * 15);
+            Assert.Equal(Color.white, boss.GetComponentInChildren<SpriteRenderer>().material.GetColor("_FlashColor"));
+            Assert.True(combat.isSecondStage);
+
+            // Stage 2: a rock falls on the player and hurts them.
+            int before = stats.currentHealth;
+            Assert.NotNull(Find<BossFallingRock>());
+            Seconds(1.5f);
+            Assert.Equal(before - 1, stats.currentHealth);
+
+            // Two more hits kill it: walls open, the level music is back, the defeat is saved by name.
+            for (int i = 0; i < 4 && combat.currentBossHealth > 0; i++)
+            {
+                if (Player.transform.position.x < boss.transform.position.x - 1.6f) Hold("d", 10);
+                Press("j");
+                Frames(40);
+            }
+            Assert.Equal("open", GameObject.Find("Wall").GetComponent<Animator>().CurrentState);
+            Assert.Equal(levelMusic, music.clip);
+            Assert.Null(Find<BossFallingRock>());
+            var save = JsonUtility.FromJson<SaveData>(File.ReadAllText(Path.Combine(DataPath, "savegame.json")));
+            Assert.Contains("StoneBoss", save.defeatedBosses);
+            NoExceptions();
+        }
+    }
+}
