@@ -102,7 +102,7 @@ namespace UnityEngine
                 if (go is T t) result.Add(t);
                 foreach (var c in go.components)
                 {
-                    if (c is T tc && !c.destroyed && (inactive == FindObjectsInactive.Include || !(c is Behaviour b) || b.enabled)) result.Add(tc);
+                    if (c is T tc && !c.destroyed) result.Add(tc);
                 }
             }
             return result.ToArray();

@@ -56,15 +56,26 @@ namespace Tests
             var cam = new GameObject("PlayerCamera").AddComponent<CinemachineCamera>();
             cam.gameObject.AddComponent<CinemachineBasicMultiChannelPerlin>();
 
-            var boss = Box("StoneBoss", new Vector3(6, 0.5f, 0), new Vector2(1, 1), "Boss");
+            var boss = Box("StoneBoss", new Vector3(6, 0.6f, 0), new Vector2(1, 1), "Boss");
             boss.tag = "Boss";
             var rb = boss.AddComponent<Rigidbody2D>();
+            rb.gravityScale = 0;
             rb.constraints = RigidbodyConstraints2D.FreezeRotation;
-            var visual = boss.Child("Visual");
-            visual.AddComponent<SpriteRenderer>();
-            var anim = Anim(visual, new[] { "wake", "death", "idle", "jump", "roll", "rollRight" }, "sleep", "boss_lvl1_idle", "death");
+            boss.AddComponent<SpriteRenderer>();
+            var anim = Anim(boss, new[] { "wake", "death", "idle", "jump", "roll", "rollRight" }, "sleep");
             anim.AddParameter("isSecondStage", AnimatorControllerParameterType.Bool);
-            anim.AddTransition(null, "wake", "boss_lvl1_idle");
+            anim.AddState("boss_lvl1_intro", 0.5f, null, ScriptableObject.CreateInstance<IntroBehavior>());
+            var idle = ScriptableObject.CreateInstance<IdleBehavior>();
+            idle.minTime = idle.maxTime = 0.3f;
+            anim.AddState("boss_lvl1_idle", 1f, null, idle);
+            anim.AddState("jump", 1f, null, ScriptableObject.CreateInstance<JumpBehavior>());
+            anim.AddState("roll", 0.6f, "boss_lvl1_idle");
+            anim.AddState("death");
+            anim.AddTransition("sleep", "wake", "boss_lvl1_intro");
+            anim.AddTransition(null, "idle", "boss_lvl1_idle");
+            foreach (var from in new[] { "boss_lvl1_intro", "boss_lvl1_idle" }) anim.AddTransition(from, "jump", "jump");
+            anim.AddTransition("boss_lvl1_idle", "roll", "roll");
+            anim.AddTransition("boss_lvl1_idle", "rollRight", "roll");
             anim.AddTransition(null, "death", "death");
             boss.AddComponent<AudioSource>();
 
@@ -73,7 +84,7 @@ namespace Tests
             wallAnim.AddTransition(null, "down", "closed");
             wallAnim.AddTransition(null, "up", "open");
 
-            var effects = visual.AddComponent<BossAnimEffect>().Set("playerCam", cam).Set("boss", boss);
+            var effects = boss.AddComponent<BossAnimEffect>().Set("playerCam", cam).Set("boss", boss);
             var arena = Box("ArenaTrigger", new Vector3(3, 1, 0), new Vector2(0.5f, 3), trigger: true);
             var waking = arena.AddComponent<MiniBossTrigger>().Set("bossAnim", anim).Set("blocksObjectAnim", wallAnim).Set("bossAnimCameraNoiseEffect", effects);
             waking.blocks.Add(wall);
@@ -159,6 +170,83 @@ namespace Tests
             Assert.Null(Find<BossFallingRock>());
             var save = JsonUtility.FromJson<SaveData>(File.ReadAllText(Path.Combine(DataPath, "savegame.json")));
             Assert.Contains("StoneBoss", save.defeatedBosses);
+            NoExceptions();
+        }
+    
+
+        [Fact]
+        public void StoneBossPicksItsMovesFromItsStatesRollsAndFacesOnAnimationEvents()
+        {
+            Random.InitState(3);
+            GameObject boss = null;
+            Scene(() =>
+            {
+                var player = NewPlayer(new Vector3(0, 0.8f, 0));
+                Music(new AudioClip());
+                boss = StoneBossArena(player, new AudioClip());
+            });
+            Frames(2);
+            var anim = boss.GetComponent<Animator>();
+            Hold("d", 40);
+            float startX = boss.transform.position.x;
+
+            // Intro and idle pick jumps and rolls; the roll runs between its StartRoll and EndRoll events.
+            bool jumped = false, rolled = false, rollEnded = false;
+            for (int f = 0; f < 900 && !(jumped && rolled && anim.CurrentState == "boss_lvl1_idle"); f++)
+            {
+                string before = anim.CurrentState;
+                Frames(1);
+                if (anim.CurrentState == "jump") jumped = true;
+                if (anim.CurrentState == "roll" && before != "roll") { rolled = true; rollEnded = false; boss.SendMessage("StartRoll"); }
+                if (anim.CurrentState == "roll" && !rollEnded && anim.GetCurrentAnimatorStateInfo(0).normalizedTime >= 1) { rollEnded = true; boss.SendMessage("EndRoll"); }
+            }
+            Assert.True(jumped && rolled);
+            Assert.Equal("boss_lvl1_idle", anim.CurrentState);
+            Assert.True(boss.transform.position.x < startX - 0.5f);
+
+            // It turns to the player, and its effects shake the camera for a second.
+            Assert.False(boss.GetComponent<SpriteRenderer>().flipX);
+            Player.transform.position = new Vector3(boss.transform.position.x + 3, 0.8f, 0);
+            Frames(2);
+            Assert.True(boss.GetComponent<SpriteRenderer>().flipX);
+            var noise = Find<CinemachineBasicMultiChannelPerlin>();
+            boss.SendMessage("NoiseEffectOn");
+            Assert.True(noise.enabled);
+            Seconds(1.1f);
+            Assert.False(noise.enabled);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void StoneBossDeathEventsHideItAndOpenTheMushroomNodes()
+        {
+            GameObject boss = null, gribo = null, firstNode = null;
+            Scene(() =>
+            {
+                var player = NewPlayer(new Vector3(0, 0.8f, 0));
+                Music(new AudioClip());
+                boss = StoneBossArena(player, new AudioClip());
+                gribo = new GameObject("Gribo");
+                firstNode = new GameObject("Node1");
+                var secondNode = new GameObject("Node2");
+                var first = firstNode.AddComponent<MushroomNode>().Set("mushroomLight", firstNode.Child("Light"));
+                var second = secondNode.AddComponent<MushroomNode>().Set("mushroomLight", secondNode.Child("Light"));
+                var events = new GameObject("GriboEvent").AddComponent<GriboEventLvl1>().Set("griboEvent", new GameObject("GriboEventObject"))
+                    .Set("gribo", gribo).Set("firstNode", firstNode).Set("firstNodeUnlock", first).Set("secondNode", secondNode).Set("secondNodeUnlock", second);
+                boss.AddComponent<BossDeathEvent>().Set("eventToTrigger", events);
+            });
+            Frames(2);
+            Assert.False(firstNode.activeSelf);
+
+            boss.SendMessage("PlayDeathEff");
+            boss.SendMessage("TriggerDeathEvent");
+            boss.SendMessage("BossDeathEvent");
+            Frames(1);
+            Assert.Equal(1, ((ParticleSystem)boss.GetComponent<BossAnimEffect>().Get("deathEff")).playCount);
+            Assert.False(boss.activeSelf);
+            Assert.False(gribo.activeSelf);
+            Assert.True(firstNode.activeSelf);
+            Assert.True(firstNode.GetComponent<MushroomNode>().unlocked);
             NoExceptions();
         }
     }
