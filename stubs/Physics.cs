@@ -44,7 +44,7 @@ namespace UnityEngine
         public RigidbodyInterpolation2D interpolation { get; set; }
         public Vector2 position { get => transform.position; set => transform.position = new Vector3(value.x, value.y, transform.position.z); }
         public float rotation { get => transform.eulerAngles.z; set { var e = transform.eulerAngles; transform.eulerAngles = new Vector3(e.x, e.y, value); } }
-        public void MovePosition(Vector2 p) => pendingMove = p;
+        public void MovePosition(Vector2 p) { if (simulated) pendingMove = p; }
         public void AddForce(Vector2 force) => AddForce(force, ForceMode2D.Force);
         public void AddForce(Vector2 force, ForceMode2D mode)
         {

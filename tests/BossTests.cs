@@ -35,6 +35,10 @@ namespace Tests
             var events = player.Child("Sprite").AddComponent<NoraAnimationEvents>();
             Wiring.FillPlaceholders(events.gameObject);
             player.GetComponent<Knockback>().Set("takeDamageEff", events);
+            player.GetComponent<PlayerRespawn>().Set("Charlie", new GameObject("Charlie"));
+            var sphere = new GameObject("DeathSphere").AddComponent<RespawnTrigger>().Set("respawn", player.GetComponent<PlayerRespawn>())
+                .Set("playerSprite", player.GetComponent<SpriteRenderer>()).Set("playerCol", player.GetComponent<Collider2D>());
+            new GameObject("BossRespawnManager").AddComponent<LevelBossRespawnManager>();
             return player;
         }
 
@@ -99,7 +103,7 @@ namespace Tests
             var spawner = new GameObject("RockSpawner").AddComponent<FallingRockSpawner>().Set("spawnArea", spawnArea).Set("rockPrefab", rock).Set("spawnDelay", 5f);
 
             var center = new GameObject("ArenaCenter").transform;
-            center.position = new Vector3(6, 0, 0);
+            center.position = new Vector3(5.5f, 0, 0);
             var combat = boss.AddComponent<BossCombat>().Set("playerStats", player.GetComponent<PlayerStats>()).Set("player", player)
                 .Set("arenaCenter", center).Set("animator", anim).Set("rb", rb).Set("wakingTrigger", waking).Set("bossRockSpawner", spawner)
                 .Set("bossMusic", bossMusic).Set("playerCam", cam).Set("bossStage2Cam", new GameObject("BossCam").AddComponent<CinemachineCamera>());
@@ -110,6 +114,17 @@ namespace Tests
                 .Set("trigger", arena).Set("musicTrigger", musicTrigger).Set("fallingRock", spawner);
             Wiring.FillPlaceholders(boss);
             return boss;
+        }
+
+        /// <summary>The player closes in and swings until the boss's health is down to the given value.</summary>
+        private static void HitBossUntil(BossCombat combat, int health)
+        {
+            for (int i = 0; i < 8 && combat.currentBossHealth > health; i++)
+            {
+                if (Player.transform.position.x < combat.transform.position.x - 1.6f) Hold("d", 10);
+                Press("j");
+                Frames(40);
+            }
         }
 
         [Fact]
@@ -141,12 +156,7 @@ namespace Tests
             Assert.True(Player.GetComponent<Rigidbody2D>().linearVelocity.x < 0);
 
             // Hits land through IDamageable: health, mana for the player, the flash.
-            for (int i = 0; i < 6 && combat.currentBossHealth > 2; i++)
-            {
-                if (Player.transform.position.x < boss.transform.position.x - 1.6f) Hold("d", 10);
-                Press("j");
-                Frames(40);
-            }
+            HitBossUntil(combat, 2);
             Assert.Equal(2, combat.currentBossHealth);
             Assert.True(Player.GetComponent<PlayerMana>().CurrentMana >= 2 * 15);
             Assert.Equal(Color.white, boss.GetComponentInChildren<SpriteRenderer>().material.GetColor("_FlashColor"));
@@ -159,12 +169,7 @@ namespace Tests
             Assert.Equal(before - 1, stats.currentHealth);
 
             // Two more hits kill it: walls open, the level music is back, the defeat is saved by name.
-            for (int i = 0; i < 4 && combat.currentBossHealth > 0; i++)
-            {
-                if (Player.transform.position.x < boss.transform.position.x - 1.6f) Hold("d", 10);
-                Press("j");
-                Frames(40);
-            }
+            HitBossUntil(combat, 0);
             Assert.Equal("open", GameObject.Find("Wall").GetComponent<Animator>().CurrentState);
             Assert.Equal(levelMusic, music.clip);
             Assert.Null(Find<BossFallingRock>());
@@ -173,6 +178,66 @@ namespace Tests
             NoExceptions();
         }
     
+
+        [Fact]
+        public void PlayerRespawnResetsALivingBossAndItsArena()
+        {
+            AudioSource music = null;
+            GameObject boss = null;
+            var levelMusic = new AudioClip { name = "level", length = 100 };
+            var bossMusic = new AudioClip { name = "boss", length = 100 };
+            Scene(() =>
+            {
+                var player = NewPlayer(new Vector3(0, 0.8f, 0));
+                music = Music(levelMusic);
+                boss = StoneBossArena(player, bossMusic);
+            });
+            Frames(2);
+            var combat = boss.GetComponent<BossCombat>();
+            var waking = Find<MiniBossTrigger>();
+            HitBossUntil(combat, 2);
+            Assert.True(combat.isSecondStage);
+
+            // The death sphere's animation event respawns the player and resets the boss.
+            GameObject.Find("DeathSphere").SendMessage("RespawnPlayer");
+            Frames(2);
+            Assert.Equal(4, combat.currentBossHealth);
+            Assert.Equal(new Vector3(6, 0.6f, 0), boss.transform.position);
+            Assert.Equal(levelMusic, music.clip);
+            Assert.True(waking.isBossSleeping);
+            Assert.False(waking.blocks[0].activeSelf);
+            Assert.Null(Find<BossFallingRock>());
+            Assert.Equal(new Vector3(0, 0.8f, 0), Player.transform.position);
+
+            // Walking in again starts the fight again.
+            Hold("d", 40);
+            Assert.Equal(bossMusic, music.clip);
+            Assert.False(waking.isBossSleeping);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void DefeatedBossStaysDefeatedAfterThePlayersRespawn()
+        {
+            GameObject boss = null;
+            Scene(() =>
+            {
+                var player = NewPlayer(new Vector3(0, 0.8f, 0));
+                Music(new AudioClip());
+                boss = StoneBossArena(player, new AudioClip());
+                boss.GetComponent<BossCombat>().bossMaxHealth = 1;
+            });
+            Frames(2);
+            var combat = boss.GetComponent<BossCombat>();
+            HitBossUntil(combat, 0);
+            Assert.True(boss.GetComponent<BossesRespawn>().IsDefeated);
+
+            GameObject.Find("DeathSphere").SendMessage("RespawnPlayer");
+            Frames(2);
+            Assert.Equal(0, combat.currentBossHealth);
+            Assert.Equal("death", boss.GetComponent<Animator>().CurrentState);
+            NoExceptions();
+        }
 
         [Fact]
         public void StoneBossPicksItsMovesFromItsStatesRollsAndFacesOnAnimationEvents()
