@@ -314,5 +314,134 @@ namespace Tests
             Assert.True(firstNode.GetComponent<MushroomNode>().unlocked);
             NoExceptions();
         }
+    
+
+        [Fact]
+        public void MiniBossWokenByItsTriggerMovesOnItsStatesAndShowsTheNodeOnDeath()
+        {
+            Random.InitState(5);
+            GameObject mini = null, node = null, wall = null;
+            Scene(() =>
+            {
+                var player = NewPlayer(new Vector3(0, 0.8f, 0));
+                var ground = Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+                mini = Box("MiniStone", new Vector3(7, 0.5f, 0), new Vector2(1, 1), "Boss");
+                mini.AddComponent<Rigidbody2D>().constraints = RigidbodyConstraints2D.FreezeRotation;
+                mini.AddComponent<SpriteRenderer>();
+                mini.AddComponent<AudioSource>();
+                var anim = Anim(mini, new[] { "wake", "idle", "jump", "roll", "rollRight" }, "sleep");
+                var idle = ScriptableObject.CreateInstance<MiniBossIdleBehavior>();
+                idle.minTime = idle.maxTime = 0.3f;
+                anim.AddState("mini_stone_idle", 1f, null, idle);
+                var jump = ScriptableObject.CreateInstance<MiniBossJumpBehavior>();
+                jump.groundMask = LayerMask.GetMask("Ground");
+                anim.AddState("Jump", 1f, null, jump);
+                var roll = ScriptableObject.CreateInstance<MiniBossRollBehavior>();
+                roll.minTime = roll.maxTime = 2.5f;
+                anim.AddState("roll", 1f, null, roll);
+                anim.AddTransition("sleep", "wake", "mini_stone_idle");
+                anim.AddTransition(null, "idle", "mini_stone_idle");
+                anim.AddTransition("mini_stone_idle", "jump", "Jump");
+                anim.AddTransition("mini_stone_idle", "roll", "roll");
+                anim.AddTransition("mini_stone_idle", "rollRight", "roll");
+
+                wall = Box("Wall", new Vector3(1, 1, 0), new Vector2(0.5f, 3), "Wall");
+                var wallAnim = Anim(wall, new[] { "down", "up" }, "raised", "closed");
+                wallAnim.AddTransition(null, "down", "closed");
+                var trigger = Box("MiniBossTrigger", new Vector3(3, 1, 0), new Vector2(0.5f, 3), trigger: true).AddComponent<MiniBossTrigger>()
+                    .Set("bossAnim", anim).Set("blocksObjectAnim", wallAnim);
+                trigger.blocks.Add(wall);
+                mini.AddComponent<MiniBossAnimBehavior>().Set("player", player.transform).Set("miniBossTrigger", trigger);
+                node = new GameObject("MushroomNode");
+                node.SetActive(false);
+                mini.AddComponent<MiniBossEffects>().Set("miniBoss", mini).Set("mushroomNode", node);
+                Wiring.FillPlaceholders(mini);
+            });
+            Frames(2);
+            var anim = mini.GetComponent<Animator>();
+            Assert.False(wall.activeSelf);
+
+            Hold("d", 40);
+            Assert.True(wall.activeSelf);
+            Assert.Equal("closed", wall.GetComponent<Animator>().CurrentState);
+
+            // Idle picks a jump onto the player's spot and a roll toward the player.
+            float jumpMiss = float.MaxValue, rollGain = float.MinValue, rollStart = 0, rollSide = 0;
+            for (int f = 0; f < 900 && (jumpMiss == float.MaxValue || rollGain == float.MinValue); f++)
+            {
+                string before = anim.CurrentState;
+                float x = mini.transform.position.x, side = System.Math.Sign(Player.transform.position.x - x);
+                Frames(1);
+                float now = System.Math.Abs(mini.transform.position.x - Player.transform.position.x);
+                if (before == "Jump" && anim.CurrentState != "Jump") jumpMiss = now;
+                if (before != "roll" && anim.CurrentState == "roll") { rollStart = x; rollSide = side; }
+                if (before == "roll" && anim.CurrentState != "roll") rollGain = (mini.transform.position.x - rollStart) * rollSide;
+            }
+            Assert.True(jumpMiss < 1f);
+            Assert.True(rollGain > 0.3f);
+            Assert.True(Player.transform.position.x < mini.transform.position.x == !mini.GetComponent<SpriteRenderer>().flipX);
+
+            // Its animation events: land dust, roll sound, then the death that shows the mushroom node.
+            mini.SendMessage("PlayLandEffect");
+            mini.SendMessage("PlayRollSound");
+            var effects = mini.GetComponent<MiniBossEffects>();
+            Assert.Equal(1, ((ParticleSystem)effects.Get("landEffect")).playCount);
+            Assert.Contains(effects.Get("rollSound"), mini.GetComponent<AudioSource>().played);
+            mini.SendMessage("PlayDeathEff");
+            mini.SendMessage("BossDeath");
+            Assert.True(node.activeSelf);
+            Assert.False(mini.activeSelf);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void OlderMiniBossAppearsInItsAgroZoneAttacksHurtsOnContactAndDiesToThreeHits()
+        {
+            Random.InitState(1);
+            GameObject mini = null, door = null;
+            Scene(() =>
+            {
+                var player = NewPlayer(new Vector3(0, 0.8f, 0));
+                player.GetComponent<PlayerStats>().maxHealth = 20;
+                player.Child("AgroTrigger").tag = "PlayerAgroTrigger";
+                player.transform.Find("AgroTrigger").gameObject.AddComponent<BoxCollider2D>().isTrigger = true;
+                Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+                door = Box("Door", new Vector3(-2, 1, 0), new Vector2(0.5f, 3), "Wall");
+                mini = Box("MiniBoss", new Vector3(6, 0.5f, 0), new Vector2(1, 1), "Enemy");
+                mini.AddComponent<Rigidbody2D>().constraints = RigidbodyConstraints2D.FreezeRotation;
+                mini.AddComponent<SpriteRenderer>();
+                var zone = Box("AgroZone", new Vector3(4, 1, 0), new Vector2(6, 3), trigger: true).AddComponent<MiniBossAgroZone>();
+                var behavior = mini.AddComponent<MiniBossBehavior>().Set("player", player.transform).Set("agroZone", zone);
+                zone.miniBoss = mini;
+                zone.door = door;
+                zone.miniBossBehavior = behavior;
+            });
+            Frames(2);
+            Assert.False(mini.activeSelf);
+            Assert.False(door.activeSelf);
+
+            Hold("d", 20);
+            Assert.True(mini.activeSelf);
+            Assert.True(door.activeSelf);
+
+            // It jumps and rolls at the player; touching the player hurts.
+            var stats = Player.GetComponent<PlayerStats>();
+            float startX = mini.transform.position.x;
+            for (int i = 0; i < 600 && stats.currentHealth == 20; i++) Frames(1);
+            Assert.True(stats.currentHealth < 20);
+            Assert.True(mini.transform.position.x < startX);
+
+            // Three sword hits destroy it.
+            for (int i = 0; i < 12 && mini != null; i++)
+            {
+                Seconds(0.6f);
+                float dx = mini.transform.position.x - Player.transform.position.x;
+                Hold(dx > 0 ? "d" : "a", System.Math.Abs(dx) > 1.4f ? 5 : 1);
+                Press("j");
+            }
+            Frames(1);
+            Assert.True(mini == null);
+            NoExceptions();
+        }
     }
 }
