@@ -443,5 +443,48 @@ namespace Tests
             Assert.True(mini == null);
             NoExceptions();
         }
+    
+
+        [Fact]
+        public void MossSpineFacesLeapsSinksAndSlidesOnTheEventsItsAnimatorRelays()
+        {
+            GameObject spine = null, visual = null;
+            Scene(() =>
+            {
+                var player = NewPlayer(new Vector3(0, 0.8f, 0));
+                Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+                spine = Box("MossSpine", new Vector3(6, 0.5f, 0), new Vector2(1, 1), "Boss");
+                var rb = spine.AddComponent<Rigidbody2D>();
+                rb.constraints = RigidbodyConstraints2D.FreezeRotation;
+                spine.AddComponent<MossSpine>().Set("target", player.transform).Set("rb", rb)
+                    .Set("groundCheckDistance", 0.6f).Set("groundLayer", (LayerMask)LayerMask.GetMask("Ground"));
+                visual = spine.Child("Visual");
+                visual.AddComponent<Animator>();
+                visual.AddComponent<BossAnimEvents>();
+            });
+            Frames(2);
+            Assert.Equal(-1f, spine.transform.localScale.x);
+
+            // It slides toward the player between its move events.
+            visual.SendMessage("OnUndergMove");
+            Seconds(0.25f);
+            Assert.True(spine.transform.position.x < 5f);
+            visual.SendMessage("OnUndergMoveEnd");
+            float x = spine.transform.position.x;
+            Frames(10);
+            Assert.Equal(x, spine.transform.position.x, 2);
+
+            // The leap goes up and toward the player.
+            visual.SendMessage("OnJumpStart");
+            Frames(10);
+            Assert.True(spine.transform.position.y > 1f);
+            Assert.True(spine.transform.position.x < x);
+
+            // Once it has landed it sinks into the ground.
+            visual.SendMessage("OnJumpAttackEnd");
+            Seconds(3f);
+            Assert.Equal(-0.5f, spine.transform.position.y, 1);
+            NoExceptions();
+        }
     }
 }
