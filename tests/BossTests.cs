@@ -1,7 +1,9 @@
 using System.IO;
 using System.Linq;
 using Host;
+using IxroVik.SoundManager;
 using Unity.Cinemachine;
+using UnityEngine.SceneManagement;
 using UnityEngine;
 using Xunit;
 
@@ -54,6 +56,7 @@ namespace Tests
         /// <summary>The level 1 stone boss's arena: music trigger, waking trigger with walls, the boss, a rock spawner.</summary>
         private static GameObject StoneBossArena(GameObject player, AudioClip bossMusic)
         {
+            Random.InitState(1);
             var ground = Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
             ground.tag = "Ground";
             new GameObject("SaveManager").AddComponent<SaveManager>();
@@ -242,7 +245,6 @@ namespace Tests
         [Fact]
         public void StoneBossPicksItsMovesFromItsStatesRollsAndFacesOnAnimationEvents()
         {
-            Random.InitState(3);
             GameObject boss = null;
             Scene(() =>
             {
@@ -484,6 +486,160 @@ namespace Tests
             visual.SendMessage("OnJumpAttackEnd");
             Seconds(3f);
             Assert.Equal(-0.5f, spine.transform.position.y, 1);
+            NoExceptions();
+        }
+    
+
+        private static AudioSource ZoneScene(AudioClip startMusic, AudioClip enterMusic, AudioClip exitMusic, bool wired = true)
+        {
+            AudioSource music = null;
+            Scene(() =>
+            {
+                NewPlayer(new Vector3(0, 0.8f, 0));
+                Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+                music = new GameObject("Music").AddComponent<AudioSource>();
+                music.clip = startMusic;
+                music.volume = 0.8f;
+                music.Play();
+                var zone = Box("MusicZone", new Vector3(4, 1, 0), new Vector2(2, 3), trigger: true).AddComponent<MusicZone>()
+                    .Set("enterMusic", enterMusic).Set("exitMusic", exitMusic);
+                if (wired) zone.Set("musicSource", music);
+            });
+            Frames(2);
+            return music;
+        }
+
+        [Fact]
+        public void MusicZoneCrossfadesToItsMusicOnEnterAndBackOnExit()
+        {
+            var outside = new AudioClip { name = "outside", length = 100 };
+            var cave = new AudioClip { name = "cave", length = 100 };
+            var music = ZoneScene(outside, cave, outside);
+
+            Hold("d", 24);
+            Frames(10);
+            Assert.Equal(outside, music.clip);
+            Assert.True(music.volume < 0.8f);
+            Seconds(1f);
+            Assert.Equal(cave, music.clip);
+            Assert.True(music.isPlaying);
+            Assert.Equal(0.8f, music.volume);
+
+            Hold("d", 40);
+            Seconds(1f);
+            Assert.Equal(outside, music.clip);
+            Assert.Equal(0.8f, music.volume);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void MusicZoneWithoutItsAudioSourceLeavesTheMusicAlone()
+        {
+            var outside = new AudioClip { name = "outside", length = 100 };
+            var music = ZoneScene(outside, new AudioClip(), outside, wired: false);
+            Hold("d", 60);
+            Seconds(1f);
+            Assert.Equal(outside, music.clip);
+            Assert.Equal(0.8f, music.volume);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void MusicFadeInRaisesTheVolumeFromStart()
+        {
+            AudioSource music = null;
+            Scene(() =>
+            {
+                music = new GameObject("Music").AddComponent<AudioSource>();
+                music.gameObject.AddComponent<MusicFadeIn>().Set("fadeInDuration", 2f).Set("targetVolume", 0.6f);
+            });
+            Frames(1);
+            Assert.True(music.volume < 0.05f);
+            Seconds(1f);
+            Assert.InRange(music.volume, 0.2f, 0.4f);
+            Seconds(1.2f);
+            Assert.Equal(0.6f, music.volume);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void IntroMusicManagerKeepsTheMenuMusicAcrossScenesAndStopsItOnIntro()
+        {
+            AudioSource music = null;
+            Scene(() =>
+            {
+                music = new GameObject("MenuMusic").AddComponent<AudioSource>();
+                music.clip = new AudioClip { length = 1000 };
+                music.gameObject.AddComponent<IntroMusicManager>().Set("audioSource", music);
+                music.Play();
+            }, "Menu");
+            SceneManager.RegisterScene("Settings", () => new GameObject("Nothing"));
+            SceneManager.LoadScene("Settings");
+            Frames(2);
+            Assert.True(music);
+            Assert.True(music.isPlaying);
+
+            SceneManager.LoadScene("Intro");
+            Frames(2);
+            Assert.Equal("Intro", SceneManager.GetActiveScene().name);
+            Assert.True(music);
+            Assert.False(music.isPlaying);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void PlaySoundOnStateEnterAndExitPicksAClipOfThatSoundsList()
+        {
+            Animator anim = null;
+            AudioSource source = null;
+            var steps = new[] { new AudioClip { name = "step1" }, new AudioClip { name = "step2" } };
+            var roar = new[] { new AudioClip { name = "roar" } };
+            Scene(() =>
+            {
+                var so = ScriptableObject.CreateInstance<SoundsSO>();
+                so.sounds = new[] { new SoundList { sounds = new[] { new AudioClip() }, volume = 1 }, new SoundList { sounds = steps, volume = 1 }, new SoundList { sounds = roar, volume = 1 } };
+                source = new GameObject("SoundManager").AddComponent<AudioSource>();
+                source.gameObject.AddComponent<SoundManager>().Set("SO", so);
+                anim = new GameObject("Enemy").AddComponent<Animator>();
+                anim.AddParameter("attack", AnimatorControllerParameterType.Trigger);
+                anim.AddState("walk", 1f, null, ScriptableObject.CreateInstance<PlaySoundEnter>().Set("sound", (SoundType)1), ScriptableObject.CreateInstance<PlaySoundExit>().Set("sound", (SoundType)2));
+                anim.AddState("attack");
+                anim.AddTransition("walk", "attack", "attack");
+            });
+            Frames(2);
+            Assert.Single(source.played);
+            Assert.Contains(source.played[0], steps);
+
+            anim.SetTrigger("attack");
+            Frames(1);
+            Assert.Equal(roar[0], source.played.Last());
+            NoExceptions();
+        }
+
+        [Fact]
+        public void PlayerAndEnemySoundsPlayOnTheirAnimationEvents()
+        {
+            GameObject enemy = null;
+            Scene(() =>
+            {
+                var player = NewPlayer(new Vector3(0, 0.8f, 0));
+                player.AddComponent<PlayerSounds>();
+                Wiring.FillPlaceholders(player);
+                player.GetComponent<PlayerSounds>().Set("dogByteSound", new[] { new AudioClip { name = "bark" } });
+                enemy = new GameObject("Enemy");
+                enemy.AddComponent<AudioSource>();
+                enemy.AddComponent<EnemiySoundsEvents>();
+                Wiring.FillPlaceholders(enemy);
+            });
+            Frames(1);
+            var audio = Player.GetComponent<AudioSource>();
+            Player.SendMessage("PlayFootsteps");
+            Player.SendMessage("BarkSound");
+            Assert.Equal(new[] { "dogFootStepsSound", "bark" }, audio.played.Select(c => c.name).TakeLast(2));
+
+            enemy.SendMessage("PlayAttackSound");
+            enemy.SendMessage("PlayDeathSound");
+            Assert.Equal(new[] { "attackSound", "deathSound" }, enemy.GetComponent<AudioSource>().played.Select(c => c.name));
             NoExceptions();
         }
     }
