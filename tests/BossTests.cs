@@ -3,8 +3,8 @@ using System.Linq;
 using Host;
 using IxroVik.SoundManager;
 using Unity.Cinemachine;
-using UnityEngine.SceneManagement;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Tests
@@ -29,7 +29,7 @@ namespace Tests
             return anim;
         }
 
-        /// <summary>The start's player, with the health and damage effects a level's player has.</summary>
+        /// <summary>The start's player, with the health, damage effect, death sphere and boss respawn manager a level has.</summary>
         private static GameObject NewPlayer(Vector3 position)
         {
             var player = Scenes.CreatePlayer(position);
@@ -38,7 +38,7 @@ namespace Tests
             Wiring.FillPlaceholders(events.gameObject);
             player.GetComponent<Knockback>().Set("takeDamageEff", events);
             player.GetComponent<PlayerRespawn>().Set("Charlie", new GameObject("Charlie"));
-            var sphere = new GameObject("DeathSphere").AddComponent<RespawnTrigger>().Set("respawn", player.GetComponent<PlayerRespawn>())
+            new GameObject("DeathSphere").AddComponent<RespawnTrigger>().Set("respawn", player.GetComponent<PlayerRespawn>())
                 .Set("playerSprite", player.GetComponent<SpriteRenderer>()).Set("playerCol", player.GetComponent<Collider2D>());
             new GameObject("BossRespawnManager").AddComponent<LevelBossRespawnManager>();
             return player;
