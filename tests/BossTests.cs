@@ -34,10 +34,6 @@ namespace Tests
         {
             var player = Scenes.CreatePlayer(position);
             player.GetComponent<PlayerStats>().maxHealth = 5;
-            var events = player.Child("Sprite").AddComponent<NoraAnimationEvents>();
-            Wiring.FillPlaceholders(events.gameObject);
-            player.GetComponent<Knockback>().Set("takeDamageEff", events);
-            player.GetComponent<PlayerRespawn>().Set("Charlie", new GameObject("Charlie"));
             new GameObject("DeathSphere").AddComponent<RespawnTrigger>().Set("respawn", player.GetComponent<PlayerRespawn>())
                 .Set("playerSprite", player.GetComponent<SpriteRenderer>()).Set("playerCol", player.GetComponent<Collider2D>());
             new GameObject("BossRespawnManager").AddComponent<LevelBossRespawnManager>();
@@ -623,8 +619,6 @@ namespace Tests
             Scene(() =>
             {
                 var player = NewPlayer(new Vector3(0, 0.8f, 0));
-                player.AddComponent<PlayerSounds>();
-                Wiring.FillPlaceholders(player);
                 player.GetComponent<PlayerSounds>().Set("dogByteSound", new[] { new AudioClip { name = "bark" } });
                 enemy = new GameObject("Enemy");
                 enemy.AddComponent<AudioSource>();
