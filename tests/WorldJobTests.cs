@@ -1,0 +1,89 @@
+using System.Linq;
+using Host;
+using TMPro;
+using Unity.Cinemachine;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Tests
+{
+    public class WorldJobTests : World
+    {
+        /// <summary>Ground, EventSystem, UIManager and the player, as a play scene joins them.</summary>
+        private static GameObject PlayScene(float playerX = 0)
+        {
+            var ground = new GameObject("Ground") { layer = LayerMask.NameToLayer("Ground") };
+            ground.transform.position = new Vector3(0, -0.5f, 0);
+            ground.AddComponent<BoxCollider2D>().size = new Vector2(400, 1);
+            new GameObject("EventSystem").AddComponent<EventSystem>();
+            var player = Scenes.CreatePlayer(new Vector3(playerX, 0.8f, 0));
+            new GameObject("Managers").AddComponent<UIManager>().Set("inputReader", player.GetComponent<InputReader>());
+            return player;
+        }
+
+        private static BoxCollider2D Zone(string name, Vector3 position, Vector2 size, GameObject parent = null)
+        {
+            var go = parent != null ? parent.Child(name, position) : new GameObject(name);
+            if (parent == null) go.transform.position = position;
+            var box = go.AddComponent<BoxCollider2D>();
+            box.size = size;
+            box.isTrigger = true;
+            return box;
+        }
+
+        private static MushroomNode Node(string key, float x, InputReader input, CinemachineCamera vcam)
+        {
+            var node = Zone("Node " + key, new Vector3(x, 1, 0), new Vector2(2, 2)).gameObject.AddComponent<MushroomNode>();
+            node.Set("nodeNameKey", key).Set("inputReader", input).Set("mushroomLight", node.gameObject.Child("Light"))
+                .Set("teleportPoint", node.gameObject.Child("Point", new Vector3(0, -0.2f, 0)).transform)
+                .Set("cameraColliderRoom", Zone("Room " + key, new Vector3(x, 5, 0), new Vector2(20, 10)))
+                .Set("vcam", vcam);
+            return node;
+        }
+
+        [Fact]
+        public void MushroomTravelMovesThePlayerToAnUnlockedNodeAndSwitchesTheConfiner()
+        {
+            MushroomNode far = null;
+            GameObject panel = null;
+            Scene(() =>
+            {
+                var player = PlayScene();
+                var input = player.GetComponent<InputReader>();
+                var vcam = new GameObject("PlayerCamera").AddComponent<CinemachineCamera>();
+                vcam.gameObject.AddComponent<CinemachineConfiner2D>();
+                new GameObject("Network").AddComponent<MushroomNetwork>();
+                Node("Home", 0, input, vcam);
+                far = Node("Cave", 40, input, vcam).Set("unlocked", true);
+                var prefab = EngineLoop.Prefab("TravelButton");
+                var label = prefab.Child("Label").AddComponent<TextMeshProUGUI>();
+                prefab.AddComponent<MushroomTravelButton>().Set("buttonText", label).Set("button", prefab.AddComponent<Button>());
+                var ui = new GameObject("TravelUI");
+                panel = ui.Child("Panel");
+                ui.AddComponent<MushroomTravelUI>().Set("player", player).Set("panel", panel).Set("inputReader", input)
+                    .Set("buttonContainer", panel.Child("List").transform).Set("buttonPrefab", prefab.GetComponent<MushroomTravelButton>());
+                Wiring.FillPlaceholders(ui);
+            });
+            Frames(5);
+            Press("e");
+            Assert.True(panel.activeSelf);
+            var rows = panel.GetComponentsInChildren<MushroomTravelButton>();
+            Assert.Equal(new[] { "Home", "Cave" }, rows.Select(r => r.GetComponentInChildren<TMP_Text>().text));
+            rows[1].Button.Click();
+            Seconds(0.7f);
+            Assert.Equal(40f, Player.transform.position.x, 1);
+            Assert.Same(far.cameraColliderRoom, Find<CinemachineConfiner2D>().BoundingShape2D);
+            Assert.False(panel.activeSelf);
+            Hold("d", 5);
+            Assert.True(Player.transform.position.x > 40.1f);
+
+            Press("e");
+            Assert.True(panel.activeSelf);
+            Press("backspace");
+            Assert.False(panel.activeSelf);
+            NoExceptions();
+        }
+    }
+}
