@@ -43,6 +43,58 @@ namespace Tests
             return node;
         }
 
+        private static SaveData SaveFile(string dataPath) =>
+            JsonUtility.FromJson<SaveData>(System.IO.File.ReadAllText(System.IO.Path.Combine(dataPath, "savegame.json")));
+
+        [Fact]
+        public void DoorsOpenOnAHitAndALockedDoorOnlyWithItsKeyAndBothAreSaved()
+        {
+            var key = ScriptableObject.CreateInstance<ItemData>();
+            key.itemName = "Old Key";
+            LockedDoor locked = null;
+            GameObject liana = null, message = null;
+            BoxCollider2D blocker = null;
+            Scene(() =>
+            {
+                var player = PlayScene();
+                new GameObject("SaveManager").AddComponent<SaveManager>();
+                var opener = Zone("Liana", new Vector3(1.8f, 1, 0), new Vector2(1, 2)).gameObject;
+                liana = opener.Child("Vines");
+                opener.AddComponent<DoorOpener>().Set("door", liana).Set("doorID", "liane_cave");
+                Wiring.FillPlaceholders(opener);
+
+                var doorZone = Zone("LockedDoor", new Vector3(-3, 1, 0), new Vector2(3, 2)).gameObject;
+                blocker = doorZone.Child("Blocker", new Vector3(-1.5f, 0, 0)).AddComponent<BoxCollider2D>();
+                message = doorZone.Child("Message");
+                locked = doorZone.AddComponent<LockedDoor>().Set("requiredKey", key).Set("door", doorZone.Child("Door"))
+                    .Set("doorBlocker", blocker).Set("messagePanel", message).Set("messageText", message.AddComponent<TextMeshProUGUI>())
+                    .Set("inputReader", player.GetComponent<InputReader>())
+                    .Set("persistentObject", doorZone.Child("Lock").AddComponent<PersistentObject>().Set("objectID", "cave_lock"));
+            });
+            Frames(5);
+            Press("j");
+            Frames(2);
+            Assert.True(Find<DoorOpener>().IsOpened);
+            Seconds(4.1f);
+            Assert.False(liana.activeSelf);
+
+            Hold("a", 20);
+            Press("e");
+            Assert.True(message.activeSelf);
+            Assert.Equal("Нет ключа", message.GetComponent<TMP_Text>().text);
+            Assert.True(blocker.enabled);
+
+            Player.GetComponent<NoraInventory>().slots.Add(new InventorySlot(key));
+            Seconds(0.6f);
+            Press("e");
+            Assert.False(blocker.enabled);
+            Assert.StartsWith("Old Key", message.GetComponent<TMP_Text>().text);
+            var save = SaveFile(DataPath);
+            Assert.Contains("liane_cave", save.openedDoors);
+            Assert.Contains("cave_lock", save.destroyedObjects);
+            NoExceptions();
+        }
+
         [Fact]
         public void MushroomTravelMovesThePlayerToAnUnlockedNodeAndSwitchesTheConfiner()
         {
