@@ -96,6 +96,48 @@ namespace Tests
         }
 
         [Fact]
+        public void AWallBrokenByHitsAndATriggeredEventAreSavedAndRestoredOnContinue()
+        {
+            GameObject wall = null, bridge = null;
+            Scene(() =>
+            {
+                PlayScene();
+                new GameObject("SaveManager").AddComponent<SaveManager>();
+                wall = Zone("CrackedWall", new Vector3(1.8f, 1, 0), new Vector2(1, 2)).gameObject;
+                wall.AddComponent<PersistentObject>().Set("objectID", "cave_wall");
+                wall.AddComponent<DestructableObject>().health = 2;
+                Wiring.FillPlaceholders(wall);
+                var cutscene = new GameObject("BridgeCutscene");
+                bridge = cutscene.Child("Bridge");
+                bridge.SetActive(false);
+                cutscene.AddComponent<EventStateSaver>().Set("eventID", "bridge_down")
+                    .Set("activateObjects", new[] { bridge }).Set("deactivateObjects", new GameObject[0]).Set("disableComponents", new Behaviour[0]);
+            }, "Cave");
+            Frames(5);
+            Find<EventStateSaver>().gameObject.SendMessage("TriggerEvent");
+            Assert.True(bridge.activeSelf);
+            Press("j");
+            Frames(2);
+            Seconds(0.6f);
+            Assert.False(System.IO.File.Exists(System.IO.Path.Combine(DataPath, "savegame.json")));
+            Press("j");
+            Frames(2);
+            Seconds(0.6f);
+            Assert.True(wall == null);
+            var save = SaveFile(DataPath);
+            Assert.Equal(new[] { "cave_wall" }, save.destroyedObjects);
+            Assert.Equal(new[] { "bridge_down" }, save.triggeredEvents);
+
+            Scenes.MakeButton("Continue", new GameObject("Menu").AddComponent<MainMenu>().Continue).Click();
+            Frames(1);
+            Assert.True(wall != null && !bridge.activeSelf);
+            Seconds(1.5f);
+            Assert.True(wall == null);
+            Assert.True(bridge.activeSelf);
+            NoExceptions();
+        }
+
+        [Fact]
         public void MushroomTravelMovesThePlayerToAnUnlockedNodeAndSwitchesTheConfiner()
         {
             MushroomNode far = null;
