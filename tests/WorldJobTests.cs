@@ -12,13 +12,13 @@ namespace Tests
     public class WorldJobTests : World
     {
         /// <summary>Ground, EventSystem, UIManager and the player, as a play scene joins them.</summary>
-        private static GameObject PlayScene(float playerX = 0)
+        private static GameObject PlayScene(float playerX = 0, float playerY = 0.8f)
         {
             var ground = new GameObject("Ground") { layer = LayerMask.NameToLayer("Ground") };
             ground.transform.position = new Vector3(0, -0.5f, 0);
             ground.AddComponent<BoxCollider2D>().size = new Vector2(400, 1);
             new GameObject("EventSystem").AddComponent<EventSystem>();
-            var player = Scenes.CreatePlayer(new Vector3(playerX, 0.8f, 0));
+            var player = Scenes.CreatePlayer(new Vector3(playerX, playerY, 0));
             new GameObject("Managers").AddComponent<UIManager>().Set("inputReader", player.GetComponent<InputReader>());
             return player;
         }
@@ -134,6 +134,44 @@ namespace Tests
             Seconds(1.5f);
             Assert.True(wall == null);
             Assert.True(bridge.activeSelf);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void BoardingTheLiftClosesItsDoorShowsFriendsAndThePlatformCarriesThePlayer()
+        {
+            GameObject charlie = null, rub = null, platform = null;
+            Animator door = null;
+            Scene(() =>
+            {
+                var player = PlayScene(0, 1.5f);
+                platform = new GameObject("LiftPlatform") { layer = LayerMask.NameToLayer("Ground") };
+                platform.transform.position = new Vector3(0, 0.25f, 0);
+                platform.AddComponent<Rigidbody2D>().bodyType = RigidbodyType2D.Kinematic;
+                platform.AddComponent<BoxCollider2D>().size = new Vector2(3, 0.5f);
+                var stops = new[] { new GameObject("Bottom").transform, new GameObject("End").transform };
+                stops[0].position = platform.transform.position;
+                stops[1].position = new Vector3(12, 0.25f, 0);
+                platform.AddComponent<MovingPlatform>().Set("waypoints", stops);
+                door = platform.Child("Door").AddComponent<Animator>();
+                door.AddState("lift_idle");
+                door.AddState("lif_door_close");
+                charlie = platform.Child("Charlie");
+                rub = platform.Child("Rub");
+                var lift = Zone("Cabin", new Vector3(0, 1.5f, 0), new Vector2(1, 2), platform).gameObject.AddComponent<LiftToLevel2>();
+                lift.Set("movingPlatform", platform.GetComponent<MovingPlatform>()).Set("doorAnim", door)
+                    .Set("charlie", charlie).Set("rub", rub).Set("playerInput", player.GetComponent<InputReader>());
+                Wiring.FillPlaceholders(lift.gameObject);
+            });
+            Frames(5);
+            Assert.Equal("lif_door_close", door.CurrentState);
+            Assert.True(charlie.activeSelf && rub.activeSelf);
+            float x = Player.transform.position.x;
+            Hold("a", 20);
+            Assert.Equal(x, Player.transform.position.x, 1);
+            Seconds(1.5f);
+            Assert.True(platform.transform.position.x > 1.5f);
+            Assert.Equal(platform.transform.position.x, Player.transform.position.x, 0);
             NoExceptions();
         }
 
