@@ -176,6 +176,39 @@ namespace Tests
         }
 
         [Fact]
+        public void ARoomDoorMovesThePlayerToTheNextRoomWhereAnAreaCameraTakesOverWhileInside()
+        {
+            CinemachineCamera playerCam = null, areaCam = null;
+            BoxCollider2D nextRoom = null;
+            Scene(() =>
+            {
+                var player = PlayScene();
+                playerCam = new GameObject("PlayerCamera").AddComponent<CinemachineCamera>();
+                playerCam.gameObject.AddComponent<CinemachineConfiner2D>();
+                playerCam.Priority = 60;
+                areaCam = new GameObject("AreaCamera").AddComponent<CinemachineCamera>();
+                areaCam.Priority = 20;
+                nextRoom = Zone("Room2", new Vector3(50, 5, 0), new Vector2(20, 10));
+                var door = Zone("Door", new Vector3(3, 1, 0), new Vector2(1, 2)).gameObject.AddComponent<RoomTeleport>();
+                door.Set("point2", new GameObject("Point2").transform).Set("player", player).Set("nextRoomCollider", nextRoom).Set("vcam", playerCam);
+                ((Transform)door.Get("point2")).position = new Vector3(50, 0.8f, 0);
+                Zone("Hall", new Vector3(51, 2, 0), new Vector2(4, 4)).gameObject.AddComponent<SwitchCameraController>()
+                    .Set("areaCamera", areaCam).Set("playerCamera", playerCam);
+            });
+            Frames(2);
+            Assert.Same(playerCam, CinemachineCamera.Live);
+            Hold("d", 30);
+            Frames(5);
+            Assert.InRange(Player.transform.position.x, 50f, 52.5f);
+            Assert.Same(nextRoom, playerCam.GetComponent<CinemachineConfiner2D>().BoundingShape2D);
+            Assert.Same(areaCam, CinemachineCamera.Live);
+            Hold("d", 40);
+            Assert.True(Player.transform.position.x > 53.5f);
+            Assert.Same(playerCam, CinemachineCamera.Live);
+            NoExceptions();
+        }
+
+        [Fact]
         public void MushroomTravelMovesThePlayerToAnUnlockedNodeAndSwitchesTheConfiner()
         {
             MushroomNode far = null;
