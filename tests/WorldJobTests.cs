@@ -208,6 +208,56 @@ namespace Tests
             NoExceptions();
         }
 
+        /// <summary>Runs one way and jumps halfway, as a player jumps over something in the way.</summary>
+        private static void RunAndJump(string key)
+        {
+            UnityEngine.InputSystem.InputSystem.SetKey(key, true);
+            Frames(12);
+            Hold("space", 12);
+            Frames(30);
+            UnityEngine.InputSystem.InputSystem.SetKey(key, false);
+            Frames(30);
+        }
+
+        [Fact]
+        public void JumpingOverTheBallEnoughTimesWinsTheMiniGameWithARewardAndASave()
+        {
+            GameObject reward = null;
+            TMP_Text counter = null;
+            Scene(() =>
+            {
+                PlayScene();
+                new GameObject("SaveManager").AddComponent<SaveManager>();
+                var ball = EngineLoop.Prefab("Ball");
+                ball.AddComponent<CircleCollider2D>().radius = 0.3f;
+                ball.GetComponent<CircleCollider2D>().isTrigger = true;
+                var miniBall = ball.AddComponent<MiniGameBall>().Set("startSpeed", 0.5f);
+                ball.Child("Detector").AddComponent<JumpDetector>().Set("ball", miniBall).Set("playerLayer", (LayerMask)LayerMask.GetMask("Player"));
+                Wiring.FillPlaceholders(ball);
+                reward = EngineLoop.Prefab("Reward");
+                var game = Zone("MiniGame", new Vector3(3, 2, 0), new Vector2(12, 4)).gameObject;
+                counter = game.Child("Counter").AddComponent<TextMeshProUGUI>();
+                game.AddComponent<MiniGameManager>().Set("ballPrefab", ball).Set("totalJumps", 2).Set("maxRedSpirits", 0)
+                    .Set("ballSpawnPoint", game.Child("Spawn", new Vector3(0, -1.7f, 0)).transform)
+                    .Set("ballLeftPoint", game.Child("Left", new Vector3(-0.1f, -1.7f, 0)).transform)
+                    .Set("ballRightPoint", game.Child("Right", new Vector3(0.1f, -1.7f, 0)).transform)
+                    .Set("counterText", counter).Set("greenSpiritPrefab", EngineLoop.Prefab("GreenSpirit")).Set("itemPrefab", reward)
+                    .Set("itemSpawnPoint", game.Child("RewardPoint").transform)
+                    .Set("persistentObject", game.Child("Done").AddComponent<PersistentObject>().Set("objectID", "ball_game"));
+                Wiring.FillPlaceholders(game);
+            });
+            Seconds(1f);
+            Assert.NotNull(Find<MiniGameBall>());
+            RunAndJump("d");
+            Assert.Equal("🟢1 🔴0 / 2", counter.text);
+            RunAndJump("a");
+            Assert.NotNull(GameObject.Find("Reward(Clone)"));
+            Assert.Equal(new[] { "ball_game" }, SaveFile(DataPath).destroyedObjects);
+            Seconds(1.5f);
+            Assert.Null(Find<MiniGameBall>());
+            NoExceptions();
+        }
+
         [Fact]
         public void MushroomTravelMovesThePlayerToAnUnlockedNodeAndSwitchesTheConfiner()
         {
