@@ -259,6 +259,47 @@ namespace Tests
         }
 
         [Fact]
+        public void SniffingInAZoneRevealsItsObjectAndAScentLeadsToAPickupThatEndsIt()
+        {
+            GameObject hidden = null, scent = null, pickup = null;
+            SniffZone trail = null;
+            Scene(() =>
+            {
+                PlayScene();
+                var reveal = Zone("SniffSpot", new Vector3(0, 1, 0), new Vector2(2, 2)).gameObject;
+                hidden = reveal.Child("HiddenChest");
+                hidden.SetActive(false);
+                reveal.AddComponent<SniffZone>().Set("objectToReveal", hidden);
+                var trailZone = Zone("ScentSpot", new Vector3(4, 1, 0), new Vector2(3, 2)).gameObject;
+                scent = trailZone.Child("Scent");
+                scent.AddComponent<MoveAlongPath>().Set("pathPoints", new[] { trailZone.Child("P1", new Vector3(2, 0, 0)).transform, trailZone.Child("P2", new Vector3(6, 0, 0)).transform });
+                pickup = Zone("Pickup", new Vector3(9, 1, 0), new Vector2(1, 2)).gameObject;
+                trail = trailZone.AddComponent<SniffZone>().Set("movingObject", scent).Set("pickupZone", pickup);
+                pickup.AddComponent<PickupZone>().Set("sniffZone", trail);
+                Wiring.FillPlaceholders(reveal);
+                Wiring.FillPlaceholders(trailZone);
+            });
+            Frames(3);
+            var sniff = Player.GetComponent<SniffController>();
+            Hold("q", 3);
+            Assert.True(hidden.activeSelf);
+            Assert.Equal(1, ((ParticleSystem)sniff.Get("sniffInhaleEffect")).playCount);
+            Assert.Single(Player.GetComponent<AudioSource>().played);
+
+            Hold("d", 20);
+            Seconds(1.5f);
+            Assert.False(scent.activeSelf || pickup.activeSelf);
+            Hold("q", 3);
+            Assert.True(scent.activeSelf && pickup.activeSelf);
+            Frames(20);
+            Assert.True(scent.transform.position.x > 4.5f);
+            Hold("d", 50);
+            Assert.False(trail.gameObject.activeSelf);
+            Assert.False(scent.activeSelf || pickup.activeSelf);
+            NoExceptions();
+        }
+
+        [Fact]
         public void MushroomTravelMovesThePlayerToAnUnlockedNodeAndSwitchesTheConfiner()
         {
             MushroomNode far = null;
