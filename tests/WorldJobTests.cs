@@ -300,6 +300,35 @@ namespace Tests
         }
 
         [Fact]
+        public void APogoStrikeOnASpawnedBubbleBouncesThePlayerUp()
+        {
+            Scene(() =>
+            {
+                PlayScene(0, 12f);
+                var bubble = EngineLoop.Prefab("Bubble");
+                bubble.AddComponent<SpriteRenderer>();
+                bubble.AddComponent<CircleCollider2D>().isTrigger = true;
+                bubble.AddComponent<BubbleBouncer>().Set("groundLayer", (LayerMask)LayerMask.GetMask("Ground")).Set("playerLayer", (LayerMask)LayerMask.GetMask("Player"));
+                bubble.AddComponent<BubbleGlowPulse>();
+                Wiring.FillPlaceholders(bubble);
+                var spawner = new GameObject("BubbleSpawner").AddComponent<BubbleSpawner>();
+                spawner.transform.position = new Vector3(0, 1.3f, 0);
+                spawner.Set("bubblePrefab", bubble).Set("spawnInterval", 0.1f).Set("maxBubbles", 1).Set("randomSize", false).Set("floatSpeed", 0f);
+            });
+            var body = Player.GetComponent<Rigidbody2D>();
+            for (int i = 0; i < 120 && Player.transform.position.y > 4.5f; i++) Frames(1);
+            var bubbleNow = Find<BubbleBouncer>();
+            Assert.NotNull(bubbleNow);
+            Press("j");
+            float lowest = float.MaxValue;
+            for (int i = 0; i < 20 && body.linearVelocity.y <= 0; i++) { Frames(1); lowest = Mathf.Min(lowest, Player.transform.position.y); }
+            Assert.True(body.linearVelocity.y > 15f);
+            Assert.True(lowest > 1.3f);
+            Assert.True(bubbleNow.gameObject.activeSelf);
+            NoExceptions();
+        }
+
+        [Fact]
         public void MushroomTravelMovesThePlayerToAnUnlockedNodeAndSwitchesTheConfiner()
         {
             MushroomNode far = null;
