@@ -208,6 +208,29 @@ namespace Tests
             NoExceptions();
         }
 
+        /// <summary>The ball mini-game 3 units right of the player: a zone, a ball prefab with its jump detector, spirits and a reward.</summary>
+        private static TMP_Text BallGame(int totalJumps)
+        {
+                var ball = EngineLoop.Prefab("Ball");
+            ball.AddComponent<CircleCollider2D>().radius = 0.3f;
+            ball.GetComponent<CircleCollider2D>().isTrigger = true;
+            var miniBall = ball.AddComponent<MiniGameBall>().Set("startSpeed", 0.5f);
+            ball.Child("Detector").AddComponent<JumpDetector>().Set("ball", miniBall).Set("playerLayer", (LayerMask)LayerMask.GetMask("Player"));
+            Wiring.FillPlaceholders(ball);
+            var reward = EngineLoop.Prefab("Reward");
+            var game = Zone("MiniGame", new Vector3(3, 2, 0), new Vector2(12, 4)).gameObject;
+            var counter = game.Child("Counter").AddComponent<TextMeshProUGUI>();
+            game.AddComponent<MiniGameManager>().Set("ballPrefab", ball).Set("totalJumps", totalJumps).Set("maxRedSpirits", 0)
+                .Set("ballSpawnPoint", game.Child("Spawn", new Vector3(0, -1.7f, 0)).transform)
+                .Set("ballLeftPoint", game.Child("Left", new Vector3(-0.1f, -1.7f, 0)).transform)
+                .Set("ballRightPoint", game.Child("Right", new Vector3(0.1f, -1.7f, 0)).transform)
+                .Set("counterText", counter).Set("greenSpiritPrefab", EngineLoop.Prefab("GreenSpirit")).Set("redSpiritPrefab", EngineLoop.Prefab("RedSpirit")).Set("itemPrefab", reward)
+                .Set("itemSpawnPoint", game.Child("RewardPoint").transform)
+                .Set("persistentObject", game.Child("Done").AddComponent<PersistentObject>().Set("objectID", "ball_game"));
+            Wiring.FillPlaceholders(game);
+            return counter;
+        }
+
         /// <summary>Runs one way and jumps halfway, as a player jumps over something in the way.</summary>
         private static void RunAndJump(string key)
         {
@@ -222,29 +245,12 @@ namespace Tests
         [Fact]
         public void JumpingOverTheBallEnoughTimesWinsTheMiniGameWithARewardAndASave()
         {
-            GameObject reward = null;
             TMP_Text counter = null;
             Scene(() =>
             {
                 PlayScene();
                 new GameObject("SaveManager").AddComponent<SaveManager>();
-                var ball = EngineLoop.Prefab("Ball");
-                ball.AddComponent<CircleCollider2D>().radius = 0.3f;
-                ball.GetComponent<CircleCollider2D>().isTrigger = true;
-                var miniBall = ball.AddComponent<MiniGameBall>().Set("startSpeed", 0.5f);
-                ball.Child("Detector").AddComponent<JumpDetector>().Set("ball", miniBall).Set("playerLayer", (LayerMask)LayerMask.GetMask("Player"));
-                Wiring.FillPlaceholders(ball);
-                reward = EngineLoop.Prefab("Reward");
-                var game = Zone("MiniGame", new Vector3(3, 2, 0), new Vector2(12, 4)).gameObject;
-                counter = game.Child("Counter").AddComponent<TextMeshProUGUI>();
-                game.AddComponent<MiniGameManager>().Set("ballPrefab", ball).Set("totalJumps", 2).Set("maxRedSpirits", 0)
-                    .Set("ballSpawnPoint", game.Child("Spawn", new Vector3(0, -1.7f, 0)).transform)
-                    .Set("ballLeftPoint", game.Child("Left", new Vector3(-0.1f, -1.7f, 0)).transform)
-                    .Set("ballRightPoint", game.Child("Right", new Vector3(0.1f, -1.7f, 0)).transform)
-                    .Set("counterText", counter).Set("greenSpiritPrefab", EngineLoop.Prefab("GreenSpirit")).Set("itemPrefab", reward)
-                    .Set("itemSpawnPoint", game.Child("RewardPoint").transform)
-                    .Set("persistentObject", game.Child("Done").AddComponent<PersistentObject>().Set("objectID", "ball_game"));
-                Wiring.FillPlaceholders(game);
+                counter = BallGame(2);
             });
             Seconds(1f);
             Assert.NotNull(Find<MiniGameBall>());
@@ -252,6 +258,7 @@ namespace Tests
             Assert.Equal("🟢1 🔴0 / 2", counter.text);
             RunAndJump("a");
             Assert.NotNull(GameObject.Find("Reward(Clone)"));
+            Assert.Equal(2, GameObject.FindObjectsByType<Transform>(FindObjectsSortMode.None).Count(t => t.name == "GreenSpirit(Clone)"));
             Assert.Equal(new[] { "ball_game" }, SaveFile(DataPath).destroyedObjects);
             Seconds(1.5f);
             Assert.Null(Find<MiniGameBall>());
@@ -325,6 +332,26 @@ namespace Tests
             Assert.True(body.linearVelocity.y > 15f);
             Assert.True(lowest > 1.3f);
             Assert.True(bubbleNow.gameObject.activeSelf);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void RunningIntoTheBallBeforeTheFirstJumpIsNotCountedAsAMiss()
+        {
+            TMP_Text counter = null;
+            Scene(() =>
+            {
+                PlayScene();
+                counter = BallGame(2);
+            });
+            Seconds(1f);
+            Hold("d", 50);
+            Assert.True(Player.transform.position.x > 6f);
+            Assert.Equal("Прыгай через шар!", counter.text);
+            Assert.Null(GameObject.Find("RedSpirit(Clone)"));
+            Seconds(1f);
+            RunAndJump("a");
+            Assert.Equal("🟢1 🔴0 / 2", counter.text);
             NoExceptions();
         }
 
