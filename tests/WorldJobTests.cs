@@ -176,6 +176,43 @@ namespace Tests
         }
 
         [Fact]
+        public void TheArrivingLiftCarriesTheParentedPlayerUpUnderItsCameraThenOpensAndLetsGo()
+        {
+            CinemachineCamera liftCam = null, playerCam = null;
+            Animator door = null;
+            GameObject lift = null;
+            Scene(() =>
+            {
+                var player = PlayScene(0, 1.3f);
+                lift = new GameObject("Lift") { layer = LayerMask.NameToLayer("Ground") };
+                lift.transform.position = new Vector3(0, 0.25f, 0);
+                lift.AddComponent<Rigidbody2D>();
+                lift.AddComponent<BoxCollider2D>().size = new Vector2(3, 0.5f);
+                door = lift.Child("Door").AddComponent<Animator>();
+                door.AddState("lif_door_close");
+                door.AddState("lift_door_open");
+                liftCam = new GameObject("LiftCamera").AddComponent<CinemachineCamera>();
+                playerCam = new GameObject("PlayerCamera").AddComponent<CinemachineCamera>();
+                lift.AddComponent<LiftArriveLevel2>().Set("targetPoint", new GameObject("Top").transform).Set("playerObject", player)
+                    .Set("doorAnim", door).Set("liftCamera", liftCam).Set("playerCamera", playerCam);
+                ((Transform)lift.GetComponent<LiftArriveLevel2>().Get("targetPoint")).position = new Vector3(0, 4.25f, 0);
+                Wiring.FillPlaceholders(lift);
+            });
+            Frames(2);
+            Assert.Same(liftCam, CinemachineCamera.Live);
+            Assert.Same(lift.transform, Player.transform.parent);
+            Assert.Equal("lif_door_close", door.CurrentState);
+            Seconds(1.5f);
+            Assert.True(Player.transform.position.y > 2f);
+            Seconds(1f);
+            Assert.Equal(5.3f, Player.transform.position.y, 0);
+            Assert.Same(playerCam, CinemachineCamera.Live);
+            Assert.Null(Player.transform.parent);
+            Assert.Equal("lift_door_open", door.CurrentState);
+            NoExceptions();
+        }
+
+        [Fact]
         public void ARoomDoorMovesThePlayerToTheNextRoomWhereAnAreaCameraTakesOverWhileInside()
         {
             CinemachineCamera playerCam = null, areaCam = null;
