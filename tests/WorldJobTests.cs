@@ -213,6 +213,48 @@ namespace Tests
         }
 
         [Fact]
+        public void TheReturnLiftRidesThenSavesTheLevel1CheckpointAndLoadsLevel1()
+        {
+            GameObject lift = null;
+            Scene(() =>
+            {
+                PlayScene(0, 1.3f);
+                new GameObject("SaveManager").AddComponent<SaveManager>();
+                lift = new GameObject("ReturnLift") { layer = LayerMask.NameToLayer("Ground") };
+                lift.transform.position = new Vector3(0, 0.25f, 0);
+                lift.AddComponent<Rigidbody2D>();
+                lift.AddComponent<BoxCollider2D>().size = new Vector2(3, 0.5f);
+                var cabin = lift.Child("Cabin", new Vector3(0, 1.25f, 0)).AddComponent<BoxCollider2D>();
+                cabin.size = new Vector2(2, 2);
+                lift.AddComponent<LiftReturnLevel1>().Set("targetPoint", new GameObject("Top").transform).Set("triggerCollider", cabin)
+                    .Set("level1SpawnPosition", new Vector3(42, 3, 0));
+                ((Transform)lift.GetComponent<LiftReturnLevel1>().Get("targetPoint")).position = new Vector3(0, 3.25f, 0);
+                Wiring.FillPlaceholders(lift);
+            }, "Level2");
+            try
+            {
+                Frames(3);
+                Assert.Same(lift.transform, Player.transform.parent);
+                float x = Player.transform.position.x;
+                Hold("d", 10);
+                Assert.Equal(x, Player.transform.position.x, 2);
+                Seconds(1.5f);
+                Assert.Equal("Level2", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+                Assert.True(Player.transform.position.y > 2f);
+                Seconds(1f);
+                Assert.Equal("Level1", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+                var save = SaveFile(DataPath);
+                Assert.Equal(new Vector2(42, 3), new Vector2(save.checkpointX, save.checkpointY));
+                NoExceptions();
+            }
+            finally
+            {
+                PlayerRespawn.hasCheckpoint = false;
+                PlayerRespawn.lastCheckPointPosition = Vector3.zero;
+            }
+        }
+
+        [Fact]
         public void ARoomDoorMovesThePlayerToTheNextRoomWhereAnAreaCameraTakesOverWhileInside()
         {
             CinemachineCamera playerCam = null, areaCam = null;
