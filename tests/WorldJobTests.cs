@@ -435,6 +435,53 @@ namespace Tests
         }
 
         [Fact]
+        public void ABubbleWalkedIntoPopsAndComesBack()
+        {
+            Bubble bubble = null;
+            Scene(() =>
+            {
+                PlayScene();
+                bubble = new GameObject("Bubble").AddComponent<Bubble>();
+                bubble.transform.position = new Vector3(2.5f, 0.8f, 0);
+                bubble.gameObject.AddComponent<SpriteRenderer>();
+                bubble.gameObject.AddComponent<CircleCollider2D>().radius = 0.5f;
+                Wiring.FillPlaceholders(bubble.gameObject);
+            });
+            Frames(2);
+            Hold("d", 30);
+            Assert.False(bubble.GetComponent<SpriteRenderer>().enabled);
+            Assert.Equal(Vector3.zero, bubble.transform.localScale);
+            Assert.True(Player.transform.position.x > 2.5f);
+            Seconds(2.5f);
+            Assert.True(bubble.GetComponent<SpriteRenderer>().enabled && bubble.GetComponent<Collider2D>().enabled);
+            Assert.Equal(Vector3.one, bubble.transform.localScale);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void AnItemFleesAlongItsPathWhileThePlayerChasesItInItsZoneAndReturnsWhenTheyLeave()
+        {
+            FleeingItem item = null;
+            Scene(() =>
+            {
+                PlayScene();
+                var path = new GameObject("Path");
+                item = new GameObject("FleeingCoin").AddComponent<FleeingItem>()
+                    .Set("pointA", path.Child("A", new Vector3(3, 1, 0)).transform).Set("pointB", path.Child("B", new Vector3(7, 1, 0)).transform);
+                Zone("ChaseZone", new Vector3(5, 1, 0), new Vector2(6, 2)).gameObject.AddComponent<ChaseZone>().Set("fleeingItem", item);
+            });
+            Frames(2);
+            Assert.Equal(3f, item.transform.position.x, 2);
+            Hold("d", 25);
+            Frames(30);
+            Assert.Equal(7f, item.transform.position.x, 2);
+            Hold("a", 40);
+            Frames(30);
+            Assert.Equal(3f, item.transform.position.x, 2);
+            NoExceptions();
+        }
+
+        [Fact]
         public void MushroomTravelMovesThePlayerToAnUnlockedNodeAndSwitchesTheConfiner()
         {
             MushroomNode far = null;
