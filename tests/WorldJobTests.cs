@@ -415,7 +415,7 @@ namespace Tests
         }
 
         [Fact]
-        public void RunningIntoTheBallBeforeTheFirstJumpIsNotCountedAsAMiss()
+        public void RunningIntoTheBallBeforeTheFirstJumpIsNotAMissButAfterItLosesAndResetsTheGame()
         {
             TMP_Text counter = null;
             Scene(() =>
@@ -431,6 +431,16 @@ namespace Tests
             Seconds(1f);
             RunAndJump("a");
             Assert.Equal("🟢1 🔴0 / 2", counter.text);
+
+            Seconds(1f);
+            var firstBall = Find<MiniGameBall>();
+            Hold("d", 50);
+            Assert.Equal("🟢1 🔴1 / 2", counter.text);
+            Assert.NotNull(GameObject.Find("RedSpirit(Clone)"));
+            Seconds(1.5f);
+            Assert.Equal("Прыгай через шар!", counter.text);
+            Assert.Null(GameObject.Find("RedSpirit(Clone)"));
+            Assert.True(firstBall == null && Find<MiniGameBall>() != null);
             NoExceptions();
         }
 
