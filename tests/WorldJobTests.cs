@@ -51,7 +51,6 @@ namespace Tests
         {
             var key = ScriptableObject.CreateInstance<ItemData>();
             key.itemName = "Old Key";
-            LockedDoor locked = null;
             GameObject liana = null, message = null;
             BoxCollider2D blocker = null;
             Scene(() =>
@@ -66,7 +65,7 @@ namespace Tests
                 var doorZone = Zone("LockedDoor", new Vector3(-3, 1, 0), new Vector2(3, 2)).gameObject;
                 blocker = doorZone.Child("Blocker", new Vector3(-1.5f, 0, 0)).AddComponent<BoxCollider2D>();
                 message = doorZone.Child("Message");
-                locked = doorZone.AddComponent<LockedDoor>().Set("requiredKey", key).Set("door", doorZone.Child("Door"))
+                doorZone.AddComponent<LockedDoor>().Set("requiredKey", key).Set("door", doorZone.Child("Door"))
                     .Set("doorBlocker", blocker).Set("messagePanel", message).Set("messageText", message.AddComponent<TextMeshProUGUI>())
                     .Set("inputReader", player.GetComponent<InputReader>())
                     .Set("persistentObject", doorZone.Child("Lock").AddComponent<PersistentObject>().Set("objectID", "cave_lock"));
