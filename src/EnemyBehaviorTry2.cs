@@ -101,6 +101,7 @@ public class EnemyBehaviorTry2 : MonoBehaviour , IDeathHandler
         damageableObject = GetComponent<DamageableObject>();
         animationBehavior = GetComponentInChildren<EnemyAnimationBehabior>();
         groundChecker    = GetComponent<EnemyGroundChecker>();
+        colliders        = GetComponentsInChildren<Collider2D>();
     }
 
     void Update()

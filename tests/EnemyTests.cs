@@ -1,0 +1,87 @@
+using System.Linq;
+using Host;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    public class EnemyTests : World
+    {
+        private static GameObject Ground(float x = 0, float width = 40)
+        {
+            var ground = new GameObject("Ground") { layer = LayerMask.NameToLayer("Ground") };
+            ground.transform.position = new Vector3(x, -0.5f, 0);
+            ground.AddComponent<BoxCollider2D>().size = new Vector2(width, 1);
+            return ground;
+        }
+
+        private static GameObject PlayerAt(float x)
+        {
+            var player = Scenes.CreatePlayer(new Vector3(x, 0.8f, 0));
+            player.GetComponent<PlayerStats>().Set("maxHealth", 5);
+            var sprite = player.Child("Sprite").AddComponent<NoraAnimationEvents>();
+            player.GetComponent<Knockback>().Set("takeDamageEff", sprite);
+            Wiring.FillPlaceholders(sprite.gameObject);
+            return player;
+        }
+
+        private static Animator EnemyAnimator(GameObject go)
+        {
+            var anim = go.AddComponent<Animator>();
+            foreach (var b in new[] { "IsMoving", "IsAttacking" }) anim.AddParameter(b, AnimatorControllerParameterType.Bool);
+            foreach (var t in new[] { "AttackTrigger", "Die" }) anim.AddParameter(t, AnimatorControllerParameterType.Trigger);
+            anim.AddState("Idle");
+            anim.AddState("Attack", 0.5f, "Idle");
+            anim.AddState("Die", 0.5f);
+            anim.AddTransition(null, "AttackTrigger", "Attack");
+            anim.AddTransition(null, "Die", "Die");
+            return anim;
+        }
+
+        private static GameObject Level1Enemy(float x, GameObject player)
+        {
+            var enemy = new GameObject("Enemy") { tag = "Enemy", layer = LayerMask.NameToLayer("Enemy") };
+            enemy.transform.position = new Vector3(x, 0.5f, 0);
+            enemy.AddComponent<Rigidbody2D>().constraints = RigidbodyConstraints2D.FreezeRotation;
+            enemy.AddComponent<BoxCollider2D>().size = new Vector2(1, 1);
+            enemy.AddComponent<SpriteRenderer>();
+            enemy.AddComponent<AudioSource>();
+            enemy.AddComponent<EnemyGroundChecker>().Set("groundLayer", (LayerMask)LayerMask.GetMask("Ground"));
+            enemy.AddComponent<DamageableObject>().Set("maxHealth", 2);
+            var ai = enemy.AddComponent<EnemyBehaviorTry2>();
+            var kb = enemy.AddComponent<EnemyKnockBack>(); kb.knockbackForce = 2; kb.enemyKnockBackDelay = 0.5f;
+            ai.detectionRadius = 8; ai.chaseSpeed = 3; ai.damage = 1; ai.attackDistance = 1.2f;
+            ai.playerLayer = LayerMask.GetMask("Player");
+            ai.Set("playerKnockback", player.GetComponent<Knockback>()).Set("orbPrefab", EngineLoop.Prefab("Coin"));
+            var body = enemy.Child("Body");
+            EnemyAnimator(body);
+            body.AddComponent<EnemyAnimationBehabior>().Set("enemyRoot", enemy).Set("enemy", enemy);
+            Wiring.FillPlaceholders(enemy);
+            return enemy;
+        }
+
+        [Fact]
+        public void Level1EnemyChasesHurtsOnContactAndDiesToAttacksDroppingCoins()
+        {
+            GameObject enemy = null, player = null;
+            Scene(() => { Ground(); player = PlayerAt(0); enemy = Level1Enemy(3, player); });
+            var stats = player.GetComponent<PlayerStats>();
+            Frames(50);
+            Assert.True(enemy.transform.position.x < 2.5f);
+            Assert.Equal(4, stats.currentHealth);
+            Assert.True(player.transform.position.x < -0.5f);
+
+            var health = enemy.GetComponent<DamageableObject>();
+            for (int i = 0; i < 20 && health.currentHealth == 2; i++) { Press("j"); Frames(10); }
+            Assert.Equal(1, health.currentHealth);
+            Assert.True(enemy.GetComponent<EnemyKnockBack>().IsKnockedBack);
+            Assert.True(enemy.GetComponent<Rigidbody2D>().linearVelocity.x > 0);
+            Assert.True(enemy.GetComponent<SpriteRenderer>().material.GetFloat("_FlashAmount") > 0);
+            for (int i = 0; i < 40 && health.currentHealth > 0; i++) { Press("j"); Frames(30); }
+            Assert.True(health.currentHealth <= 0);
+            Assert.Equal("Die", enemy.GetComponentInChildren<Animator>().CurrentState);
+            Assert.InRange(Object.FindObjectsByType<Transform>(FindObjectsSortMode.None).Count(t => t.name.StartsWith("Coin")), 3, 5);
+            NoExceptions();
+        }
+    }
+}
