@@ -2,6 +2,7 @@ using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
+using Level2.Enemies;
 
 namespace Tests
 {
@@ -81,6 +82,68 @@ namespace Tests
             Assert.True(health.currentHealth <= 0);
             Assert.Equal("Die", enemy.GetComponentInChildren<Animator>().CurrentState);
             Assert.InRange(Object.FindObjectsByType<Transform>(FindObjectsSortMode.None).Count(t => t.name.StartsWith("Coin")), 3, 5);
+            NoExceptions();
+        }
+        private static BoxCollider2D Zone(string name, float x, float width)
+        {
+            var go = new GameObject(name);
+            go.transform.position = new Vector3(x, 1, 0);
+            var box = go.AddComponent<BoxCollider2D>();
+            box.size = new Vector2(width, 2);
+            box.isTrigger = true;
+            return box;
+        }
+
+        private static GameObject Level2EnemyPrefab(string name, float health)
+        {
+            var enemy = EngineLoop.Prefab(name);
+            enemy.tag = "Enemy";
+            enemy.layer = LayerMask.NameToLayer("Enemy");
+            enemy.AddComponent<BoxCollider2D>().size = new Vector2(1, 1);
+            enemy.AddComponent<SpriteRenderer>();
+            enemy.AddComponent<EnemyAnimation>();
+            enemy.AddComponent<EnemyHealth>().maxHealth = health;
+            return enemy;
+        }
+
+        [Fact]
+        public void ArenaClosesSpawnsWavesResetsOnExitAndSavesWhenCleared()
+        {
+            GameObject blocks = null; PersistentObject persistent = null;
+            Scene(() =>
+            {
+                Ground(); PlayerAt(0);
+                new GameObject("SaveManager").AddComponent<SaveManager>();
+                blocks = new GameObject("Blocks");
+                persistent = new GameObject("ArenaState").AddComponent<PersistentObject>().Set("objectID", "arena_1").Set("destroyOnDeactivate", false);
+                var point = new GameObject("SpawnPoint").transform;
+                point.position = new Vector3(1.2f, 0.5f, 0);
+                var wave = new WaveData { delayBeforeWave = 0.2f, spawns = new[] { new SpawnData { spawnPoint = point, enemyPrefab = Level2EnemyPrefab("Slime", 1), delay = 0.1f } } };
+                var arena = new GameObject("Arena").AddComponent<ArenaController>()
+                    .Set("waves", new[] { wave, wave }).Set("blocks", blocks).Set("persistentObject", persistent)
+                    .Set("lootSpawnPoint", point).Set("lootPrefab", EngineLoop.Prefab("Loot"));
+                var trigger = Zone("ArenaTrigger", 0, 1).gameObject.AddComponent<ArenaTrigger>().Set("arenaController", arena);
+                arena.Set("arenaTrigger", trigger);
+                Zone("ArenaExit", 0, 4).gameObject.AddComponent<ArenaExitTrigger>().Set("arenaController", arena);
+            });
+            Frames(30);
+            Assert.True(blocks.activeSelf);
+            Assert.Single(Object.FindObjectsByType<EnemyHealth>(FindObjectsSortMode.None));
+
+            Hold("a", 40);
+            Assert.False(blocks.activeSelf);
+            Frames(2);
+            Assert.Empty(Object.FindObjectsByType<EnemyHealth>(FindObjectsSortMode.None));
+
+            Hold("d", 40);
+            Frames(30);
+            Assert.True(blocks.activeSelf);
+            for (int i = 0; i < 40 && blocks.activeSelf; i++) { Press("j"); Frames(20); }
+            Assert.False(blocks.activeSelf);
+            Assert.NotNull(GameObject.Find("Loot(Clone)"));
+            Assert.True(persistent.IsDestroyed);
+            var save = JsonUtility.FromJson<SaveData>(System.IO.File.ReadAllText(System.IO.Path.Combine(DataPath, "savegame.json")));
+            Assert.Contains("arena_1", save.destroyedObjects);
             NoExceptions();
         }
     }
