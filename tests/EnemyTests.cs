@@ -10,7 +10,7 @@ namespace Tests
     {
         private static GameObject Ground(float x = 0, float width = 40)
         {
-            var ground = new GameObject("Ground") { layer = LayerMask.NameToLayer("Ground") };
+            var ground = new GameObject("Ground") { tag = "Ground", layer = LayerMask.NameToLayer("Ground") };
             ground.transform.position = new Vector3(x, -0.5f, 0);
             ground.AddComponent<BoxCollider2D>().size = new Vector2(width, 1);
             return ground;
@@ -144,6 +144,49 @@ namespace Tests
             Assert.True(persistent.IsDestroyed);
             var save = JsonUtility.FromJson<SaveData>(System.IO.File.ReadAllText(System.IO.Path.Combine(DataPath, "savegame.json")));
             Assert.Contains("arena_1", save.destroyedObjects);
+            NoExceptions();
+        }
+        private static FallingRock Rock(float x, float y)
+        {
+            var rock = new GameObject("Rock");
+            rock.transform.position = new Vector3(x, y, 0);
+            rock.AddComponent<Rigidbody2D>().bodyType = RigidbodyType2D.Kinematic;
+            rock.AddComponent<BoxCollider2D>().size = new Vector2(0.6f, 0.6f);
+            rock.AddComponent<SpriteRenderer>();
+            rock.AddComponent<AudioSource>();
+            var falling = rock.AddComponent<FallingRock>();
+            Wiring.FillPlaceholders(rock);
+            return falling;
+        }
+
+        [Fact]
+        public void SpikesHurtAndSendBackThePlayerHurtEnemiesAndRocksFallOnThePlayerOrBurstOnGround()
+        {
+            GameObject player = null; EnemyHealth enemy = null; FallingRock onPlayer = null, onGround = null;
+            Scene(() =>
+            {
+                Ground(); player = PlayerAt(0);
+                var back = new GameObject("Back").transform;
+                back.position = new Vector3(-3, 0.8f, 0);
+                Zone("Spikes", 2.5f, 1).gameObject.AddComponent<DamageZone>().respawnPoint = back;
+                Zone("Spikes2", 8, 1).gameObject.AddComponent<DamageZone>();
+                enemy = Object.Instantiate(Level2EnemyPrefab("Slime", 3), new Vector3(8, 0.5f, 0), Quaternion.identity).GetComponent<EnemyHealth>();
+                enemy.gameObject.AddComponent<Rigidbody2D>();
+                onPlayer = Rock(-3, 7); onGround = Rock(-6, 7);
+                Zone("RockTrigger", -3, 1).gameObject.AddComponent<FallingRockTrigger>().Set("rock", onPlayer);
+                Zone("RockTrigger2", -3, 1).gameObject.AddComponent<FallingRockTrigger>().Set("rock", onGround);
+            });
+            var stats = player.GetComponent<PlayerStats>();
+            Frames(5);
+            Assert.True(enemy.currentHealth < 3);
+            for (int i = 0; i < 60 && stats.currentHealth == 5; i++) Hold("d", 1);
+            Assert.Equal(4, stats.currentHealth);
+            Assert.InRange(player.transform.position.x, -3.5f, -2.5f);
+            Seconds(2);
+            Assert.Equal(3, stats.currentHealth);
+            Assert.False(onPlayer.GetComponent<SpriteRenderer>().enabled);
+            Assert.False(onGround.GetComponent<SpriteRenderer>().enabled);
+            Assert.True(onGround.transform.position.y < 1);
             NoExceptions();
         }
     }
