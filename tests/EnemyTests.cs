@@ -189,5 +189,43 @@ namespace Tests
             Assert.True(onGround.transform.position.y < 1);
             NoExceptions();
         }
+        [Fact]
+        public void RespawnPutsKilledEnemiesBackAliveAtTheirStartAndResetsRocks()
+        {
+            GameObject l1 = null, l2 = null, spikes = null; FallingRock rock = null; RespawnTrigger respawn = null;
+            Scene(() =>
+            {
+                Ground(); var player = PlayerAt(0);
+                player.GetComponent<PlayerRespawn>().Set("Charlie", new GameObject("Charlie"));
+                respawn = new GameObject("PlayerAnim").AddComponent<RespawnTrigger>().Set("respawn", player.GetComponent<PlayerRespawn>());
+                new GameObject("Level1Manager").AddComponent<Level1Manager>();
+                l1 = Level1Enemy(6, player); l1.AddComponent<EnemyRespawn>();
+                l1.GetComponent<EnemyBehaviorTry2>().detectionRadius = 1;
+                l2 = Object.Instantiate(Level2EnemyPrefab("Slime", 1), new Vector3(9, 0.5f, 0), Quaternion.identity);
+                l2.AddComponent<Rigidbody2D>(); l2.AddComponent<EnemyRespawnLevel2>();
+                spikes = new GameObject("Spikes");
+                foreach (var x in new[] { 6f, 9f }) Zone("Spike", x, 1).transform.SetParent(spikes.transform, true);
+                foreach (var zone in spikes.GetComponentsInChildren<BoxCollider2D>()) zone.gameObject.AddComponent<DamageZone>();
+                rock = Rock(-3, 7);
+                Zone("RockTrigger", 0, 1).gameObject.AddComponent<FallingRockTrigger>().Set("rock", rock);
+            });
+            Seconds(2);
+            spikes.SetActive(false);
+            l1.GetComponentInChildren<EnemyAnimationBehabior>().SendMessage("EnemyInActive");
+            Assert.False(l1.activeSelf);
+            Assert.True(l2.GetComponent<EnemyHealth>().IsDead);
+            Assert.False(rock.GetComponent<SpriteRenderer>().enabled);
+
+            respawn.SendMessage("RespawnPlayer");
+            Frames(1);
+            Assert.True(l1.activeSelf);
+            Assert.Equal(6, l1.transform.position.x, 2);
+            Assert.Equal(2, l1.GetComponent<DamageableObject>().currentHealth);
+            Assert.False(l2.GetComponent<EnemyHealth>().IsDead);
+            Assert.Equal(9, l2.transform.position.x, 2);
+            Assert.True(rock.GetComponent<SpriteRenderer>().enabled);
+            Assert.Equal(7, rock.transform.position.y);
+            NoExceptions();
+        }
     }
 }
