@@ -227,5 +227,64 @@ namespace Tests
             Assert.Equal(7, rock.transform.position.y);
             NoExceptions();
         }
+        private static GameObject Level2GroundEnemy(float x)
+        {
+            var enemy = new GameObject("Triangle") { tag = "Enemy", layer = LayerMask.NameToLayer("Enemy") };
+            enemy.transform.position = new Vector3(x, 0.5f, 0);
+            enemy.AddComponent<Rigidbody2D>().constraints = RigidbodyConstraints2D.FreezeRotation;
+            enemy.AddComponent<BoxCollider2D>().size = new Vector2(1, 1);
+            var sprite = enemy.AddComponent<SpriteRenderer>();
+            var animator = EnemyAnimator(enemy);
+            animator.AddParameter("Hurt", AnimatorControllerParameterType.Trigger);
+            var ground = (LayerMask)LayerMask.GetMask("Ground"); var player = (LayerMask)LayerMask.GetMask("Player");
+            enemy.AddComponent<EnemyAnimation>();
+            enemy.AddComponent<EnemyDamageFlash>().Set("spriteRenderer", sprite);
+            enemy.AddComponent<EnemyHealth>().maxHealth = 2;
+            enemy.AddComponent<EnemyPushBack>();
+            enemy.AddComponent<EnemyPlayerDetection>().Set("detectRadius", 5f).Set("playerLayer", player);
+            enemy.AddComponent<EnemyGroundPatrol>().Set("groundLayer", ground);
+            enemy.AddComponent<EnemyChasePlayer>().Set("groundLayer", ground).Set("chaseSpeed", 2f).Set("enemyGroundPatrol", enemy.GetComponent<EnemyGroundPatrol>());
+            enemy.AddComponent<EnemyTriangleAttack>().Set("playerLayer", player).Set("attackRange", 1.5f);
+            enemy.AddComponent<EnemyDeath>();
+            var hitbox = enemy.Child("Hitbox", new Vector3(-1.3f, 0, 0)).AddComponent<BoxCollider2D>();
+            hitbox.size = new Vector2(1.2f, 1); hitbox.isTrigger = true; hitbox.enabled = false;
+            hitbox.gameObject.AddComponent<EnemyAttackHitbox>();
+            hitbox.gameObject.AddComponent<EnemyContactDamage>().Set("destroyOnContact", false);
+            enemy.AddComponent<EnemyTriangleAnimEvents>().Set("attackHitbox", hitbox).Set("anim", enemy.GetComponent<EnemyAnimation>())
+                .Set("enemyTriangleAttack", enemy.GetComponent<EnemyTriangleAttack>());
+            enemy.AddComponent<DeathAnimEvents>().Set("enemyRoot", enemy);
+            Wiring.FillPlaceholders(enemy);
+            return enemy;
+        }
+
+        [Fact]
+        public void Level2EnemyDetectsChasesAttacksWithItsHitboxAndDiesToThePlayersAttack()
+        {
+            GameObject enemy = null, player = null;
+            Scene(() => { Ground(); player = PlayerAt(0); enemy = Level2GroundEnemy(4); });
+            var stats = player.GetComponent<PlayerStats>();
+            Frames(5);
+            Assert.True(enemy.GetComponent<EnemyChasePlayer>().enabled);
+            Assert.False(enemy.GetComponent<EnemyGroundPatrol>().enabled);
+            for (int i = 0; i < 120 && !enemy.GetComponent<EnemyTriangleAttack>().IsAttacking; i++) Frames(1);
+            Assert.True(enemy.transform.position.x < 2.6f);
+            Assert.Equal("Attack", enemy.GetComponent<Animator>().CurrentState);
+
+            enemy.SendMessage("EnableHitbox");
+            Frames(2);
+            Assert.Equal(4, stats.currentHealth);
+            Assert.True(enemy.GetComponent<EnemyPushBack>().IsPushing());
+            enemy.SendMessage("DisableHitbox");
+            enemy.SendMessage("OnAttackFinished");
+            Assert.False(enemy.GetComponent<EnemyTriangleAttack>().IsAttacking);
+
+            var health = enemy.GetComponent<EnemyHealth>();
+            for (int i = 0; i < 40 && !health.IsDead; i++) { Press("j"); Frames(20); }
+            Assert.True(health.IsDead);
+            Assert.Equal("Die", enemy.GetComponent<Animator>().CurrentState);
+            enemy.SendMessage("EnemyDied");
+            Assert.False(enemy.activeSelf);
+            NoExceptions();
+        }
     }
 }
