@@ -286,5 +286,61 @@ namespace Tests
             Assert.False(enemy.activeSelf);
             NoExceptions();
         }
+        private static GameObject FlyingBomber(float x, float y)
+        {
+            var enemy = new GameObject("Bomber") { tag = "Enemy", layer = LayerMask.NameToLayer("Enemy") };
+            enemy.transform.position = new Vector3(x, y, 0);
+            enemy.AddComponent<Rigidbody2D>().constraints = RigidbodyConstraints2D.FreezeRotation;
+            enemy.AddComponent<CircleCollider2D>().radius = 0.4f;
+            enemy.AddComponent<SpriteRenderer>();
+            EnemyAnimator(enemy);
+            var player = (LayerMask)LayerMask.GetMask("Player");
+            enemy.AddComponent<EnemyAnimation>();
+            enemy.AddComponent<EnemyHealth>().maxHealth = 1;
+            enemy.AddComponent<EnemyFlipper>();
+            enemy.AddComponent<EnemyPlayerDetection>().Set("detectRadius", 6f).Set("playerLayer", player).Set("isFlying", true);
+            enemy.AddComponent<EnemyFlyingPatrol>();
+            enemy.AddComponent<FlyingEnemyChase>().Set("groundLayer", (LayerMask)LayerMask.GetMask("Ground"));
+            enemy.AddComponent<FlyingEnemySuicideAttack>().Set("attackRange", 1.5f);
+            enemy.AddComponent<FlyingEnemyAttackAnimation>().Set("attackRange", 3f).Set("playerLayer", player);
+            var blast = enemy.Child("Explosion");
+            var blastArea = blast.AddComponent<CircleCollider2D>();
+            blastArea.radius = 2; blastArea.isTrigger = true; blastArea.enabled = false;
+            var explodeAnim = blast.AddComponent<Animator>();
+            explodeAnim.AddParameter("Explode", AnimatorControllerParameterType.Trigger);
+            explodeAnim.AddState("None"); explodeAnim.AddState("Explode", 0.5f);
+            explodeAnim.AddTransition(null, "Explode", "Explode");
+            blast.AddComponent<EnemyExplodeOnDeath>().Set("explode", explodeAnim).Set("enemyLayer", (LayerMask)LayerMask.GetMask("Enemy"));
+            Wiring.FillPlaceholders(enemy);
+            return enemy;
+        }
+
+        [Fact]
+        public void FlyingEnemyChasesBlowsItselfUpNearThePlayerAndTheBlastHurtsPlayerAndNearbyEnemies()
+        {
+            GameObject bomber = null, player = null; EnemyHealth neighbour = null;
+            Scene(() =>
+            {
+                Ground(); player = PlayerAt(0); bomber = FlyingBomber(4, 3);
+                neighbour = Object.Instantiate(Level2EnemyPrefab("Slime", 3), new Vector3(3, 0.5f, 0), Quaternion.identity).GetComponent<EnemyHealth>();
+            });
+            var stats = player.GetComponent<PlayerStats>();
+            Frames(3);
+            Assert.True(bomber.GetComponent<FlyingEnemyChase>().enabled);
+            var health = bomber.GetComponent<EnemyHealth>();
+            for (int i = 0; i < 180 && !health.IsDead; i++) Frames(1);
+            Assert.True(health.IsDead);
+            Assert.True(Vector2.Distance(bomber.transform.position, player.transform.position) <= 1.5f);
+            var blast = bomber.transform.Find("Explosion").gameObject;
+            Frames(1);
+            Assert.Equal("Explode", blast.GetComponent<Animator>().CurrentState);
+            blast.GetComponent<Collider2D>().enabled = true; // the Explode clip turns the blast area on
+            Seconds(0.5f);
+            Assert.Equal(3, stats.currentHealth);
+            Assert.Equal(1, neighbour.currentHealth);
+            blast.SendMessage("DisableExplodeAnim");
+            Assert.False(bomber.activeSelf);
+            NoExceptions();
+        }
     }
 }
