@@ -342,5 +342,75 @@ namespace Tests
             Assert.False(bomber.activeSelf);
             NoExceptions();
         }
+        private static GameObject BulletPrefab()
+        {
+            var bullet = EngineLoop.Prefab("Spike");
+            var box = bullet.AddComponent<BoxCollider2D>();
+            box.size = new Vector2(0.3f, 0.3f); box.isTrigger = true;
+            bullet.AddComponent<Rigidbody2D>().bodyType = RigidbodyType2D.Kinematic;
+            bullet.AddComponent<Bullet>();
+            return bullet;
+        }
+
+        [Fact]
+        public void GamblerStartsItsAttackAndItsAnimationEventFiresASpikeThatHurtsThePlayer()
+        {
+            GameObject gambler = null, player = null;
+            Scene(() =>
+            {
+                Ground(); player = PlayerAt(0);
+                gambler = new GameObject("Gambler") { tag = "Enemy", layer = LayerMask.NameToLayer("Enemy") };
+                gambler.transform.position = new Vector3(4, 0.5f, 0);
+                gambler.AddComponent<BoxCollider2D>();
+                var visual = gambler.Child("Visual");
+                gambler.AddComponent<EnemyAnimation>().Set("animator", EnemyAnimator(visual));
+                visual.AddComponent<EnemyGamblerAnimEvents>();
+                gambler.AddComponent<EnemyHealth>();
+                gambler.AddComponent<EnemyPlayerDetection>().Set("detectRadius", 6f).Set("playerLayer", (LayerMask)LayerMask.GetMask("Player"));
+                gambler.AddComponent<GamblerAttack>().Set("spikePrefab", BulletPrefab()).Set("firePoint", gambler.Child("FirePoint", new Vector3(-0.9f, 0.3f, 0)).transform);
+                Wiring.FillPlaceholders(gambler);
+            });
+            Frames(2);
+            Assert.True(gambler.GetComponent<GamblerAttack>().IsAttacking);
+            Assert.Equal("Attack", gambler.GetComponentInChildren<Animator>().CurrentState);
+            gambler.transform.Find("Visual").SendMessage("FireSpike");
+            Assert.NotNull(GameObject.Find("Spike(Clone)"));
+            Seconds(0.5f);
+            Assert.Equal(4, player.GetComponent<PlayerStats>().currentHealth);
+            Assert.Null(GameObject.Find("Spike(Clone)"));
+            gambler.transform.Find("Visual").SendMessage("OnAttackFinished");
+            Assert.False(gambler.GetComponent<GamblerAttack>().IsAttacking);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void SpawnerRefillsFromItsPoolAtTheSpawnPointWhenAnEnemyDies()
+        {
+            Transform point = null; GameObject first = null;
+            Scene(() =>
+            {
+                Ground(); PlayerAt(-8);
+                point = new GameObject("SpawnPoint").transform;
+                point.position = new Vector3(3, 0.5f, 0);
+                var prefab = Level2EnemyPrefab("Slime", 1);
+                prefab.AddComponent<Rigidbody2D>(); prefab.AddComponent<EnemyDeath>(); prefab.AddComponent<EnemyRespawnLevel2>();
+                prefab.AddComponent<DeathAnimEvents>().Set("enemyRoot", prefab);
+                new GameObject("Spawner").AddComponent<EnemySpawner>().Set("enemyPrefab", prefab).Set("spawnPoints", new[] { point }).Set("maxEnemiesAlive", 1);
+                Zone("Spikes", 3, 1).gameObject.AddComponent<DamageZone>();
+            });
+            Frames(2);
+            first = GameObject.Find("Slime(Clone)");
+            Assert.True(first.GetComponent<EnemyHealth>().IsDead);
+            Seconds(0.5f);
+            first.SendMessage("EnemyDied");
+            Assert.False(first.activeSelf);
+            point.position = new Vector3(6, 0.5f, 0);
+            Seconds(1.1f);
+            Assert.True(first.activeSelf);
+            Assert.False(first.GetComponent<EnemyHealth>().IsDead);
+            Assert.Equal(6, first.transform.position.x, 2);
+            Assert.Single(Object.FindObjectsByType<EnemyHealth>(FindObjectsSortMode.None));
+            NoExceptions();
+        }
     }
 }

@@ -173,11 +173,6 @@ namespace Level2.Enemies
                 {
                     Debug.Log($"[EnemySpawner] Found disabled enemy: {newEnemy.name}, respawning...");
                     
-                    // Position and rotation are set before Respawn() or SetActive, so the enemy
-                    // reappears at the chosen point and not where it died.
-                    newEnemy.transform.position = spawnPoint.position;
-                    newEnemy.transform.rotation = spawnPoint.rotation;
-                    
                     var respawnComponent = newEnemy.GetComponent<EnemyRespawnLevel2>();
                     if (respawnComponent != null)
                     {
@@ -189,6 +184,11 @@ namespace Level2.Enemies
                         Debug.Log($"[EnemySpawner] No EnemyRespawnLevel2 component, using SetActive(true)");
                         newEnemy.SetActive(true);
                     }
+                    
+                    // Position and rotation are set after Respawn() (which returns the enemy to its
+                    // first position), so the enemy reappears at the chosen point and not where it died.
+                    newEnemy.transform.position = spawnPoint.position;
+                    newEnemy.transform.rotation = spawnPoint.rotation;
                     
                     Debug.Log($"[EnemySpawner] Enemy {newEnemy.name} respawned. activeSelf={newEnemy.activeSelf}");
                 }
