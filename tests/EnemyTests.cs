@@ -412,5 +412,60 @@ namespace Tests
             Assert.Single(Object.FindObjectsByType<EnemyHealth>(FindObjectsSortMode.None));
             NoExceptions();
         }
+        [Fact]
+        public void FlyingShooterClosesInAndItsBulletHurtsThePlayer()
+        {
+            GameObject shooter = null, player = null;
+            Scene(() =>
+            {
+                Ground(); player = PlayerAt(0);
+                shooter = new GameObject("Shooter");
+                shooter.transform.position = new Vector3(6, 2, 0);
+                var follow = shooter.AddComponent<FlyingEnemyFolow>();
+                follow.bullet = BulletPrefab(); follow.bulletParent = shooter.Child("Muzzle").transform;
+                follow.lineOfSight = 8; follow.shootingRange = 3;
+            });
+            Frames(30);
+            Assert.True(shooter.transform.position.x < 5.5f);
+            for (int i = 0; i < 120 && GameObject.Find("Spike(Clone)") == null; i++) Frames(1);
+            Assert.InRange(Vector2.Distance(shooter.transform.position, player.transform.position), 2.9f, 3.1f);
+            Seconds(0.5f);
+            Assert.Equal(4, player.GetComponent<PlayerStats>().currentHealth);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void ChihuaFaceBitesOnTouchAndFragilePlatformShakesUnderThePlayer()
+        {
+            GameObject player = null, platform = null; ChihuaFace face = null;
+            Scene(() =>
+            {
+                Ground(); player = PlayerAt(0);
+                face = new GameObject("Chihua").AddComponent<ChihuaFace>();
+                face.transform.position = new Vector3(-3, 0.5f, 0);
+                face.gameObject.AddComponent<BoxCollider2D>();
+                face.gameObject.AddComponent<SpriteRenderer>();
+                face.Set("playerStatsInstance", player.GetComponent<PlayerStats>());
+                Wiring.FillPlaceholders(face.gameObject);
+                platform = new GameObject("Fragile") { layer = LayerMask.NameToLayer("Ground") };
+                platform.transform.position = new Vector3(5, 1, 0);
+                platform.AddComponent<BoxCollider2D>().size = new Vector2(2, 0.4f);
+                platform.AddComponent<AudioSource>();
+                platform.AddComponent<FragilePlatform>();
+                Wiring.FillPlaceholders(platform);
+            });
+            Hold("a", 40);
+            Assert.Equal(4, player.GetComponent<PlayerStats>().currentHealth);
+            Assert.Equal("angrySprite", face.GetComponent<SpriteRenderer>().sprite.name);
+            Seconds(2.2f);
+            Assert.Equal("calmSprite", face.GetComponent<SpriteRenderer>().sprite.name);
+
+            player.transform.position = new Vector3(5, 2.5f, 0);
+            Frames(30);
+            Assert.InRange(player.transform.position.y, 1.7f, 2.2f);
+            Assert.NotEqual(new Vector3(5, 1, 0), platform.transform.position);
+            Assert.Contains(platform.GetComponent<AudioSource>().played, c => c.name == "crackSound");
+            NoExceptions();
+        }
     }
 }
