@@ -91,6 +91,8 @@ public class EnemyPatrolMovement : MonoBehaviour
         {
             // Враг стоит и разворачивается
             SwitchPoint();
+            if (sprite != null) sprite.flipX = !sprite.flipX;
+            lastPosition = rb.position;
             anim?.SetMoving(false);
             return;
         }

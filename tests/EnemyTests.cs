@@ -467,5 +467,90 @@ namespace Tests
             Assert.Contains(platform.GetComponent<AudioSource>().played, c => c.name == "crackSound");
             NoExceptions();
         }
+        [Fact]
+        public void Level1EnemyPatrolsBetweenPointsAndTurnsAtAWall()
+        {
+            GameObject enemy = null;
+            Scene(() =>
+            {
+                Ground(); var player = PlayerAt(-20);
+                var wall = new GameObject("Wall") { layer = LayerMask.NameToLayer("Ground") };
+                wall.transform.position = new Vector3(4.5f, 1, 0);
+                wall.AddComponent<BoxCollider2D>().size = new Vector2(1, 2);
+                enemy = Level1Enemy(2, player);
+                var points = new[] { 7f, -2f }.Select(x => { var t = new GameObject("Point").transform; t.position = new Vector3(x, 0.5f, 0); return t; }).ToList();
+                enemy.AddComponent<EnemyPatrolMovement>().Set("patrolPoints", points);
+            });
+            float maxX = 0;
+            for (int i = 0; i < 150; i++) { Frames(1); maxX = Mathf.Max(maxX, enemy.transform.position.x); }
+            Assert.InRange(maxX, 2.5f, 3.6f);
+            Assert.True(enemy.transform.position.x < 1f);
+            Assert.False(enemy.GetComponent<SpriteRenderer>().flipX);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void SludgeParticlesHurtThePlayerTheyTouch()
+        {
+            GameObject player = null; ParticleSystem sludge = null;
+            Scene(() =>
+            {
+                Ground(); player = PlayerAt(0);
+                sludge = new GameObject("Sludge").AddComponent<ParticleSystem>();
+                sludge.transform.position = new Vector3(0.2f, 0.8f, 0);
+                sludge.gameObject.AddComponent<SludgeParticles>();
+            });
+            Seconds(0.5f);
+            sludge.Play();
+            Frames(3);
+            Assert.Equal(4, player.GetComponent<PlayerStats>().currentHealth);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void TelmezaChaserAppearsWithTheEnemiesRunsToTheExitAndHides()
+        {
+            GameObject events = null; EnemyChaseTelmeza chaser = null;
+            Scene(() =>
+            {
+                Ground(); PlayerAt(0);
+                var exit = new GameObject("Exit").transform;
+                exit.position = new Vector3(8, 1, 0);
+                chaser = new GameObject("Chaser").AddComponent<EnemyChaseTelmeza>().Set("exitPoint", exit);
+                chaser.transform.position = new Vector3(2, 1, 0);
+                events = new GameObject("Shapeless");
+                events.AddComponent<ShapelessAnimEventsLvl2>().Set("chasingEnemy", chaser);
+            });
+            Frames(1);
+            Assert.False(chaser.gameObject.activeSelf);
+            events.SendMessage("ReplaceSpiritsWithEnemies");
+            events.SendMessage("StartChasingTelmeza");
+            Frames(30);
+            Assert.True(chaser.gameObject.activeSelf);
+            Assert.InRange(chaser.transform.position.x, 3.5f, 4.5f);
+            Seconds(1.5f);
+            Assert.False(chaser.gameObject.activeSelf);
+            NoExceptions();
+        }
+
+        [Fact]
+        public void ArenaWaveSpawnLeftWithoutASpawnPointIsSkippedAndTheArenaStillEnds()
+        {
+            GameObject blocks = null;
+            Scene(() =>
+            {
+                Ground(); PlayerAt(0);
+                blocks = new GameObject("Blocks");
+                var wave = new WaveData { delayBeforeWave = 0.1f, spawns = new[] { new SpawnData { enemyPrefab = Level2EnemyPrefab("Slime", 1) } } };
+                var arena = new GameObject("Arena").AddComponent<ArenaController>().Set("waves", new[] { wave }).Set("blocks", blocks);
+                Zone("ArenaTrigger", 0, 1).gameObject.AddComponent<ArenaTrigger>().Set("arenaController", arena);
+            });
+            Frames(3);
+            Assert.True(blocks.activeSelf);
+            Seconds(1);
+            Assert.False(blocks.activeSelf);
+            Assert.Empty(Object.FindObjectsByType<EnemyHealth>(FindObjectsSortMode.None));
+            NoExceptions();
+        }
     }
 }
