@@ -71,6 +71,7 @@ namespace Tests
             Assert.True(enemy.transform.position.x < 2.5f);
             Assert.Equal(4, stats.currentHealth);
             Assert.True(player.transform.position.x < -0.5f);
+            Assert.True(enemy.GetComponentInChildren<EnemyAnimationBehabior>().IsAttacking());
 
             var health = enemy.GetComponent<DamageableObject>();
             for (int i = 0; i < 20 && health.currentHealth == 2; i++) { Press("j"); Frames(10); }
@@ -82,8 +83,11 @@ namespace Tests
             Assert.True(health.currentHealth <= 0);
             Assert.Equal("Die", enemy.GetComponentInChildren<Animator>().CurrentState);
             Assert.InRange(Object.FindObjectsByType<Transform>(FindObjectsSortMode.None).Count(t => t.name.StartsWith("Coin")), 3, 5);
+            enemy.transform.Find("Body").SendMessage("DisableColliders");
+            Assert.True(Physics2D.GetIgnoreCollision(enemy.GetComponent<Collider2D>(), player.GetComponent<Collider2D>()));
             NoExceptions();
         }
+
         private static BoxCollider2D Zone(string name, float x, float width)
         {
             var go = new GameObject(name);
