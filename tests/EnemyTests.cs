@@ -283,6 +283,8 @@ namespace Tests
             Assert.False(enemy.GetComponent<EnemyTriangleAttack>().IsAttacking);
 
             var health = enemy.GetComponent<EnemyHealth>();
+            for (int i = 0; i < 40 && health.currentHealth == 2; i++) { Press("j"); Frames(2); }
+            Assert.True(enemy.GetComponent<SpriteRenderer>().material.GetFloat("_FlashAmount") > 0);
             for (int i = 0; i < 40 && !health.IsDead; i++) { Press("j"); Frames(20); }
             Assert.True(health.IsDead);
             Assert.Equal("Die", enemy.GetComponent<Animator>().CurrentState);
@@ -552,6 +554,32 @@ namespace Tests
             Frames(3);
             Assert.True(blocks.activeSelf);
             Seconds(1);
+            Assert.False(blocks.activeSelf);
+            Assert.Empty(Object.FindObjectsByType<EnemyHealth>(FindObjectsSortMode.None));
+            NoExceptions();
+        }
+        [Fact]
+        public void ArenaResetsWhenThePlayerDiesInIt()
+        {
+            GameObject blocks = null, player = null;
+            Scene(() =>
+            {
+                Ground(); player = PlayerAt(0);
+                blocks = new GameObject("Blocks");
+                var point = new GameObject("SpawnPoint").transform;
+                point.position = new Vector3(6, 0.5f, 0);
+                var wave = new WaveData { delayBeforeWave = 0.1f, spawns = new[] { new SpawnData { spawnPoint = point, enemyPrefab = Level2EnemyPrefab("Slime", 1), delay = 0 } } };
+                var arena = new GameObject("Arena").AddComponent<ArenaController>().Set("waves", new[] { wave }).Set("blocks", blocks)
+                    .Set("playerStats", player.GetComponent<PlayerStats>());
+                Zone("ArenaTrigger", 0, 1).gameObject.AddComponent<ArenaTrigger>().Set("arenaController", arena);
+                Zone("Spikes", 3, 1).gameObject.AddComponent<DamageZone>().damageAmount = 5;
+            });
+            Frames(20);
+            Assert.True(blocks.activeSelf);
+            Assert.Single(Object.FindObjectsByType<EnemyHealth>(FindObjectsSortMode.None));
+            Hold("d", 40);
+            Assert.True(player.GetComponent<PlayerStats>().isDead);
+            Frames(1);
             Assert.False(blocks.activeSelf);
             Assert.Empty(Object.FindObjectsByType<EnemyHealth>(FindObjectsSortMode.None));
             NoExceptions();
