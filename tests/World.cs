@@ -19,6 +19,10 @@ namespace Tests
         protected World()
         {
             EngineLoop.Reset();
+            // The respawn point is static in the game; a fresh start of the program has none.
+            PlayerRespawn.hasCheckpoint = false;
+            PlayerRespawn.lastCheckPointPosition = Vector3.zero;
+            PlayerRespawn.lastRoomBounds = null;
             InputSystem.Reset();
             Resources.ClearCache();
             DataPath = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
