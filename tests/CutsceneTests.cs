@@ -451,8 +451,6 @@ namespace Tests
         public void RespawnEventsHideThePlayerThenBringItBackToTheCheckpoint()
         {
             GameObject sprite = null;
-            PlayerRespawn.hasCheckpoint = false;
-            PlayerRespawn.lastCheckPointPosition = Vector3.zero;
             Scene(() =>
             {
                 var player = Play(out _, out _);

@@ -20,7 +20,6 @@ namespace Tests
         /// <summary>Ground at y 0, the player standing on it (as the play scene joins it), 5 max HP.</summary>
         private static void PlayScene(System.Action<GameObject> more = null, float playerX = 0, float playerY = 0.8f)
         {
-            PlayerRespawn.hasCheckpoint = false;
             Scene(() =>
             {
                 Ground(0, -0.5f, 200);

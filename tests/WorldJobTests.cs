@@ -230,27 +230,19 @@ namespace Tests
                 ((Transform)lift.GetComponent<LiftReturnLevel1>().Get("targetPoint")).position = new Vector3(0, 3.25f, 0);
                 Wiring.FillPlaceholders(lift);
             }, "Level2");
-            try
-            {
-                Frames(3);
-                Assert.Same(lift.transform, Player.transform.parent);
-                float x = Player.transform.position.x;
-                Hold("d", 10);
-                Assert.Equal(x, Player.transform.position.x, 2);
-                Seconds(1.5f);
-                Assert.Equal("Level2", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
-                Assert.True(Player.transform.position.y > 2f);
-                Seconds(1f);
-                Assert.Equal("Level1", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
-                var save = SaveFile(DataPath);
-                Assert.Equal(new Vector2(42, 3), new Vector2(save.checkpointX, save.checkpointY));
-                NoExceptions();
-            }
-            finally
-            {
-                PlayerRespawn.hasCheckpoint = false;
-                PlayerRespawn.lastCheckPointPosition = Vector3.zero;
-            }
+            Frames(3);
+            Assert.Same(lift.transform, Player.transform.parent);
+            float x = Player.transform.position.x;
+            Hold("d", 10);
+            Assert.Equal(x, Player.transform.position.x, 2);
+            Seconds(1.5f);
+            Assert.Equal("Level2", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+            Assert.True(Player.transform.position.y > 2f);
+            Seconds(1f);
+            Assert.Equal("Level1", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+            var save = SaveFile(DataPath);
+            Assert.Equal(new Vector2(42, 3), new Vector2(save.checkpointX, save.checkpointY));
+            NoExceptions();
         }
 
         [Fact]
