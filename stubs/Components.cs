@@ -14,7 +14,6 @@ namespace UnityEngine
         private readonly Color[] pixels;
         public Texture2D(int width, int height) { this.width = width; this.height = height; pixels = new Color[width * height]; }
         public void SetPixel(int x, int y, Color c) => pixels[y * width + x] = c;
-        public Color GetPixel(int x, int y) => pixels[y * width + x];
         public void Apply() { }
     }
 
@@ -27,16 +26,15 @@ namespace UnityEngine
     {
         private readonly Dictionary<int, object> values = new Dictionary<int, object>();
         public Material() { }
-        public Material(Material source) { foreach (var kv in source.values) values[kv.Key] = kv.Value; name = source.name; }
+        internal Material(Material source) { foreach (var kv in source.values) values[kv.Key] = kv.Value; name = source.name; }
         public void SetColor(string n, Color c) => SetColor(Shader.PropertyToID(n), c);
         public void SetColor(int id, Color c) => values[id] = c;
         public Color GetColor(string n) => GetColor(Shader.PropertyToID(n));
-        public Color GetColor(int id) => values.TryGetValue(id, out var v) ? (Color)v : Color.clear;
+        public Color GetColor(int id) => values.TryGetValue(id, out var v) ? (Color)v : default;
         public void SetFloat(string n, float f) => SetFloat(Shader.PropertyToID(n), f);
         public void SetFloat(int id, float f) => values[id] = f;
         public float GetFloat(string n) => GetFloat(Shader.PropertyToID(n));
         public float GetFloat(int id) => values.TryGetValue(id, out var v) ? (float)v : 0f;
-        public bool HasProperty(string n) => values.ContainsKey(Shader.PropertyToID(n));
     }
 
     public class Renderer : Component
@@ -46,7 +44,6 @@ namespace UnityEngine
         public Material sharedMaterial { get; set; } = new Material();
         /// <summary>The renderer's own copy of its material, made on first use as Unity does.</summary>
         public Material material { get { if (instance == null) instance = new Material(sharedMaterial); return instance; } set => instance = value; }
-        public int sortingOrder { get; set; }
         public Bounds bounds => new Bounds(transform.position, Vector3.one);
     }
 
@@ -55,7 +52,6 @@ namespace UnityEngine
         public Sprite sprite { get; set; }
         public Color color { get; set; } = Color.white;
         public bool flipX { get; set; }
-        public bool flipY { get; set; }
     }
 
     public class Camera : Behaviour
@@ -109,7 +105,6 @@ namespace UnityEngine
         public float defaultFloat;
         public int defaultInt;
         public bool defaultBool;
-        public int nameHash => Animator.StringToHash(name);
     }
 
     public struct AnimatorStateInfo
@@ -117,8 +112,6 @@ namespace UnityEngine
         internal string stateName;
         public float normalizedTime { get; internal set; }
         public float length { get; internal set; }
-        public int shortNameHash => Animator.StringToHash(stateName ?? "");
-        public int fullPathHash => Animator.StringToHash("Base Layer." + (stateName ?? ""));
         public bool IsName(string name) => name == stateName || name == "Base Layer." + stateName;
     }
 
@@ -169,7 +162,6 @@ namespace UnityEngine
 
         // ---- scripts' side ----
         public AnimatorControllerParameter[] parameters => declared.ToArray();
-        public int parameterCount => declared.Count;
 
         private bool Has(string name, AnimatorControllerParameterType type)
         {
@@ -180,12 +172,11 @@ namespace UnityEngine
         public void SetTrigger(string name) { if (Has(name, AnimatorControllerParameterType.Trigger)) values[name] = true; }
         public void ResetTrigger(string name) { if (Has(name, AnimatorControllerParameterType.Trigger)) values[name] = false; }
         public void SetBool(string name, bool v) { if (Has(name, AnimatorControllerParameterType.Bool)) values[name] = v; }
-        public bool GetBool(string name) => values.TryGetValue(name, out var v) && v is bool b && b;
+        private bool GetBool(string name) => values.TryGetValue(name, out var v) && v is bool b && b;
         public void SetInteger(string name, int v) { if (Has(name, AnimatorControllerParameterType.Int)) values[name] = v; }
         public int GetInteger(string name) => values.TryGetValue(name, out var v) && v is int i ? i : 0;
         public void SetFloat(string name, float v) { if (Has(name, AnimatorControllerParameterType.Float)) values[name] = v; }
         public float GetFloat(string name) => values.TryGetValue(name, out var v) && v is float f ? f : 0f;
-        public bool IsTriggerSet(string name) => GetBool(name);
 
         public void Play(string stateName) => Play(stateName, -1, 0f);
         public void Play(string stateName, int layer) => Play(stateName, layer, 0f);
@@ -255,14 +246,12 @@ namespace UnityEngine
         public float volume { get; set; } = 1f;
         public float pitch { get; set; } = 1f;
         public bool loop { get; set; }
-        public bool playOnAwake { get; set; } = true;
         public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
         /// <summary>Every clip this source started (Play and PlayOneShot), in order; the tests read it.</summary>
         public readonly List<AudioClip> played = new List<AudioClip>();
         public bool isPlaying => playStarted >= 0 && clip != null && (loop || Time.unscaledTime - playStarted < clip.length / Math.Max(Math.Abs(pitch), 0.01f));
         public void Play() { playStarted = Time.unscaledTime; played.Add(clip); }
         public void Stop() => playStarted = -1f;
-        public void Pause() => playStarted = -1f;
         public void PlayOneShot(AudioClip c) => PlayOneShot(c, 1f);
         public void PlayOneShot(AudioClip c, float volumeScale) { if (c != null) played.Add(c); }
         public static void PlayClipAtPoint(AudioClip c, Vector3 position) => PlayClipAtPoint(c, position, 1f);
@@ -278,24 +267,19 @@ namespace UnityEngine
 
     // ---------------- Particles ----------------
     public enum ParticleSystemTriggerEventType { Inside, Outside, Enter, Exit }
-    public enum ParticleSystemStopBehavior { StopEmitting, StopEmittingAndClear }
 
     public class ParticleSystem : Component
     {
         public struct MinMaxCurve
         {
-            public float constant { get => constantMax; set { constantMin = constantMax = value; } }
-            public float constantMin { get; set; }
             public float constantMax { get; set; }
-            public MinMaxCurve(float c) { constantMin = constantMax = c; }
-            public static implicit operator MinMaxCurve(float c) => new MinMaxCurve(c);
+            public MinMaxCurve(float c) { constantMax = c; }
         }
         public struct MainModule
         {
             internal ParticleSystem ps;
-            public float duration { get => ps.duration; set => ps.duration = value; }
-            public bool loop { get => ps.looping; set => ps.looping = value; }
-            public MinMaxCurve startLifetime { get => ps.startLifetime; set => ps.startLifetime = value; }
+            public float duration => ps.duration;
+            public MinMaxCurve startLifetime => ps.startLifetime;
         }
         public struct CollisionModule
         {
@@ -310,7 +294,6 @@ namespace UnityEngine
         }
 
         internal float duration = 5f;
-        internal bool looping = true;
         internal MinMaxCurve startLifetime = new MinMaxCurve(5f);
         internal bool collisionEnabled, sendCollisionMessages;
         private bool playing;
@@ -319,17 +302,13 @@ namespace UnityEngine
         public MainModule main => new MainModule { ps = this };
         public CollisionModule collision => new CollisionModule { ps = this };
         public bool isPlaying => playing;
-        public int particleCount => particles.Count;
         /// <summary>How many times Play was called; the tests read it.</summary>
         public int playCount { get; private set; }
 
         static ParticleSystem() { EngineLoop.FixedStepped += dt => { foreach (var ps in Object.FindObjectsByType<ParticleSystem>(FindObjectsSortMode.None)) ps.Simulate(dt); }; }
 
-        public void Play() => Play(true);
-        public void Play(bool withChildren) { playing = true; playCount++; Emit(1); }
-        public void Stop() => Stop(true);
-        public void Stop(bool withChildren) { playing = false; }
-        public void Stop(bool withChildren, ParticleSystemStopBehavior behavior) { playing = false; if (behavior == ParticleSystemStopBehavior.StopEmittingAndClear) Clear(); }
+        public void Play() { playing = true; playCount++; Emit(1); }
+        public void Stop() { playing = false; }
         public void Clear() => particles.Clear();
         public void Emit(int count)
         {

@@ -308,27 +308,27 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// Keeps int, float and string values in memory; Save() writes them to playerprefs.json under
-    /// Application.persistentDataPath. The file is read on first access, and again after the path is
-    /// set. A Get of a key stored with another type returns the default, as in Unity.
+    /// Keeps string values in memory; Save() writes them to playerprefs.json under
+    /// Application.persistentDataPath. The file is read on first access, and again after the path is set.
     /// </summary>
     public static class PlayerPrefs
     {
-        private const string FileName = "playerprefs.json";
-
-        private static Dictionary<string, object> values; // int, float or string; null = not loaded
+        private static Dictionary<string, string> values; // null = not loaded
         private static string loadedFrom;
 
-        private static string FilePath => Path.Combine(Application.PersistentPathNoCreate, FileName);
+        private static string FilePath => Path.Combine(Application.PersistentPathNoCreate, "playerprefs.json");
 
-        private static Dictionary<string, object> Values
+        private static Dictionary<string, string> Values
         {
             get
             {
                 string path = FilePath;
                 if (values == null || loadedFrom != path)
                 {
-                    values = ReadFile(path);
+                    // A missing or unreadable file gives empty prefs (Unity never fails on its prefs store).
+                    values = new Dictionary<string, string>();
+                    try { if (File.Exists(path)) values = JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(path)) ?? values; }
+                    catch (JsonException) { }
                     loadedFrom = path;
                 }
                 return values;
@@ -342,78 +342,13 @@ namespace UnityEngine
             loadedFrom = null;
         }
 
-        public static int GetInt(string key) => GetInt(key, 0);
-        public static int GetInt(string key, int defaultValue) =>
-            Values.TryGetValue(key, out object v) && v is int i ? i : defaultValue;
-        public static void SetInt(string key, int value) => Values[key] = value;
-
-        public static float GetFloat(string key) => GetFloat(key, 0f);
-        public static float GetFloat(string key, float defaultValue) =>
-            Values.TryGetValue(key, out object v) && v is float f ? f : defaultValue;
-        public static void SetFloat(string key, float value) => Values[key] = value;
-
-        public static string GetString(string key) => GetString(key, "");
-        public static string GetString(string key, string defaultValue) =>
-            Values.TryGetValue(key, out object v) && v is string s ? s : defaultValue;
+        public static string GetString(string key, string defaultValue) => Values.TryGetValue(key, out string v) ? v : defaultValue;
         public static void SetString(string key, string value) => Values[key] = value ?? "";
 
-        public static bool HasKey(string key) => Values.ContainsKey(key);
-        public static void DeleteKey(string key) => Values.Remove(key);
-        public static void DeleteAll() => Values.Clear();
-
-        /// <summary>Writes all keys to the file (format: {"key": {"type": "int", "value": 5}, ...}).</summary>
         public static void Save()
         {
-            Dictionary<string, object> current = Values;
-            string path = FilePath;
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            using var stream = new MemoryStream();
-            using (var w = new Utf8JsonWriter(stream, new JsonWriterOptions { Indented = true, Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping }))
-            {
-                w.WriteStartObject();
-                foreach (KeyValuePair<string, object> kv in current)
-                {
-                    w.WriteStartObject(kv.Key);
-                    switch (kv.Value)
-                    {
-                        case int i: w.WriteString("type", "int"); w.WriteNumber("value", i); break;
-                        case float f: w.WriteString("type", "float"); w.WritePropertyName("value"); JsonUtility.WriteFloat(w, f); break;
-                        default: w.WriteString("type", "string"); w.WriteString("value", (string)kv.Value); break;
-                    }
-                    w.WriteEndObject();
-                }
-                w.WriteEndObject();
-            }
-            string temp = path + ".tmp";
-            File.WriteAllBytes(temp, stream.ToArray());
-            File.Move(temp, path, overwrite: true);
-        }
-
-        // A missing or unreadable file gives empty prefs (Unity never fails on its prefs store).
-        private static Dictionary<string, object> ReadFile(string path)
-        {
-            var result = new Dictionary<string, object>();
-            if (!File.Exists(path)) return result;
-            try
-            {
-                using JsonDocument doc = JsonDocument.Parse(File.ReadAllText(path));
-                foreach (JsonProperty p in doc.RootElement.EnumerateObject())
-                {
-                    if (p.Value.ValueKind != JsonValueKind.Object) continue;
-                    if (!p.Value.TryGetProperty("type", out JsonElement type) || !p.Value.TryGetProperty("value", out JsonElement value)) continue;
-                    switch (type.ValueKind == JsonValueKind.String ? type.GetString() : null)
-                    {
-                        case "int" when value.ValueKind == JsonValueKind.Number && value.TryGetInt32(out int i): result[p.Name] = i; break;
-                        case "float" when JsonUtility.TryReadDouble(value, out double d): result[p.Name] = (float)d; break;
-                        case "string" when value.ValueKind == JsonValueKind.String: result[p.Name] = value.GetString(); break;
-                    }
-                }
-            }
-            catch (Exception e) when (e is JsonException || e is InvalidOperationException)
-            {
-                result.Clear();
-            }
-            return result;
+            Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
+            File.WriteAllText(FilePath, JsonSerializer.Serialize(Values));
         }
     }
 

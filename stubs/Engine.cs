@@ -13,12 +13,10 @@ namespace UnityEngine
         public static float deltaTime { get; internal set; }
         public static float unscaledDeltaTime { get; internal set; }
         public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float fixedUnscaledDeltaTime => fixedDeltaTime;
         public static float time { get; internal set; }
         public static float unscaledTime { get; internal set; }
         public static float fixedTime { get; internal set; }
         public static float realtimeSinceStartup { get; internal set; }
-        public static float timeSinceLevelLoad => time - EngineLoop.levelLoadTime;
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; internal set; }
     }
@@ -51,7 +49,6 @@ namespace UnityEngine
         private static readonly Dictionary<(Type, string), MethodInfo> methodCache = new Dictionary<(Type, string), MethodInfo>();
         private static int deferDepth;
         private static float fixedAccumulator;
-        internal static float levelLoadTime;
         internal static int ActiveSceneHandle = 1;
         private static bool behavioursDirty;
 
@@ -78,7 +75,6 @@ namespace UnityEngine
             deferDepth = 0; fixedAccumulator = 0;
             Time.time = Time.unscaledTime = Time.fixedTime = Time.realtimeSinceStartup = 0; Time.frameCount = 0;
             Time.timeScale = 1f; Time.deltaTime = Time.unscaledDeltaTime = 0;
-            levelLoadTime = 0;
             Random.InitState(12345);
             SceneManager.ResetScenes();
             InputSystem.InputSystem.Reset();
@@ -94,7 +90,7 @@ namespace UnityEngine
         }
 
         public static void Run(int frames) { for (int i = 0; i < frames; i++) Step(); }
-        public static void RunSeconds(float seconds) => Run(Mathf.CeilToInt(seconds / FrameTime));
+        public static void RunSeconds(float seconds) => Run((int)Math.Ceiling(seconds / FrameTime));
 
         public static void Step()
         {
@@ -378,8 +374,6 @@ namespace UnityEngine.SceneManagement
         private static string pendingLoad;
 
         public static event Events.UnityAction<Scene, LoadSceneMode> sceneLoaded;
-        public static event Events.UnityAction<Scene> sceneUnloaded;
-        public static int sceneCountInBuildSettings => buildOrder.Count;
 
         /// <summary>Engine side: registers a scene built in code under its name.</summary>
         public static void RegisterScene(string name, Action build)
@@ -407,22 +401,19 @@ namespace UnityEngine.SceneManagement
         /// <summary>Engine side: loads now (the start uses it for the first scene).</summary>
         public static void LoadSceneNow(string sceneName) { LoadScene(sceneName); ProcessPendingLoad(); }
 
-        internal static void ResetScenes() { activeName = ""; activeHandle = nextHandle++; EngineLoop.ActiveSceneHandle = activeHandle; pendingLoad = null; sceneLoaded = null; sceneUnloaded = null; }
+        internal static void ResetScenes() { activeName = ""; activeHandle = nextHandle++; EngineLoop.ActiveSceneHandle = activeHandle; pendingLoad = null; sceneLoaded = null; }
 
         internal static void ProcessPendingLoad()
         {
             if (pendingLoad == null) return;
             string name = pendingLoad;
             pendingLoad = null;
-            var old = GetActiveScene();
             foreach (var go in EngineLoop.AllObjects())
                 if (!go.destroyed && go.transform.parent == null && go.sceneHandle != Scene.DontDestroyOnLoadScene && !go.IsAsset)
                     EngineLoop.DestroyNow(go);
-            if (old.handle != 0 && old.name != "") sceneUnloaded?.Invoke(old);
             activeHandle = nextHandle++;
             activeName = name;
             EngineLoop.ActiveSceneHandle = activeHandle;
-            EngineLoop.levelLoadTime = Time.time;
             Debug.Log($"[Scene] Loaded {name}");
             EngineLoop.BeginDefer();
             try { builders[name](); }

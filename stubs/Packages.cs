@@ -35,7 +35,6 @@ namespace UnityEngine.UI
     public class Selectable : Behaviour
     {
         public bool interactable { get; set; } = true;
-        public void Select() => EventSystems.EventSystem.current?.SetSelectedGameObject(gameObject);
     }
 
     public class Button : Selectable
@@ -94,7 +93,6 @@ namespace Unity.Cinemachine
     public class CinemachineCamera : Behaviour
     {
         public PrioritySettings Priority { get; set; }
-        public Transform Follow { get; set; }
         /// <summary>The live camera: the highest priority among the active, enabled ones.</summary>
         public static CinemachineCamera Live
         {
@@ -117,8 +115,6 @@ namespace Unity.Cinemachine
 
     public class CinemachineBasicMultiChannelPerlin : Behaviour
     {
-        public float AmplitudeGain { get; set; } = 1f;
-        public float FrequencyGain { get; set; } = 1f;
     }
 }
 

@@ -19,7 +19,6 @@ namespace UnityEngine
         public static implicit operator int(LayerMask m) => m.value;
         public static implicit operator LayerMask(int v) => new LayerMask { value = v };
         public static int NameToLayer(string layerName) => Array.IndexOf(names, layerName);
-        public static string LayerToName(int layer) => layer >= 0 && layer < names.Length ? names[layer] : "";
         public static int GetMask(params string[] layerNames)
         {
             int mask = 0;
@@ -35,10 +34,7 @@ namespace UnityEngine
         public Vector2 velocity { get => linearVelocity; set => linearVelocity = value; }
         public float angularVelocity { get; set; }
         public float gravityScale { get; set; } = 1f;
-        public float mass { get; set; } = 1f;
-        public float linearDamping { get; set; }
         public bool simulated { get; set; } = true;
-        public bool isKinematic { get => bodyType == RigidbodyType2D.Kinematic; set => bodyType = value ? RigidbodyType2D.Kinematic : RigidbodyType2D.Dynamic; }
         public RigidbodyType2D bodyType { get; set; } = RigidbodyType2D.Dynamic;
         public RigidbodyConstraints2D constraints { get; set; }
         public RigidbodyInterpolation2D interpolation { get; set; }
@@ -49,12 +45,12 @@ namespace UnityEngine
         public void AddForce(Vector2 force, ForceMode2D mode)
         {
             if (bodyType != RigidbodyType2D.Dynamic) return;
-            linearVelocity += mode == ForceMode2D.Impulse ? force / mass : force / mass * Time.fixedDeltaTime;
+            linearVelocity += mode == ForceMode2D.Impulse ? force : force * Time.fixedDeltaTime;
         }
         public void AddTorque(float torque, ForceMode2D mode = ForceMode2D.Force)
         {
             if (bodyType != RigidbodyType2D.Dynamic) return;
-            angularVelocity += mode == ForceMode2D.Impulse ? torque / mass * Mathf.Rad2Deg : torque / mass * Mathf.Rad2Deg * Time.fixedDeltaTime;
+            angularVelocity += mode == ForceMode2D.Impulse ? torque * Mathf.Rad2Deg : torque * Mathf.Rad2Deg * Time.fixedDeltaTime;
         }
         public bool IsTouchingLayers(int layerMask)
         {
@@ -63,7 +59,6 @@ namespace UnityEngine
                     if (other.attachedRigidbody != this && ((1 << other.gameObject.layer) & layerMask) != 0 && Physics2D.Touching(own, other, 0.02f)) return true;
             return false;
         }
-        public bool IsTouching(Collider2D other) => Physics2D.BodyColliders(this).Any(c => Physics2D.Touching(c, other, 0.02f));
     }
 
     public class Collider2D : Behaviour
@@ -82,14 +77,14 @@ namespace UnityEngine
                 return new Bounds(c, new Vector3(Math.Abs(size.x * s.x), Math.Abs(size.y * s.y), 0));
             }
         }
-        internal virtual Vector2 LocalSize => Vector2.one;
+        internal virtual Vector2 LocalSize => new Vector2(1, 1);
         public bool IsTouching(Collider2D other) => Physics2D.Touching(this, other, 0.02f);
-        public bool OverlapPoint(Vector2 p) => Physics2D.ContainsPoint(this, p);
+        internal bool OverlapPoint(Vector2 p) => Physics2D.ContainsPoint(this, p);
     }
 
     public class BoxCollider2D : Collider2D
     {
-        public Vector2 size { get; set; } = Vector2.one;
+        public Vector2 size { get; set; } = new Vector2(1, 1);
         internal override Vector2 LocalSize => size;
     }
 
@@ -116,9 +111,6 @@ namespace UnityEngine
         public GameObject gameObject => collider != null ? collider.gameObject : null;
         public Transform transform => collider != null ? collider.transform : null;
         public ContactPoint2D[] contacts { get; internal set; } = new ContactPoint2D[0];
-        public int contactCount => contacts.Length;
-        public ContactPoint2D GetContact(int index) => contacts[index];
-        public Vector2 relativeVelocity { get; internal set; }
     }
 
     public struct RaycastHit2D
@@ -135,8 +127,7 @@ namespace UnityEngine
 
     public static class Physics2D
     {
-        public const int DefaultRaycastLayers = ~(1 << 2);
-        public const int AllLayers = ~0;
+        private const int DefaultRaycastLayers = ~(1 << 2);
         public static Vector2 gravity { get; set; } = new Vector2(0, -9.81f);
         private static readonly HashSet<(int, int)> ignoredLayers = new HashSet<(int, int)>();
         private static readonly HashSet<(Collider2D, Collider2D)> ignoredPairs = new HashSet<(Collider2D, Collider2D)>();
@@ -214,7 +205,6 @@ namespace UnityEngine
                 if (rb.bodyType == RigidbodyType2D.Dynamic)
                 {
                     Vector2 v = rb.linearVelocity + gravity * rb.gravityScale * dt;
-                    if (rb.linearDamping > 0) v *= 1f / (1f + dt * rb.linearDamping);
                     if ((rb.constraints & RigidbodyConstraints2D.FreezePositionX) != 0) v.x = 0;
                     if ((rb.constraints & RigidbodyConstraints2D.FreezePositionY) != 0) v.y = 0;
                     rb.linearVelocity = v;
@@ -319,12 +309,10 @@ namespace UnityEngine
             float px = (s.extents.x + o.extents.x) - Math.Abs(dx), py = (s.extents.y + o.extents.y) - Math.Abs(dy);
             Vector2 normal = px < py ? new Vector2(Math.Sign(dx), 0) : new Vector2(0, Math.Sign(dy));
             Vector2 point = new Vector2(Mathf.Clamp(s.center.x, o.min.x, o.max.x), Mathf.Clamp(s.center.y, o.min.y, o.max.y));
-            var rs = self.attachedRigidbody; var ro = other.attachedRigidbody;
             return new Collision2D
             {
                 collider = other, otherCollider = self,
-                contacts = new[] { new ContactPoint2D { normal = normal, point = point, collider = other, otherCollider = self } },
-                relativeVelocity = (ro != null ? ro.linearVelocity : Vector2.zero) - (rs != null ? rs.linearVelocity : Vector2.zero)
+                contacts = new[] { new ContactPoint2D { normal = normal, point = point, collider = other, otherCollider = self } }
             };
         }
 
@@ -347,16 +335,6 @@ namespace UnityEngine
             }
             return best;
         }
-        public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction, float distance, int layerMask)
-        {
-            direction = direction.normalized;
-            var hits = new List<RaycastHit2D>();
-            foreach (var c in Query(layerMask))
-                if (RayHit(c, origin, direction, distance, out float t, out Vector2 n))
-                    hits.Add(new RaycastHit2D { collider = c, distance = t, point = origin + direction * t, normal = n });
-            return hits.OrderBy(h => h.distance).ToArray();
-        }
-
         private static bool RayHit(Collider2D c, Vector2 o, Vector2 d, float max, out float t, out Vector2 normal)
         {
             normal = -d;

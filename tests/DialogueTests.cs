@@ -396,7 +396,7 @@ namespace Tests
             Assert.Equal("Nora", Shown("LeftName").text);
             Assert.Equal("Hello", Shown("DialogueText").text);
             Assert.Equal("Mushroom", label.text);
-            Assert.Equal("EN", PlayerPrefs.GetString("Language"));
+            Assert.Equal("EN", PlayerPrefs.GetString("Language", ""));
 
             Scene(() =>
             {
