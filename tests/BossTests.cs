@@ -126,20 +126,28 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void StoneBossFightFromTriggerToDefeatAndSave()
+        /// <summary>The player, the level music and the stone boss's arena, loaded and settled.</summary>
+        private static GameObject StoneBossFight(out AudioSource music, out AudioClip levelMusic, out AudioClip bossMusic)
         {
-            AudioSource music = null;
+            AudioSource source = null;
             GameObject boss = null;
-            var levelMusic = new AudioClip { name = "level", length = 100 };
-            var bossMusic = new AudioClip { name = "boss", length = 100 };
+            var level = levelMusic = new AudioClip { name = "level", length = 100 };
+            var fight = bossMusic = new AudioClip { name = "boss", length = 100 };
             Scene(() =>
             {
                 var player = NewPlayer(new Vector3(0, 0.8f, 0));
-                music = Music(levelMusic);
-                boss = StoneBossArena(player, bossMusic);
+                source = Music(level);
+                boss = StoneBossArena(player, fight);
             });
             Frames(2);
+            music = source;
+            return boss;
+        }
+
+        [Fact]
+        public void StoneBossFightFromTriggerToDefeatAndSave()
+        {
+            var boss = StoneBossFight(out AudioSource music, out AudioClip levelMusic, out AudioClip bossMusic);
             var combat = boss.GetComponent<BossCombat>();
             var stats = Player.GetComponent<PlayerStats>();
 
@@ -181,17 +189,7 @@ namespace Tests
         [Fact]
         public void PlayerRespawnResetsALivingBossAndItsArena()
         {
-            AudioSource music = null;
-            GameObject boss = null;
-            var levelMusic = new AudioClip { name = "level", length = 100 };
-            var bossMusic = new AudioClip { name = "boss", length = 100 };
-            Scene(() =>
-            {
-                var player = NewPlayer(new Vector3(0, 0.8f, 0));
-                music = Music(levelMusic);
-                boss = StoneBossArena(player, bossMusic);
-            });
-            Frames(2);
+            var boss = StoneBossFight(out AudioSource music, out AudioClip levelMusic, out AudioClip bossMusic);
             var combat = boss.GetComponent<BossCombat>();
             var waking = Find<MiniBossTrigger>();
             HitBossUntil(combat, 2);
