@@ -157,7 +157,10 @@ namespace Host
             player.AddComponent<BoxCollider2D>().size = new Vector2(0.8f, 1.6f);
             var groundCheck = player.Child("GroundCheck", new Vector3(0, -0.8f, 0));
             var input = player.AddComponent<InputReader>().Set("actions", Wiring.Actions());
-            player.AddComponent<Animator>();
+            var animator = player.AddComponent<Animator>();
+            foreach (var flag in new[] { "IsGrounded", "isDead", "isFalling", "isJumping" })
+                animator.AddParameter(flag, AnimatorControllerParameterType.Bool);
+            animator.AddParameter("move", AnimatorControllerParameterType.Int);
             player.AddComponent<SpriteRenderer>();
             player.AddComponent<AudioSource>();
             var charlie = new GameObject("Charlie");
