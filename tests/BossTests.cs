@@ -11,15 +11,6 @@ namespace Tests
 {
     public class BossTests : World
     {
-        private static GameObject Box(string name, Vector3 pos, Vector2 size, string layer = "Default", bool trigger = false)
-        {
-            var go = new GameObject(name) { layer = LayerMask.NameToLayer(layer) };
-            go.transform.position = pos;
-            var box = go.AddComponent<BoxCollider2D>();
-            box.size = size;
-            box.isTrigger = trigger;
-            return go;
-        }
 
         private static Animator Anim(GameObject go, string[] triggers, params string[] states)
         {

@@ -783,15 +783,7 @@ namespace Tests
             return orb;
         }
 
-        private static GameObject Trigger(string name, Vector2 at)
-        {
-            var go = new GameObject(name);
-            go.transform.position = at;
-            var box = go.AddComponent<BoxCollider2D>();
-            box.size = new Vector2(3, 3);
-            box.isTrigger = true;
-            return go;
-        }
+        private static GameObject Trigger(string name, Vector2 at) => Box(name, at, new Vector2(3, 3), trigger: true);
 
         private SaveData Saved() => JsonUtility.FromJson<SaveData>(File.ReadAllText(Path.Combine(DataPath, "savegame.json")));
     }

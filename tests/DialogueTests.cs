@@ -14,9 +14,7 @@ namespace Tests
 
         private static GameObject Ground()
         {
-            var ground = new GameObject("Ground") { layer = LayerMask.NameToLayer("Ground") };
-            ground.transform.position = new Vector3(0, -0.5f, 0);
-            ground.AddComponent<BoxCollider2D>().size = new Vector2(400, 1);
+            var ground = Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
             new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
             return ground;
         }
@@ -485,15 +483,7 @@ namespace Tests
             return Object.Instantiate(data);            // an asset gets OnEnable with its data in place
         }
 
-        private static GameObject Zone(string name, float x)
-        {
-            var zone = new GameObject(name);
-            zone.transform.position = new Vector3(x, 0.8f, 0);
-            var box = zone.AddComponent<BoxCollider2D>();
-            box.size = new Vector2(1, 3);
-            box.isTrigger = true;
-            return zone;
-        }
+        private static GameObject Zone(string name, float x) => Box(name, new Vector3(x, 0.8f, 0), new Vector2(1, 3), trigger: true);
 
         [Fact]
         public void TipZonesShowTheirLocalizedTipWithTheDeviceIconOrAFixedSpriteAndHideOnExit()

@@ -10,9 +10,8 @@ namespace Tests
     {
         private static GameObject Ground(float x = 0, float width = 40)
         {
-            var ground = new GameObject("Ground") { tag = "Ground", layer = LayerMask.NameToLayer("Ground") };
-            ground.transform.position = new Vector3(x, -0.5f, 0);
-            ground.AddComponent<BoxCollider2D>().size = new Vector2(width, 1);
+            var ground = Box("Ground", new Vector3(x, -0.5f, 0), new Vector2(width, 1), "Ground");
+            ground.tag = "Ground";
             return ground;
         }
 
@@ -88,15 +87,8 @@ namespace Tests
             NoExceptions();
         }
 
-        private static BoxCollider2D Zone(string name, float x, float width)
-        {
-            var go = new GameObject(name);
-            go.transform.position = new Vector3(x, 1, 0);
-            var box = go.AddComponent<BoxCollider2D>();
-            box.size = new Vector2(width, 2);
-            box.isTrigger = true;
-            return box;
-        }
+        private static BoxCollider2D Zone(string name, float x, float width) =>
+            Box(name, new Vector3(x, 1, 0), new Vector2(width, 2), trigger: true).GetComponent<BoxCollider2D>();
 
         private static GameObject Level2EnemyPrefab(string name, float health)
         {

@@ -9,13 +9,7 @@ namespace Tests
 {
     public class PlayerTests : World
     {
-        private static GameObject Ground(float x, float y, float width)
-        {
-            var ground = new GameObject("Ground") { layer = LayerMask.NameToLayer("Ground") };
-            ground.transform.position = new Vector3(x, y, 0);
-            ground.AddComponent<BoxCollider2D>().size = new Vector2(width, 1);
-            return ground;
-        }
+        private static GameObject Ground(float x, float y, float width) => Box("Ground", new Vector3(x, y, 0), new Vector2(width, 1), "Ground");
 
         /// <summary>Ground at y 0, the player standing on it (as the play scene joins it), 5 max HP.</summary>
         private static void PlayScene(System.Action<GameObject> more = null, float playerX = 0, float playerY = 0.8f)

@@ -44,6 +44,17 @@ namespace Tests
             SceneManager.LoadSceneNow(name);
         }
 
+        /// <summary>An object with a box collider (solid, or a trigger zone) on a layer.</summary>
+        protected static GameObject Box(string name, Vector3 pos, Vector2 size, string layer = "Default", bool trigger = false)
+        {
+            var go = new GameObject(name) { layer = LayerMask.NameToLayer(layer) };
+            go.transform.position = pos;
+            var box = go.AddComponent<BoxCollider2D>();
+            box.size = size;
+            box.isTrigger = trigger;
+            return go;
+        }
+
         protected static void Frames(int n) => EngineLoop.Run(n);
         protected static void Seconds(float s) => EngineLoop.RunSeconds(s);
 
