@@ -731,9 +731,7 @@ namespace Tests
         /// <summary>Ground, the player, a player camera at priority 10, a save manager and a dialogue manager.</summary>
         private static GameObject Play(out InputReader input, out CinemachineCamera playerCam)
         {
-            var ground = new GameObject("Ground") { layer = LayerMask.NameToLayer("Ground") };
-            ground.transform.position = new Vector3(0, -0.5f, 0);
-            ground.AddComponent<BoxCollider2D>().size = new Vector2(400, 1);
+            Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
             new GameObject("EventSystem").AddComponent<EventSystem>();
             new GameObject("SaveManager").AddComponent<SaveManager>();
             playerCam = new GameObject("PlayerCamera").AddComponent<CinemachineCamera>();

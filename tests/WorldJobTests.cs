@@ -14,9 +14,7 @@ namespace Tests
         /// <summary>Ground, EventSystem, UIManager and the player, as a play scene joins them.</summary>
         private static GameObject PlayScene(float playerX = 0, float playerY = 0.8f)
         {
-            var ground = new GameObject("Ground") { layer = LayerMask.NameToLayer("Ground") };
-            ground.transform.position = new Vector3(0, -0.5f, 0);
-            ground.AddComponent<BoxCollider2D>().size = new Vector2(400, 1);
+            Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
             new GameObject("EventSystem").AddComponent<EventSystem>();
             var player = Scenes.CreatePlayer(new Vector3(playerX, playerY, 0));
             new GameObject("Managers").AddComponent<UIManager>().Set("inputReader", player.GetComponent<InputReader>());
