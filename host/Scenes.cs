@@ -85,17 +85,7 @@ namespace Host
             resume.onClick.AddListener(pause.Resume);
             pauseUI.SetActive(false);
 
-            var dialoguePanel = canvas.Child("DialoguePanel");
-            dialoguePanel.AddComponent<Panel>().Set("inputReader", input);
-            var dialogue = managers.AddComponent<DialogueManager>()
-                .Set("dialoguePanel", dialoguePanel).Set("inputReader", input)
-                .Set("leftIcon", dialoguePanel.Child("LeftIcon").AddComponent<Image>())
-                .Set("leftName", dialoguePanel.Child("LeftName").AddComponent<TMPro.TextMeshProUGUI>())
-                .Set("rightIcon", dialoguePanel.Child("RightIcon").AddComponent<Image>())
-                .Set("rightName", dialoguePanel.Child("RightName").AddComponent<TMPro.TextMeshProUGUI>())
-                .Set("dialogueText", dialoguePanel.Child("DialogueText").AddComponent<TMPro.TextMeshProUGUI>());
-            dialogue.submitButton = MakeButton("Submit", dialogue.OnInteract);
-            dialogue.submitButton.transform.SetParent(dialoguePanel.transform);
+            DialogueUI(canvas, input);
 
             var travelPanel = canvas.Child("TravelPanel");
             travelPanel.AddComponent<Panel>().Set("inputReader", input);
@@ -144,6 +134,23 @@ namespace Host
             inventoryPanel.SetActive(false);
             player.GetComponent<Controller>().Set("inventoryPanel", inventoryPanel).Set("inventoryUI", inventoryUI).Set("potionBagUI", potionBag);
             Wiring.FillPlaceholders(managers);
+        }
+
+        /// <summary>The dialogue panel with portraits, names, text and the submit button bound to OnInteract.</summary>
+        public static DialogueManager DialogueUI(GameObject canvas, InputReader input)
+        {
+            var panel = canvas.Child("DialoguePanel");
+            panel.AddComponent<Panel>().Set("inputReader", input);
+            var dialogue = canvas.AddComponent<DialogueManager>()
+                .Set("dialoguePanel", panel).Set("inputReader", input)
+                .Set("leftIcon", panel.Child("LeftIcon").AddComponent<Image>())
+                .Set("leftName", panel.Child("LeftName").AddComponent<TMPro.TextMeshProUGUI>())
+                .Set("rightIcon", panel.Child("RightIcon").AddComponent<Image>())
+                .Set("rightName", panel.Child("RightName").AddComponent<TMPro.TextMeshProUGUI>())
+                .Set("dialogueText", panel.Child("DialogueText").AddComponent<TMPro.TextMeshProUGUI>());
+            dialogue.submitButton = MakeButton("Submit", dialogue.OnInteract);
+            dialogue.submitButton.transform.SetParent(panel.transform);
+            return dialogue;
         }
 
         /// <summary>The player object with the components its scripts need from one another.</summary>

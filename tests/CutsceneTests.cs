@@ -742,19 +742,7 @@ namespace Tests
             return player;
         }
 
-        private static DialogueManager Dialogues(InputReader input)
-        {
-            var go = new GameObject("DialogueManager");
-            var panel = go.Child("DialoguePanel");
-            panel.AddComponent<Panel>().Set("inputReader", input);
-            var submit = panel.Child("Submit").AddComponent<Button>();
-            var dm = go.AddComponent<DialogueManager>().Set("dialoguePanel", panel).Set("inputReader", input)
-                .Set("leftIcon", go.Child("LeftIcon").AddComponent<Image>()).Set("rightIcon", go.Child("RightIcon").AddComponent<Image>())
-                .Set("leftName", go.Child("LeftName").AddComponent<TMP_Text>()).Set("rightName", go.Child("RightName").AddComponent<TMP_Text>())
-                .Set("dialogueText", go.Child("Text").AddComponent<TMP_Text>()).Set("submitButton", submit);
-            submit.onClick.AddListener(dm.OnInteract);
-            return dm;
-        }
+        private static DialogueManager Dialogues(InputReader input) => Scenes.DialogueUI(new GameObject("DialogueManager"), input);
 
         private static Dialogue Lines(int n)
         {

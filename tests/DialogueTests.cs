@@ -41,24 +41,7 @@ namespace Tests
         private static TMP_Text Text(GameObject parent, string name) => parent.Child(name).AddComponent<TextMeshProUGUI>();
 
         /// <summary>The dialogue canvas: panel with portraits, names, text and the submit button bound to OnInteract.</summary>
-        private static DialogueManager DialogueUI(InputReader input)
-        {
-            var canvas = new GameObject("DialogueCanvas");
-            var panel = canvas.Child("DialoguePanel");
-            panel.AddComponent<Panel>().Set("inputReader", input);
-            var submit = panel.Child("Submit").AddComponent<Button>();
-            var manager = canvas.AddComponent<DialogueManager>()
-                .Set("dialoguePanel", panel)
-                .Set("leftIcon", panel.Child("LeftIcon").AddComponent<Image>())
-                .Set("leftName", Text(panel, "LeftName"))
-                .Set("rightIcon", panel.Child("RightIcon").AddComponent<Image>())
-                .Set("rightName", Text(panel, "RightName"))
-                .Set("dialogueText", Text(panel, "DialogueText"))
-                .Set("inputReader", input)
-                .Set("submitButton", submit);
-            submit.onClick.AddListener(manager.OnInteract);
-            return manager;
-        }
+        private static DialogueManager DialogueUI(InputReader input) => Scenes.DialogueUI(new GameObject("DialogueCanvas"), input);
 
         private static DialogueLine Line(string name, string nameKey, DialogCharacter.CharacterSide side, string key) =>
             new DialogueLine { character = new DialogCharacter { name = name, localizationNameKey = nameKey, icon = new Sprite { name = name }, side = side }, line = key, localizationKey = key };

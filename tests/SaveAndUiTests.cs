@@ -154,20 +154,11 @@ namespace Tests
             NoExceptions();
         }
 
-        /// <summary>The play scene with a DialogueManager and an NPC whose dialogue starts when the player enters it.</summary>
+        /// <summary>The play scene (it has the DialogueManager) and an NPC whose dialogue starts when the player enters it.</summary>
         private static void DialogueRoom()
         {
             Scenes.BuildPlayScene();
             var input = Player.GetComponent<InputReader>();
-            var ui = new GameObject("DialogueUI");
-            var panel = ui.Child("DialoguePanel");
-            panel.AddComponent<Panel>().Set("inputReader", input);
-            var submit = Scenes.MakeButton("Submit", null);
-            submit.transform.SetParent(panel.transform);
-            ui.AddComponent<DialogueManager>().Set("dialoguePanel", panel).Set("inputReader", input).Set("submitButton", submit)
-                .Set("leftIcon", panel.Child("LeftIcon").AddComponent<Image>()).Set("rightIcon", panel.Child("RightIcon").AddComponent<Image>())
-                .Set("leftName", panel.Child("LeftName").AddComponent<TMP_Text>()).Set("rightName", panel.Child("RightName").AddComponent<TMP_Text>())
-                .Set("dialogueText", panel.Child("Text").AddComponent<TMP_Text>());
 
             var npc = new GameObject("NPC");
             var area = npc.AddComponent<BoxCollider2D>();
