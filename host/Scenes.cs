@@ -87,16 +87,7 @@ namespace Host
 
             DialogueUI(canvas, input);
 
-            var travelPanel = canvas.Child("TravelPanel");
-            travelPanel.AddComponent<Panel>().Set("inputReader", input);
-            var travelButton = EngineLoop.Prefab("TravelButton");
-            travelButton.AddComponent<MushroomTravelButton>()
-                .Set("buttonText", travelButton.AddComponent<TMPro.TextMeshProUGUI>())
-                .Set("button", travelButton.AddComponent<Button>())
-                .Set("currentIndicator", travelButton.Child("Current"));
-            managers.AddComponent<MushroomTravelUI>().Set("player", player).Set("panel", travelPanel)
-                .Set("buttonContainer", travelPanel.Child("Buttons").transform)
-                .Set("buttonPrefab", travelButton.GetComponent<MushroomTravelButton>()).Set("inputReader", input);
+            TravelUI(canvas, player, input);
 
             var notice = canvas.Child("NoticePanel");
             managers.AddComponent<NoticeManager>().Set("noticePanel", notice).Set("noticeText", notice.AddComponent<TMPro.TextMeshProUGUI>());
@@ -151,6 +142,21 @@ namespace Host
             dialogue.submitButton = MakeButton("Submit", dialogue.OnInteract);
             dialogue.submitButton.transform.SetParent(panel.transform);
             return dialogue;
+        }
+
+        /// <summary>The fast-travel menu: its panel, the list the rows go in, and the row prefab.</summary>
+        public static MushroomTravelUI TravelUI(GameObject canvas, GameObject player, InputReader input)
+        {
+            var panel = canvas.Child("TravelPanel");
+            panel.AddComponent<Panel>().Set("inputReader", input);
+            var button = EngineLoop.Prefab("TravelButton");
+            button.AddComponent<MushroomTravelButton>()
+                .Set("buttonText", button.AddComponent<TMPro.TextMeshProUGUI>())
+                .Set("button", button.AddComponent<Button>())
+                .Set("currentIndicator", button.Child("Current"));
+            return canvas.AddComponent<MushroomTravelUI>().Set("player", player).Set("panel", panel)
+                .Set("buttonContainer", panel.Child("Buttons").transform)
+                .Set("buttonPrefab", button.GetComponent<MushroomTravelButton>()).Set("inputReader", input);
         }
 
         /// <summary>The player object with the components its scripts need from one another.</summary>

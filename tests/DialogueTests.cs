@@ -329,14 +329,7 @@ namespace Tests
         private static GameObject MushroomTravel(GameObject player, InputReader input)
         {
             new GameObject("MushroomNetwork").AddComponent<MushroomNetwork>();
-            var canvas = new GameObject("TravelCanvas");
-            var panel = canvas.Child("TravelPanel");
-            var container = panel.Child("Buttons");
-            var prefab = EngineLoop.Prefab("TravelButton");
-            var label = Text(prefab, "Label");
-            prefab.AddComponent<MushroomTravelButton>().Set("buttonText", label).Set("button", prefab.AddComponent<Button>());
-            canvas.AddComponent<MushroomTravelUI>().Set("player", player).Set("panel", panel).Set("buttonContainer", container.transform)
-                .Set("buttonPrefab", prefab.GetComponent<MushroomTravelButton>()).Set("inputReader", input);
+            var container = ((Transform)Scenes.TravelUI(new GameObject("TravelCanvas"), player, input).Get("buttonContainer")).gameObject;
             var node = new GameObject("Node");
             node.transform.position = player.transform.position;
             var box = node.AddComponent<BoxCollider2D>();

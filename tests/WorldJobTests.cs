@@ -494,14 +494,9 @@ namespace Tests
                 new GameObject("Network").AddComponent<MushroomNetwork>();
                 Node("Home", 0, input, vcam);
                 far = Node("Cave", 40, input, vcam).Set("unlocked", true);
-                var prefab = EngineLoop.Prefab("TravelButton");
-                var label = prefab.Child("Label").AddComponent<TextMeshProUGUI>();
-                prefab.AddComponent<MushroomTravelButton>().Set("buttonText", label).Set("button", prefab.AddComponent<Button>());
-                var ui = new GameObject("TravelUI");
-                panel = ui.Child("Panel");
-                ui.AddComponent<MushroomTravelUI>().Set("player", player).Set("panel", panel).Set("inputReader", input)
-                    .Set("buttonContainer", panel.Child("List").transform).Set("buttonPrefab", prefab.GetComponent<MushroomTravelButton>());
-                Wiring.FillPlaceholders(ui);
+                var ui = Scenes.TravelUI(new GameObject("TravelUI"), player, input);
+                panel = (GameObject)ui.Get("panel");
+                Wiring.FillPlaceholders(ui.gameObject);
             });
             Frames(5);
             Press("e");
