@@ -138,7 +138,7 @@ namespace UnityEngine
         private float stateTime;
         public float speed { get; set; } = 1f;
 
-        static Animator() { EngineLoop.Animated += dt => { foreach (var a in Object.FindObjectsByType<Animator>(FindObjectsSortMode.None)) a.Tick(dt); }; }
+        static Animator() { EngineLoop.Animated += dt => { foreach (var a in Object.FindObjectsByType<Animator>(FindObjectsSortMode.None)) a.Safe(() => a.Tick(dt)); }; }
 
         public static int StringToHash(string name)
         {

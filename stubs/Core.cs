@@ -175,6 +175,12 @@ namespace UnityEngine
                 foreach (var e in list) copy.Add(CopyValue(e, map));
                 return copy;
             }
+            if (v is IDictionary dict && t.IsGenericType)
+            {
+                var copy = (IDictionary)Activator.CreateInstance(t);
+                foreach (DictionaryEntry e in dict) copy.Add(e.Key, CopyValue(e.Value, map));
+                return copy;
+            }
             if (t.IsDefined(typeof(SerializableAttribute), false) && !typeof(Delegate).IsAssignableFrom(t))
             {
                 var copy = Activator.CreateInstance(t, true);

@@ -97,6 +97,7 @@ namespace Tests
             enemy.layer = LayerMask.NameToLayer("Enemy");
             enemy.AddComponent<BoxCollider2D>().size = new Vector2(1, 1);
             enemy.AddComponent<SpriteRenderer>();
+            EnemyAnimator(enemy);
             enemy.AddComponent<EnemyAnimation>();
             enemy.AddComponent<EnemyHealth>().maxHealth = health;
             return enemy;
@@ -399,6 +400,7 @@ namespace Tests
             Frames(2);
             first = GameObject.Find("Slime(Clone)");
             Assert.True(first.GetComponent<EnemyHealth>().IsDead);
+            Assert.Equal("Die", first.GetComponent<Animator>().CurrentState);
             Seconds(0.5f);
             first.SendMessage("EnemyDied");
             Assert.False(first.activeSelf);
@@ -406,6 +408,7 @@ namespace Tests
             Seconds(1.1f);
             Assert.True(first.activeSelf);
             Assert.False(first.GetComponent<EnemyHealth>().IsDead);
+            Assert.Equal("Idle", first.GetComponent<Animator>().CurrentState);
             Assert.Equal(6, first.transform.position.x, 2);
             Assert.Single(Object.FindObjectsByType<EnemyHealth>(FindObjectsSortMode.None));
             NoExceptions();

@@ -494,6 +494,7 @@ namespace Tests
                 new GameObject("Network").AddComponent<MushroomNetwork>();
                 Node("Home", 0, input, vcam);
                 far = Node("Cave", 40, input, vcam).Set("unlocked", true);
+                Node("Lake", 80, input, vcam).Set("unlocked", true);
                 var ui = Scenes.TravelUI(new GameObject("TravelUI"), player, input);
                 panel = (GameObject)ui.Get("panel");
                 Wiring.FillPlaceholders(ui.gameObject);
@@ -502,7 +503,7 @@ namespace Tests
             Press("e");
             Assert.True(panel.activeSelf);
             var rows = panel.GetComponentsInChildren<MushroomTravelButton>();
-            Assert.Equal(new[] { "Home", "Cave" }, rows.Select(r => r.GetComponentInChildren<TMP_Text>().text));
+            Assert.Equal(new[] { "Home", "Cave", "Lake" }, rows.Select(r => r.GetComponentInChildren<TMP_Text>().text));
             rows[1].Button.Click();
             Seconds(0.7f);
             Assert.Equal(40f, Player.transform.position.x, 1);
