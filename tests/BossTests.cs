@@ -118,7 +118,7 @@ namespace Tests
         }
 
         /// <summary>The player, the level music and the stone boss's arena, loaded and settled.</summary>
-        private static GameObject StoneBossFight(out AudioSource music, out AudioClip levelMusic, out AudioClip bossMusic)
+        private static GameObject StoneBossFight(out AudioSource music, out AudioClip levelMusic, out AudioClip bossMusic, int bossHealth = 4)
         {
             AudioSource source = null;
             GameObject boss = null;
@@ -129,6 +129,7 @@ namespace Tests
                 var player = NewPlayer(new Vector3(0, 0.8f, 0));
                 source = Music(level);
                 boss = StoneBossArena(player, fight);
+                boss.GetComponent<BossCombat>().bossMaxHealth = bossHealth;
             });
             Frames(2);
             music = source;
@@ -136,7 +137,7 @@ namespace Tests
         }
 
         [Fact]
-        public void StoneBossFightFromTriggerToDefeatAndSave()
+        public void StoneBossFightFromTriggerToItsSecondStageWhereItLeavesThePhysics()
         {
             var boss = StoneBossFight(out AudioSource music, out AudioClip levelMusic, out AudioClip bossMusic);
             var combat = boss.GetComponent<BossCombat>();
@@ -166,13 +167,9 @@ namespace Tests
             Seconds(1.5f);
             Assert.Equal(before - 1, stats.currentHealth);
 
-            // Two more hits kill it: walls open, the level music is back, the defeat is saved by name.
+            // Its body is out of the physics now: swings pass through it.
             HitBossUntil(combat, 0);
-            Assert.Equal("open", GameObject.Find("Wall").GetComponent<Animator>().CurrentState);
-            Assert.Equal(levelMusic, music.clip);
-            Assert.Null(Find<BossFallingRock>());
-            var save = JsonUtility.FromJson<SaveData>(File.ReadAllText(Path.Combine(DataPath, "savegame.json")));
-            Assert.Contains("StoneBoss", save.defeatedBosses);
+            Assert.Equal(2, combat.currentBossHealth);
             NoExceptions();
         }
     
@@ -207,18 +204,17 @@ namespace Tests
         [Fact]
         public void DefeatedBossStaysDefeatedAfterThePlayersRespawn()
         {
-            GameObject boss = null;
-            Scene(() =>
-            {
-                var player = NewPlayer(new Vector3(0, 0.8f, 0));
-                Music(new AudioClip());
-                boss = StoneBossArena(player, new AudioClip());
-                boss.GetComponent<BossCombat>().bossMaxHealth = 1;
-            });
-            Frames(2);
+            var boss = StoneBossFight(out AudioSource music, out AudioClip levelMusic, out _, 1);
             var combat = boss.GetComponent<BossCombat>();
             HitBossUntil(combat, 0);
             Assert.True(boss.GetComponent<BossesRespawn>().IsDefeated);
+
+            // Its death opens the walls, brings the level music back, clears the rocks and saves the defeat by name.
+            Assert.Equal("open", GameObject.Find("Wall").GetComponent<Animator>().CurrentState);
+            Assert.Equal(levelMusic, music.clip);
+            Assert.Null(Find<BossFallingRock>());
+            var save = JsonUtility.FromJson<SaveData>(File.ReadAllText(Path.Combine(DataPath, "savegame.json")));
+            Assert.Contains("StoneBoss", save.defeatedBosses);
 
             GameObject.Find("DeathSphere").SendMessage("RespawnPlayer");
             Frames(2);
