@@ -223,12 +223,24 @@ namespace UnityEngine
         private static List<Collider2D> Solids(Rigidbody2D rb, List<Collider2D> own, List<Collider2D> all) =>
             all.Where(o => !o.isTrigger && o.attachedRigidbody != rb && !o.destroyed && own.All(c => !Ignored(c, o))).ToList();
 
-        /// <summary>Moves a dynamic body along x then y, stopping at the first solid collider on each axis.</summary>
+        /// <summary>
+        /// Moves a dynamic body along x then y, stopping at the first solid collider on each axis.
+        /// A body that overlaps a solid is first pushed out of it the shortest way (up on a tie).
+        /// </summary>
         private static void MoveBody(Rigidbody2D rb, Vector2 delta, List<Collider2D> all)
         {
             var own = BodyColliders(rb).Where(c => !c.isTrigger).ToList();
             if (own.Count == 0) { rb.position += delta; return; }
             var solids = Solids(rb, own, all);
+            foreach (var s in solids)
+                foreach (var c in own)
+                {
+                    if (!Touching(c, s, -Skin)) continue;
+                    Bounds cb = c.bounds, sb = s.bounds;
+                    float right = sb.max.x - cb.min.x, left = cb.max.x - sb.min.x, up = sb.max.y - cb.min.y, down = cb.max.y - sb.min.y;
+                    if (Math.Min(right, left) < Math.Min(up, down)) rb.position += new Vector2(right < left ? right : -left, 0);
+                    else rb.position += new Vector2(0, up <= down ? up : -down);
+                }
             for (int axis = 0; axis < 2; axis++)
             {
                 float d = axis == 0 ? delta.x : delta.y;

@@ -435,7 +435,7 @@ namespace Tests
             Scene(() =>
             {
                 var player = NewPlayer(new Vector3(0, 0.8f, 0));
-                Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+                Box("Ground", new Vector3(0, -2f, 0), new Vector2(400, 4), "Ground");
                 spine = Box("MossSpine", new Vector3(6, 0.5f, 0), new Vector2(1, 1), "Boss");
                 var rb = spine.AddComponent<Rigidbody2D>();
                 rb.constraints = RigidbodyConstraints2D.FreezeRotation;
@@ -463,10 +463,18 @@ namespace Tests
             Assert.True(spine.transform.position.y > 1f);
             Assert.True(spine.transform.position.x < x);
 
-            // Once it has landed it sinks into the ground.
+            // Once it has landed it sinks into the ground, and the ground pushes it back out.
             visual.SendMessage("OnJumpAttackEnd");
-            Seconds(3f);
-            Assert.Equal(-0.5f, spine.transform.position.y, 1);
+            float lowest = spine.transform.position.y;
+            for (int f = 0; f < 180; f++) { Frames(1); lowest = Mathf.Min(lowest, spine.transform.position.y); }
+            Assert.Equal(-0.5f, lowest, 1);
+
+            // From there it slides toward the player again.
+            x = spine.transform.position.x;
+            float toward = Mathf.Sign(Player.transform.position.x - x);
+            visual.SendMessage("OnUndergMove");
+            Seconds(0.25f);
+            Assert.True((spine.transform.position.x - x) * toward > 1f);
             NoExceptions();
         }
     

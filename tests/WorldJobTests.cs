@@ -206,6 +206,8 @@ namespace Tests
             Assert.Same(playerCam, CinemachineCamera.Live);
             Assert.Null(Player.transform.parent);
             Assert.Equal("lift_door_open", door.CurrentState);
+            Hold("d", 20);
+            Assert.True(Player.transform.position.x > 1f);
             NoExceptions();
         }
 
