@@ -7,8 +7,8 @@ using UnityEngine.SceneManagement;
 namespace Host
 {
     /// <summary>
-    /// The start: plays the engine's part. Registers the scenes, loads "MainMenu", then reads typed
-    /// commands from standard input and prints a status line after each one.
+    /// The start: plays the engine's part. Registers the scenes, connects one gamepad, loads "MainMenu",
+    /// then reads typed commands from standard input and prints a status line after each one.
     /// </summary>
     public static class Program
     {
@@ -18,6 +18,7 @@ namespace Host
             Directory.CreateDirectory(dataPath);
             Application.SetPersistentDataPath(dataPath);
             Scenes.Register();
+            UnityEngine.InputSystem.Gamepad.Add("Xbox Wireless Controller", "Microsoft");
             SceneManager.LoadSceneNow("MainMenu");
             EngineLoop.Step();
             Console.WriteLine(Status());

@@ -44,6 +44,7 @@ namespace Host
         {
             var ground = new GameObject("Ground");
             ground.layer = LayerMask.NameToLayer("Ground");
+            ground.tag = "Ground";
             ground.transform.position = new Vector3(0, -0.5f, 0);
             ground.AddComponent<BoxCollider2D>().size = new Vector2(400, 1);
 
@@ -53,6 +54,7 @@ namespace Host
             var vcam = cameraObject.AddComponent<CinemachineCamera>();
             cameraObject.AddComponent<CinemachineConfiner2D>();
             var main = new GameObject("Main Camera") { tag = "MainCamera" };
+            main.transform.position = new Vector3(0, 0, -10);
             main.AddComponent<Camera>();
 
             new GameObject("SaveManager").AddComponent<SaveManager>();
@@ -83,6 +85,8 @@ namespace Host
             resume.transform.SetParent(pauseUI.transform);
             var pause = managers.AddComponent<PauseMenu>().Set("inputReader", input).Set("pauseUI", pauseUI).Set("firstSelectedButton", resume.gameObject);
             resume.onClick.AddListener(pause.Resume);
+            MakeButton("Restart", pause.Restart).transform.SetParent(pauseUI.transform);
+            MakeButton("Main Menu", pause.ReturnToMainMenu).transform.SetParent(pauseUI.transform);
             pauseUI.SetActive(false);
 
             DialogueUI(canvas, input);
@@ -91,16 +95,19 @@ namespace Host
 
             var notice = canvas.Child("NoticePanel");
             managers.AddComponent<NoticeManager>().Set("noticePanel", notice).Set("noticeText", notice.AddComponent<TMPro.TextMeshProUGUI>());
-            var title = canvas.Child("LocationTitle");
-            managers.AddComponent<LocationTitleSystem>().Set("locationTitlePanel", title)
+            // Each panel's Animator sits with its script, where its clips' events are sent.
+            var titleSystem = canvas.Child("LocationTitleSystem");
+            var title = titleSystem.Child("LocationTitle");
+            titleSystem.AddComponent<LocationTitleSystem>().Set("locationTitlePanel", title)
                 .Set("locationNameText", title.Child("Name").AddComponent<TMPro.TextMeshProUGUI>())
                 .Set("locationSubtitleText", title.Child("Subtitle").AddComponent<TMPro.TextMeshProUGUI>())
-                .Set("panelAnimator", title.AddComponent<Animator>());
-            var tip = canvas.Child("LearningPanel");
-            managers.AddComponent<LearningSystem>().Set("learningPanel", tip)
+                .Set("panelAnimator", titleSystem.AddComponent<Animator>());
+            var learning = canvas.Child("LearningSystem");
+            var tip = learning.Child("LearningPanel");
+            learning.AddComponent<LearningSystem>().Set("learningPanel", tip)
                 .Set("learningText", tip.Child("Text").AddComponent<TMPro.TextMeshProUGUI>())
                 .Set("buttonImage", tip.Child("Icon").AddComponent<Image>())
-                .Set("panelAnimator", tip.AddComponent<Animator>())
+                .Set("panelAnimator", learning.AddComponent<Animator>())
                 .Set("inputIconsData", ScriptableObject.CreateInstance<InputIconsData>());
 
             var coin = EngineLoop.Prefab("LifeCoin");
@@ -169,6 +176,12 @@ namespace Host
             rb.constraints = RigidbodyConstraints2D.FreezeRotation;
             player.AddComponent<BoxCollider2D>().size = new Vector2(0.8f, 1.6f);
             var groundCheck = player.Child("GroundCheck", new Vector3(0, -0.8f, 0));
+            var agro = player.Child("AgroTrigger");
+            agro.tag = "PlayerAgroTrigger";
+            agro.layer = LayerMask.NameToLayer("Ignore Raycast");
+            var agroBox = agro.AddComponent<BoxCollider2D>();
+            agroBox.size = new Vector2(0.8f, 1.6f);
+            agroBox.isTrigger = true;
             var input = player.AddComponent<InputReader>().Set("actions", Wiring.Actions());
             var animator = player.AddComponent<Animator>();
             foreach (var flag in new[] { "IsGrounded", "isDead", "isFalling", "isJumping" })
@@ -177,11 +190,11 @@ namespace Host
             player.AddComponent<SpriteRenderer>();
             player.AddComponent<AudioSource>();
             var charlie = new GameObject("Charlie");
-            var controller = player.AddComponent<Controller>().Set("Charlie", charlie);
+            var controller = player.AddComponent<Controller>().Set("Charlie", charlie).Set("saviorAnimator", charlie.AddComponent<Animator>());
             controller.groundCheck = groundCheck.transform;
             controller.groundLayer = LayerMask.GetMask("Ground");
             controller.inputReader = input;
-            player.AddComponent<PlayerStats>();
+            player.AddComponent<PlayerStats>().maxHealth = 5;
             var mana = player.AddComponent<PlayerMana>();
             player.AddComponent<PlayerAbilities>();
             player.AddComponent<NoraInventory>();
@@ -203,9 +216,11 @@ namespace Host
             player.AddComponent<PlayerRespawn>();
             player.AddComponent<SniffController>().Set("inputReader", input);
             player.AddComponent<PlayerSounds>();
-            var noraEvents = player.AddComponent<NoraAnimationEvents>().Set("controller", controller);
+            var noraEvents = player.AddComponent<NoraAnimationEvents>().Set("controller", controller).Set("airAttackHitBox", combat.airAttackHitBox);
             player.GetComponent<Knockback>().Set("takeDamageEff", noraEvents);
-            player.GetComponent<PlayerRespawn>().Set("Charlie", charlie);
+            var respawn = player.GetComponent<PlayerRespawn>().Set("Charlie", charlie);
+            charlie.AddComponent<RespawnTrigger>().Set("respawn", respawn)
+                .Set("playerSprite", player.GetComponent<SpriteRenderer>()).Set("playerCol", player.GetComponent<Collider2D>());
             Wiring.FillPlaceholders(player);
             return player;
         }
