@@ -40,22 +40,33 @@ namespace Host
             return button;
         }
 
-        public static void BuildPlayScene()
+        /// <summary>The play scene's floor: on the Ground layer and tagged Ground.</summary>
+        public static GameObject Ground()
         {
-            var ground = new GameObject("Ground");
-            ground.layer = LayerMask.NameToLayer("Ground");
-            ground.tag = "Ground";
+            var ground = new GameObject("Ground") { tag = "Ground", layer = LayerMask.NameToLayer("Ground") };
             ground.transform.position = new Vector3(0, -0.5f, 0);
             ground.AddComponent<BoxCollider2D>().size = new Vector2(400, 1);
+            return ground;
+        }
+
+        /// <summary>The Main Camera, behind the 2D scene's plane.</summary>
+        public static Camera MainCamera()
+        {
+            var main = new GameObject("Main Camera") { tag = "MainCamera" };
+            main.transform.position = new Vector3(0, 0, -10);
+            return main.AddComponent<Camera>();
+        }
+
+        public static void BuildPlayScene()
+        {
+            Ground();
 
             new GameObject("EventSystem").AddComponent<EventSystem>();
             var cameraObject = new GameObject("PlayerCamera");
             cameraObject.tag = "PlayerCamera";
             var vcam = cameraObject.AddComponent<CinemachineCamera>();
             cameraObject.AddComponent<CinemachineConfiner2D>();
-            var main = new GameObject("Main Camera") { tag = "MainCamera" };
-            main.transform.position = new Vector3(0, 0, -10);
-            main.AddComponent<Camera>();
+            MainCamera();
 
             new GameObject("SaveManager").AddComponent<SaveManager>();
             var managers = new GameObject("Managers");

@@ -20,13 +20,10 @@ namespace Tests
             return anim;
         }
 
-        /// <summary>The start's player, with the health, damage effect, death sphere and boss respawn manager a level has.</summary>
+        /// <summary>The start's player, with the boss respawn manager a level has.</summary>
         private static GameObject NewPlayer(Vector3 position)
         {
             var player = Scenes.CreatePlayer(position);
-            player.GetComponent<PlayerStats>().maxHealth = 5;
-            new GameObject("DeathSphere").AddComponent<RespawnTrigger>().Set("respawn", player.GetComponent<PlayerRespawn>())
-                .Set("playerSprite", player.GetComponent<SpriteRenderer>()).Set("playerCol", player.GetComponent<Collider2D>());
             new GameObject("BossRespawnManager").AddComponent<LevelBossRespawnManager>();
             return player;
         }
@@ -44,8 +41,7 @@ namespace Tests
         private static GameObject StoneBossArena(GameObject player, AudioClip bossMusic)
         {
             Random.InitState(1);
-            var ground = Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
-            ground.tag = "Ground";
+            Scenes.Ground();
             new GameObject("SaveManager").AddComponent<SaveManager>();
             var cam = new GameObject("PlayerCamera").AddComponent<CinemachineCamera>();
             cam.gameObject.AddComponent<CinemachineBasicMultiChannelPerlin>();
@@ -183,8 +179,8 @@ namespace Tests
             HitBossUntil(combat, 2);
             Assert.True(combat.isSecondStage);
 
-            // The death sphere's animation event respawns the player and resets the boss.
-            GameObject.Find("DeathSphere").SendMessage("RespawnPlayer");
+            // The player dies; Charlie's clip event respawns the player and resets the boss.
+            Die().SendMessage("RespawnPlayer");
             Frames(2);
             Assert.Equal(4, combat.currentBossHealth);
             Assert.Equal(new Vector3(6, 0.6f, 0), boss.transform.position);
@@ -216,7 +212,7 @@ namespace Tests
             var save = JsonUtility.FromJson<SaveData>(File.ReadAllText(Path.Combine(DataPath, "savegame.json")));
             Assert.Contains("StoneBoss", save.defeatedBosses);
 
-            GameObject.Find("DeathSphere").SendMessage("RespawnPlayer");
+            Die().SendMessage("RespawnPlayer");
             Frames(2);
             Assert.Equal(0, combat.currentBossHealth);
             Assert.Equal("death", boss.GetComponent<Animator>().CurrentState);
@@ -307,7 +303,7 @@ namespace Tests
             Scene(() =>
             {
                 var player = NewPlayer(new Vector3(0, 0.8f, 0));
-                var ground = Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+                var ground = Scenes.Ground();
                 mini = Box("MiniStone", new Vector3(7, 0.5f, 0), new Vector2(1, 1), "Boss");
                 mini.AddComponent<Rigidbody2D>().constraints = RigidbodyConstraints2D.FreezeRotation;
                 mini.AddComponent<SpriteRenderer>();
@@ -386,9 +382,7 @@ namespace Tests
             {
                 var player = NewPlayer(new Vector3(0, 0.8f, 0));
                 player.GetComponent<PlayerStats>().maxHealth = 20;
-                player.Child("AgroTrigger").tag = "PlayerAgroTrigger";
-                player.transform.Find("AgroTrigger").gameObject.AddComponent<BoxCollider2D>().isTrigger = true;
-                Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+                Scenes.Ground();
                 door = Box("Door", new Vector3(-2, 1, 0), new Vector2(0.5f, 3), "Wall");
                 mini = Box("MiniBoss", new Vector3(6, 0.5f, 0), new Vector2(1, 1), "Enemy");
                 mini.AddComponent<Rigidbody2D>().constraints = RigidbodyConstraints2D.FreezeRotation;
@@ -485,7 +479,7 @@ namespace Tests
             Scene(() =>
             {
                 NewPlayer(new Vector3(0, 0.8f, 0));
-                Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+                Scenes.Ground();
                 music = new GameObject("Music").AddComponent<AudioSource>();
                 music.clip = startMusic;
                 music.volume = 0.8f;
@@ -612,7 +606,6 @@ namespace Tests
             Scene(() =>
             {
                 var player = NewPlayer(new Vector3(0, 0.8f, 0));
-                player.GetComponent<PlayerSounds>().Set("dogByteSound", new[] { new AudioClip { name = "bark" } });
                 enemy = new GameObject("Enemy");
                 enemy.AddComponent<AudioSource>();
                 enemy.AddComponent<EnemiySoundsEvents>();
@@ -622,7 +615,7 @@ namespace Tests
             var audio = Player.GetComponent<AudioSource>();
             Player.SendMessage("PlayFootsteps");
             Player.SendMessage("BarkSound");
-            Assert.Equal(new[] { "dogFootStepsSound", "bark" }, audio.played.Select(c => c.name).TakeLast(2));
+            Assert.Equal(new[] { "dogFootStepsSound", "dogByteSound" }, audio.played.Select(c => c.name).TakeLast(2));
 
             enemy.SendMessage("PlayAttackSound");
             enemy.SendMessage("PlayDeathSound");

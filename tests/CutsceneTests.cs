@@ -374,7 +374,7 @@ namespace Tests
                 var player = Play(out _, out _);
                 spirit = new GameObject("Spirit");
                 thanks = new GameObject("Thanks");
-                spirit.AddComponent<FirstSpiritGiftEvents>().Set("thanksText", thanks).Set("playerHealth", player.GetComponent<PlayerStats>().Set("maxHealth", 5))
+                spirit.AddComponent<FirstSpiritGiftEvents>().Set("thanksText", thanks).Set("playerHealth", player.GetComponent<PlayerStats>())
                     .Set("eventStateSaver", spirit.AddComponent<EventStateSaver>().Set("eventID", "first_spirit_gift"));
                 friends = new GameObject("Friends");
                 friends.AddComponent<Friends_appear_events>();
@@ -414,63 +414,28 @@ namespace Tests
         [Fact]
         public void NoraSpriteEventsPlayEffectsToggleTheAirHitboxAndBlockControl()
         {
-            GameObject sprite = null;
-            PlayerCombat combat = null;
-            Scene(() =>
-            {
-                var player = Play(out _, out _);
-                combat = player.GetComponent<PlayerCombat>();
-                sprite = player.Child("NoraSprite");
-                sprite.AddComponent<NoraAnimationEvents>().Set("airAttackHitBox", combat.airAttackHitBox).Set("controller", player.GetComponent<Controller>());
-                Wiring.FillPlaceholders(sprite);
-            });
+            Scene(() => Play(out _, out _));
             Frames(5);
-            var events = sprite.GetComponent<NoraAnimationEvents>();
-            foreach (var e in new[] { "PlayTakeDamage1", "StepEffects", "JumpEff", "PlayJumpTrail" }) sprite.SendMessage(e);
+            var combat = Player.GetComponent<PlayerCombat>();
+            var events = Player.GetComponent<NoraAnimationEvents>();
+            foreach (var e in new[] { "PlayTakeDamage1", "StepEffects", "JumpEff", "PlayJumpTrail" }) Player.SendMessage(e);
             Assert.True(events.takeDamageEff1.isPlaying && events.takeDamageEff2.isPlaying);
             Assert.True(((ParticleSystem)events.Get("stepEff1")).isPlaying);
             Assert.True(((ParticleSystem)events.Get("jumpeff")).isPlaying);
-            sprite.SendMessage("StopPlayJumpTrail");
+            Player.SendMessage("StopPlayJumpTrail");
             Assert.False(((ParticleSystem)events.Get("jumpTrail")).isPlaying);
-            sprite.SendMessage("EnableAirHitBox");
+            Player.SendMessage("EnableAirHitBox");
             Assert.True(combat.airAttackHitBox.enabled);
-            sprite.SendMessage("DisableAirHitBox");
+            Player.SendMessage("DisableAirHitBox");
             Assert.False(combat.airAttackHitBox.enabled);
 
-            sprite.SendMessage("BlockControl");
+            Player.SendMessage("BlockControl");
             float x = Player.transform.position.x;
             Hold("d", 20);
             Assert.Equal(x, Player.transform.position.x, 2);
-            sprite.SendMessage("ReturnControl");
+            Player.SendMessage("ReturnControl");
             Hold("d", 20);
             Assert.True(Player.transform.position.x > x + 1f);
-            NoExceptions();
-        }
-
-        [Fact]
-        public void RespawnEventsHideThePlayerThenBringItBackToTheCheckpoint()
-        {
-            GameObject sprite = null;
-            Scene(() =>
-            {
-                var player = Play(out _, out _);
-                var respawn = player.GetComponent<PlayerRespawn>().Set("Charlie", new GameObject("Charlie"));
-                sprite = player.Child("NoraSprite");
-                sprite.AddComponent<RespawnTrigger>().Set("playerSprite", player.GetComponent<SpriteRenderer>()).Set("playerCol", player.GetComponent<Collider2D>()).Set("respawn", respawn);
-            });
-            Frames(5);
-            Vector3 start = Player.transform.position;
-            Hold("d", 30);
-            Assert.True(Player.transform.position.x > start.x + 2f);
-            int playerLayer = LayerMask.NameToLayer("Player"), enemy = LayerMask.NameToLayer("Enemy");
-
-            sprite.SendMessage("LetSphereInvinsible");
-            Assert.False(Player.GetComponent<SpriteRenderer>().enabled);
-            Assert.True(Physics2D.GetIgnoreLayerCollision(playerLayer, enemy));
-            sprite.SendMessage("RespawnPlayer");
-            Assert.Equal(start.x, Player.transform.position.x, 2);
-            Assert.True(Player.GetComponent<SpriteRenderer>().enabled);
-            Assert.False(Physics2D.GetIgnoreLayerCollision(playerLayer, enemy));
             NoExceptions();
         }
 
@@ -588,8 +553,7 @@ namespace Tests
                 goldOrb = new GameObject("GoldOrb");
                 goldOrb.AddComponent<GoldOrbMover>().Set("startOnAwake", true).Set("delayBeforeMove", 1f);
                 target = new GameObject("Target"); target.transform.position = new Vector3(1, 0, 0);
-                var cam = new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
-                cam.transform.position = new Vector3(0, 0, -10);
+                var cam = Scenes.MainCamera();
                 follower = new GameObject("HealthBar");
                 var follow = follower.AddComponent<UIWorldFollower>();
                 follow.target = target.transform; follow.offset = Vector3.up; follow.cam = cam;
@@ -731,7 +695,7 @@ namespace Tests
         /// <summary>Ground, the player, a player camera at priority 10, a save manager and a dialogue manager.</summary>
         private static GameObject Play(out InputReader input, out CinemachineCamera playerCam)
         {
-            Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+            Scenes.Ground();
             new GameObject("EventSystem").AddComponent<EventSystem>();
             new GameObject("SaveManager").AddComponent<SaveManager>();
             playerCam = new GameObject("PlayerCamera").AddComponent<CinemachineCamera>();

@@ -14,7 +14,7 @@ namespace Tests
 
         private static GameObject Ground()
         {
-            var ground = Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+            var ground = Scenes.Ground();
             new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
             return ground;
         }
@@ -413,35 +413,23 @@ namespace Tests
         [Fact]
         public void EnteringALocationShowsItsLocalizedTitleThatHidesAfterItsDuration()
         {
-            GameObject panel = null;
             Scene(() =>
             {
-                Ground();
+                Scenes.BuildPlayScene();
                 Localization();
-                Scenes.CreatePlayer(new Vector3(-3, 0.8f, 0));
-                var canvas = new GameObject("TitleCanvas");
-                panel = canvas.Child("TitlePanel");
-                var anim = canvas.AddComponent<Animator>();
-                anim.AddState("idle");
-                anim.AddState("title_appear");
-                anim.AddState("title_disappear");
-                canvas.AddComponent<LocationTitleSystem>().Set("locationTitlePanel", panel).Set("locationNameText", Text(panel, "Title"))
-                    .Set("locationSubtitleText", Text(panel, "Subtitle")).Set("panelAnimator", anim).Set("displayDuration", 2f);
-                var zone = new GameObject("ForestEntrance");
-                var box = zone.AddComponent<BoxCollider2D>();
-                box.size = new Vector2(1, 4);
-                box.isTrigger = true;
-                zone.AddComponent<LocationTitleTrigger>().Set("locationNameKey", "TITLE").Set("locationSubtitleKey", "SUB");
+                Box("ForestEntrance", new Vector3(3, 1, 0), new Vector2(1, 4), trigger: true)
+                    .AddComponent<LocationTitleTrigger>().Set("locationNameKey", "TITLE").Set("locationSubtitleKey", "SUB");
             });
             Frames(3);
+            var panel = (GameObject)Find<LocationTitleSystem>().Get("locationTitlePanel");
             Assert.False(panel.activeSelf);
             Hold("d", 30);
             Assert.True(panel.activeSelf);
-            Assert.Equal("Лес", Shown("Title").text);
+            Assert.Equal("Лес", Shown("Name").text);
             Assert.Equal("Тихий", Shown("Subtitle").text);
             var titleAnimator = Find<LocationTitleSystem>().GetComponent<Animator>();
             Assert.Equal("title_appear", titleAnimator.CurrentState);
-            Seconds(2);
+            Seconds(3);
             Assert.Equal("title_disappear", titleAnimator.CurrentState);
             titleAnimator.gameObject.SendMessage("DisableLocationTitlePanel");   // the disappear clip's event
             Assert.False(panel.activeSelf);
@@ -465,40 +453,33 @@ namespace Tests
         public void TipZonesShowTheirLocalizedTipWithTheDeviceIconOrAFixedSpriteAndHideOnExit()
         {
             var pauseSprite = new Sprite { name = "pause" };
-            Image icon = null;
             Scene(() =>
             {
-                Ground();
+                Scenes.BuildPlayScene();
                 Localization();
-                Scenes.CreatePlayer(new Vector3(-8, 0.8f, 0));
-                new GameObject("InputDeviceManager").AddComponent<InputDeviceManager>();
-                var canvas = new GameObject("TipCanvas");
-                var panel = canvas.Child("TipPanel");
-                var anim = canvas.AddComponent<Animator>();
-                anim.AddState("idle");
-                anim.AddState("tip_appear");
-                anim.AddState("tip_disappear");
-                icon = panel.Child("Icon").AddComponent<Image>();
-                canvas.AddComponent<LearningSystem>().Set("learningPanel", panel).Set("learningText", Text(panel, "TipText"))
-                    .Set("buttonImage", icon).Set("panelAnimator", anim).Set("inputIconsData", Icons("Jump"));
-                Zone("JumpTip", 0).AddComponent<TipsTrigger>().Set("tipLocalizationKey", "TIP").Set("actionName", "Jump");
-                Zone("PauseTip", 5).AddComponent<TipsTrigger>().Set("tipLocalizationKey", "TIP")
+                Find<LearningSystem>().Set("inputIconsData", Icons("Jump"));
+                Zone("JumpTip", 5).AddComponent<TipsTrigger>().Set("tipLocalizationKey", "TIP").Set("actionName", "Jump");
+                Zone("PauseTip", 10).AddComponent<TipsTrigger>().Set("tipLocalizationKey", "TIP")
                     .Set("staticButtonSprite", pauseSprite).Set("useStaticSprite", true);
             });
             Frames(3);
-            var tipAnimator = Find<LearningSystem>().GetComponent<Animator>();
-            Player.transform.position = new Vector3(0, 0.8f, 0);
+            var tips = Find<LearningSystem>();
+            var tipAnimator = tips.GetComponent<Animator>();
+            var icon = (Image)tips.Get("buttonImage");
+            Player.transform.position = new Vector3(5, 0.8f, 0);
             Frames(2);
-            Assert.True(GameObject.Find("TipPanel").activeSelf);
-            Assert.Equal("Нажми", Shown("TipText").text);
+            Assert.True(GameObject.Find("LearningPanel").activeSelf);
+            Assert.Equal("Нажми", Shown("Text").text);
             Assert.Same(KeyIcon, icon.sprite);
             Assert.Equal("tip_appear", tipAnimator.CurrentState);
 
-            Player.transform.position = new Vector3(-8, 0.8f, 0);
+            Player.transform.position = new Vector3(0, 0.8f, 0);
             Frames(2);
             Assert.Equal("tip_disappear", tipAnimator.CurrentState);
+            tipAnimator.gameObject.SendMessage("DisableTutorialPanel");   // the disappear clip's event
+            Assert.False(((GameObject)tips.Get("learningPanel")).activeSelf);
 
-            Player.transform.position = new Vector3(5, 0.8f, 0);
+            Player.transform.position = new Vector3(10, 0.8f, 0);
             Frames(2);
             Assert.Equal("tip_appear", tipAnimator.CurrentState);
             Assert.Same(pauseSprite, icon.sprite);
@@ -526,10 +507,6 @@ namespace Tests
 
         // ---------- 9. Input devices ----------
 
-        private const string MenuActions = @"{ ""name"": ""Menu"", ""maps"": [ { ""name"": ""UI"",
-            ""actions"": [ { ""name"": ""Submit"", ""type"": ""Button"" } ],
-            ""bindings"": [ { ""path"": ""<Keyboard>/enter"", ""action"": ""Submit"" }, { ""path"": ""<Gamepad>/buttonSouth"", ""action"": ""Submit"" } ] } ] }";
-
         [Fact]
         public void TheDeviceUsedSwapsTheIconsAndHoldingTheActionFillsTheHoldButton()
         {
@@ -538,7 +515,7 @@ namespace Tests
             Scene(() =>
             {
                 new GameObject("InputDeviceManager").AddComponent<InputDeviceManager>();
-                var submit = InputActionAsset.FromJson(MenuActions).FindActionMap("UI").FindAction("Submit");
+                var submit = Wiring.Actions().FindActionMap("UI").FindAction("Submit");
                 var icons = Icons("Submit");
                 var world = new GameObject("WorldIcon");
                 worldIcon = world.AddComponent<SpriteRenderer>();

@@ -8,17 +8,9 @@ namespace Tests
 {
     public class EnemyTests : World
     {
-        private static GameObject Ground(float x = 0, float width = 40)
-        {
-            var ground = Box("Ground", new Vector3(x, -0.5f, 0), new Vector2(width, 1), "Ground");
-            ground.tag = "Ground";
-            return ground;
-        }
-
         private static GameObject PlayerAt(float x)
         {
             var player = Scenes.CreatePlayer(new Vector3(x, 0.8f, 0));
-            player.GetComponent<PlayerStats>().Set("maxHealth", 5);
             var sprite = player.Child("Sprite").AddComponent<NoraAnimationEvents>();
             player.GetComponent<Knockback>().Set("takeDamageEff", sprite);
             Wiring.FillPlaceholders(sprite.gameObject);
@@ -64,7 +56,7 @@ namespace Tests
         public void Level1EnemyChasesHurtsOnContactAndDiesToAttacksDroppingCoins()
         {
             GameObject enemy = null, player = null;
-            Scene(() => { Ground(); player = PlayerAt(0); enemy = Level1Enemy(3, player); });
+            Scene(() => { Scenes.Ground(); player = PlayerAt(0); enemy = Level1Enemy(3, player); });
             var stats = player.GetComponent<PlayerStats>();
             Frames(50);
             Assert.True(enemy.transform.position.x < 2.5f);
@@ -109,7 +101,7 @@ namespace Tests
             GameObject blocks = null; PersistentObject persistent = null;
             Scene(() =>
             {
-                Ground(); PlayerAt(0);
+                Scenes.Ground(); PlayerAt(0);
                 new GameObject("SaveManager").AddComponent<SaveManager>();
                 blocks = new GameObject("Blocks");
                 persistent = new GameObject("ArenaState").AddComponent<PersistentObject>().Set("objectID", "arena_1").Set("destroyOnDeactivate", false);
@@ -162,7 +154,7 @@ namespace Tests
             GameObject player = null; EnemyHealth enemy = null; FallingRock onPlayer = null, onGround = null;
             Scene(() =>
             {
-                Ground(); player = PlayerAt(0);
+                Scenes.Ground(); player = PlayerAt(0);
                 var back = new GameObject("Back").transform;
                 back.position = new Vector3(-3, 0.8f, 0);
                 Zone("Spikes", 2.5f, 1).gameObject.AddComponent<DamageZone>().respawnPoint = back;
@@ -189,12 +181,10 @@ namespace Tests
         [Fact]
         public void RespawnPutsKilledEnemiesBackAliveAtTheirStartAndResetsRocks()
         {
-            GameObject l1 = null, l2 = null, spikes = null; FallingRock rock = null; RespawnTrigger respawn = null;
+            GameObject l1 = null, l2 = null, spikes = null; FallingRock rock = null;
             Scene(() =>
             {
-                Ground(); var player = PlayerAt(0);
-                player.GetComponent<PlayerRespawn>().Set("Charlie", new GameObject("Charlie"));
-                respawn = new GameObject("PlayerAnim").AddComponent<RespawnTrigger>().Set("respawn", player.GetComponent<PlayerRespawn>());
+                Scenes.Ground(); var player = PlayerAt(0);
                 new GameObject("Level1Manager").AddComponent<Level1Manager>();
                 l1 = Level1Enemy(6, player); l1.AddComponent<EnemyRespawn>();
                 l1.GetComponent<EnemyBehaviorTry2>().detectionRadius = 1;
@@ -213,7 +203,7 @@ namespace Tests
             Assert.True(l2.GetComponent<EnemyHealth>().IsDead);
             Assert.False(rock.GetComponent<SpriteRenderer>().enabled);
 
-            respawn.SendMessage("RespawnPlayer");
+            Die().SendMessage("RespawnPlayer");
             Frames(1);
             Assert.True(l1.activeSelf);
             Assert.Equal(6, l1.transform.position.x, 2);
@@ -258,7 +248,7 @@ namespace Tests
         public void Level2EnemyDetectsChasesAttacksWithItsHitboxAndDiesToThePlayersAttack()
         {
             GameObject enemy = null, player = null;
-            Scene(() => { Ground(); player = PlayerAt(0); enemy = Level2GroundEnemy(4); });
+            Scene(() => { Scenes.Ground(); player = PlayerAt(0); enemy = Level2GroundEnemy(4); });
             var stats = player.GetComponent<PlayerStats>();
             Frames(5);
             Assert.True(enemy.GetComponent<EnemyChasePlayer>().enabled);
@@ -320,7 +310,7 @@ namespace Tests
             GameObject bomber = null, player = null; EnemyHealth neighbour = null;
             Scene(() =>
             {
-                Ground(); player = PlayerAt(0); bomber = FlyingBomber(4, 3);
+                Scenes.Ground(); player = PlayerAt(0); bomber = FlyingBomber(4, 3);
                 neighbour = Object.Instantiate(Level2EnemyPrefab("Slime", 3), new Vector3(3, 0.5f, 0), Quaternion.identity).GetComponent<EnemyHealth>();
             });
             var stats = player.GetComponent<PlayerStats>();
@@ -357,7 +347,7 @@ namespace Tests
             GameObject gambler = null, player = null;
             Scene(() =>
             {
-                Ground(); player = PlayerAt(0);
+                Scenes.Ground(); player = PlayerAt(0);
                 gambler = new GameObject("Gambler") { tag = "Enemy", layer = LayerMask.NameToLayer("Enemy") };
                 gambler.transform.position = new Vector3(4, 0.5f, 0);
                 gambler.AddComponent<BoxCollider2D>();
@@ -388,7 +378,7 @@ namespace Tests
             Transform point = null; GameObject first = null;
             Scene(() =>
             {
-                Ground(); PlayerAt(-8);
+                Scenes.Ground(); PlayerAt(-8);
                 point = new GameObject("SpawnPoint").transform;
                 point.position = new Vector3(3, 0.5f, 0);
                 var prefab = Level2EnemyPrefab("Slime", 1);
@@ -419,7 +409,7 @@ namespace Tests
             GameObject shooter = null, player = null;
             Scene(() =>
             {
-                Ground(); player = PlayerAt(0);
+                Scenes.Ground(); player = PlayerAt(0);
                 shooter = new GameObject("Shooter");
                 shooter.transform.position = new Vector3(6, 2, 0);
                 var follow = shooter.AddComponent<FlyingEnemyFolow>();
@@ -441,7 +431,7 @@ namespace Tests
             GameObject player = null, platform = null; ChihuaFace face = null;
             Scene(() =>
             {
-                Ground(); player = PlayerAt(0);
+                Scenes.Ground(); player = PlayerAt(0);
                 face = new GameObject("Chihua").AddComponent<ChihuaFace>();
                 face.transform.position = new Vector3(-3, 0.5f, 0);
                 face.gameObject.AddComponent<BoxCollider2D>();
@@ -474,7 +464,7 @@ namespace Tests
             GameObject enemy = null;
             Scene(() =>
             {
-                Ground(); var player = PlayerAt(-20);
+                Scenes.Ground(); var player = PlayerAt(-20);
                 var wall = new GameObject("Wall") { layer = LayerMask.NameToLayer("Ground") };
                 wall.transform.position = new Vector3(4.5f, 1, 0);
                 wall.AddComponent<BoxCollider2D>().size = new Vector2(1, 2);
@@ -496,7 +486,7 @@ namespace Tests
             GameObject player = null; ParticleSystem sludge = null;
             Scene(() =>
             {
-                Ground(); player = PlayerAt(0);
+                Scenes.Ground(); player = PlayerAt(0);
                 sludge = new GameObject("Sludge").AddComponent<ParticleSystem>();
                 sludge.transform.position = new Vector3(0.2f, 0.8f, 0);
                 sludge.gameObject.AddComponent<SludgeParticles>();
@@ -514,7 +504,7 @@ namespace Tests
             GameObject events = null; EnemyChaseTelmeza chaser = null;
             Scene(() =>
             {
-                Ground(); PlayerAt(0);
+                Scenes.Ground(); PlayerAt(0);
                 var exit = new GameObject("Exit").transform;
                 exit.position = new Vector3(8, 1, 0);
                 chaser = new GameObject("Chaser").AddComponent<EnemyChaseTelmeza>().Set("exitPoint", exit);
@@ -540,7 +530,7 @@ namespace Tests
             GameObject blocks = null;
             Scene(() =>
             {
-                Ground(); PlayerAt(0);
+                Scenes.Ground(); PlayerAt(0);
                 blocks = new GameObject("Blocks");
                 var wave = new WaveData { delayBeforeWave = 0.1f, spawns = new[] { new SpawnData { enemyPrefab = Level2EnemyPrefab("Slime", 1) } } };
                 var arena = new GameObject("Arena").AddComponent<ArenaController>().Set("waves", new[] { wave }).Set("blocks", blocks);
@@ -559,7 +549,7 @@ namespace Tests
             GameObject blocks = null, player = null;
             Scene(() =>
             {
-                Ground(); player = PlayerAt(0);
+                Scenes.Ground(); player = PlayerAt(0);
                 blocks = new GameObject("Blocks");
                 var point = new GameObject("SpawnPoint").transform;
                 point.position = new Vector3(6, 0.5f, 0);

@@ -11,14 +11,13 @@ namespace Tests
     {
         private static GameObject Ground(float x, float y, float width) => Box("Ground", new Vector3(x, y, 0), new Vector2(width, 1), "Ground");
 
-        /// <summary>Ground at y 0, the player standing on it (as the play scene joins it), 5 max HP.</summary>
+        /// <summary>Ground at y 0, the player standing on it (as the play scene joins it).</summary>
         private static void PlayScene(System.Action<GameObject> more = null, float playerX = 0, float playerY = 0.8f)
         {
             Scene(() =>
             {
-                Ground(0, -0.5f, 200);
+                Scenes.Ground();
                 var player = Scenes.CreatePlayer(new Vector3(playerX, playerY, 0));
-                player.GetComponent<PlayerStats>().Set("maxHealth", 5);
                 more?.Invoke(player);
             });
             Frames(5);
@@ -308,7 +307,6 @@ namespace Tests
         public void RespawnEventsReturnThePlayerToTheCheckpointHealedWithEnemiesBackAndCoinsGone()
         {
             GameObject enemy = null, coin = null;
-            RespawnTrigger trigger = null;
             PlayScene(player =>
             {
                 var checkpoint = new GameObject("Checkpoint");
@@ -321,25 +319,25 @@ namespace Tests
                 enemy.transform.position = new Vector3(8, 0.5f, 0);
                 enemy.AddComponent<EnemyRespawn>();
                 coin = Tagged("Coin", "coin", new Vector3(5, 0.3f, 0));
-                var charlie = GameObject.Find("Charlie");
-                player.GetComponent<PlayerRespawn>().Set("Charlie", charlie);
-                trigger = new GameObject("Savior").AddComponent<RespawnTrigger>()
-                    .Set("playerSprite", player.GetComponent<SpriteRenderer>())
-                    .Set("playerCol", player.GetComponent<Collider2D>())
-                    .Set("respawn", player.GetComponent<PlayerRespawn>());
             });
             Hold("d", 60);
             Assert.True(Player.transform.position.x > 6);
             enemy.transform.position = new Vector3(12, 0.5f, 0);
             enemy.SetActive(false);
             var stats = Player.GetComponent<PlayerStats>();
-            stats.Damage(5);
-            Seconds(1);
+            int playerLayer = LayerMask.NameToLayer("Player"), enemyLayer = LayerMask.NameToLayer("Enemy");
 
-            trigger.gameObject.SendMessage("LetSphereInvinsible");
+            // Death brings Charlie playing his savior clip, whose events hide the player, then respawn it.
+            var charlie = Die();
+            Assert.Equal("MyHero", charlie.GetComponent<Animator>().CurrentState);
+            Seconds(1);
+            charlie.SendMessage("LetSphereInvinsible");
             Assert.False(Player.GetComponent<SpriteRenderer>().enabled);
-            trigger.gameObject.SendMessage("RespawnPlayer");
+            Assert.True(Physics2D.GetIgnoreLayerCollision(playerLayer, enemyLayer));
+            charlie.SendMessage("RespawnPlayer");
             Frames(2);
+            Assert.False(charlie.activeSelf);
+            Assert.False(Physics2D.GetIgnoreLayerCollision(playerLayer, enemyLayer));
             Assert.Equal(3f, Player.transform.position.x, 1);
             Assert.Equal(5, stats.currentHealth);
             Assert.True(Player.GetComponent<SpriteRenderer>().enabled);

@@ -15,11 +15,10 @@ namespace Tests
     {
         private string SavePath => Path.Combine(DataPath, "savegame.json");
 
-        /// <summary>The start's play scene with a shrine (SafeArea) around the player's spawn and a 5-health player.</summary>
+        /// <summary>The start's play scene with a shrine (SafeArea) around the player's spawn.</summary>
         private static void ShrineRoom()
         {
             Scenes.BuildPlayScene();
-            Player.GetComponent<PlayerStats>().Set("maxHealth", 5);
             var shrine = new GameObject("Shrine");
             shrine.transform.position = new Vector3(1.5f, 1f, 0);
             var area = shrine.AddComponent<BoxCollider2D>();
@@ -116,6 +115,15 @@ namespace Tests
             float x = Player.transform.position.x;
             Hold("d", 20);
             Assert.True(Player.transform.position.x > x + 1f);
+
+            // Restart loads the level again, running; Main Menu goes back to the menu.
+            Press("escape");
+            Program.Run("click Restart");
+            Assert.Equal(("Level1", 1f), (SceneManager.GetActiveScene().name, Time.timeScale));
+            Assert.Equal(0f, Player.transform.position.x, 1);
+            Press("escape");
+            Program.Run("click Main Menu");
+            Assert.Equal(("MainMenu", 1f), (SceneManager.GetActiveScene().name, Time.timeScale));
             NoExceptions();
         }
 

@@ -17,6 +17,7 @@ namespace Tests
             Assert.Equal("Intro", SceneManager.GetActiveScene().name);
             var stats = Player.GetComponent<PlayerStats>();
             Assert.Equal(5, stats.currentHealth);
+            Assert.Equal(5, Find<HealthUI>().lifeContainer.GetComponentsInChildren<LifeCoinUI>().Length);
             Assert.Equal(0, Player.GetComponent<PlayerMana>().CurrentMana);
 
             float x = Player.transform.position.x;

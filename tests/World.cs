@@ -69,6 +69,14 @@ namespace Tests
         protected static void Press(string key) => Hold(key, 1);
 
         protected static GameObject Player => GameObject.FindWithTag("Player");
+
+        /// <summary>The player takes a deadly hit; its savior Charlie comes, and is returned for his clip's events.</summary>
+        protected static GameObject Die()
+        {
+            var stats = Player.GetComponent<PlayerStats>();
+            stats.Damage(stats.currentHealth);
+            return GameObject.Find("Charlie");
+        }
         protected static T Find<T>() where T : UnityEngine.Object => UnityEngine.Object.FindAnyObjectByType<T>();
         protected static void NoExceptions() => Assert.Empty(EngineLoop.Exceptions.Select(e => e.ToString()));
     }

@@ -14,7 +14,7 @@ namespace Tests
         /// <summary>Ground, EventSystem, UIManager and the player, as a play scene joins them.</summary>
         private static GameObject PlayScene(float playerX = 0, float playerY = 0.8f)
         {
-            Box("Ground", new Vector3(0, -0.5f, 0), new Vector2(400, 1), "Ground");
+            Scenes.Ground();
             new GameObject("EventSystem").AddComponent<EventSystem>();
             var player = Scenes.CreatePlayer(new Vector3(playerX, playerY, 0));
             new GameObject("Managers").AddComponent<UIManager>().Set("inputReader", player.GetComponent<InputReader>());
