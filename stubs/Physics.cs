@@ -159,7 +159,7 @@ namespace UnityEngine
         /// <summary>The colliders that take part in physics: enabled, on active objects, not on a body with simulated off.</summary>
         internal static List<Collider2D> ActiveColliders() =>
             EngineLoop.SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<Collider2D>())
-                .Where(c => c.enabled && !c.destroyed && (c.attachedRigidbody == null || c.attachedRigidbody.simulated)).ToList();
+                .Where(c => c.enabled && !c.destroyed && (c.attachedRigidbody?.simulated ?? true)).ToList();
         internal static IEnumerable<Collider2D> BodyColliders(Rigidbody2D rb) =>
             rb.gameObject.GetComponentsInChildren<Collider2D>().Where(c => c.enabled && c.attachedRigidbody == rb);
 
