@@ -174,9 +174,10 @@ public class DialogueManager : MonoBehaviour
     private void ShowSession()
     {
         sessionStartIndex = currentLineIndex;
+        sessionEndIndex = sessionStartIndex;
 
-        // With no lines, sessionEndIndex keeps its old value and nothing is shown, so the dialogue
-        // stays active until ended from outside.
+        // With no lines nothing is shown and the session is already over, so the next OnInteract
+        // ends the dialogue.
         if (allLines == null || allLines.Count == 0)
             return;
 

@@ -66,7 +66,8 @@ public class PauseMenu : MonoBehaviour
     public void Resume()
     {
         pauseUI.SetActive(false);
-        Time.timeScale = 1f;
+        // The open inventory keeps the game stopped behind it, as before the pause.
+        Time.timeScale = wasInventoryOpen ? 0f : 1f;
         isPaused = false;
         
         // Priority order: inventory, then any UI panel, then gameplay.

@@ -162,6 +162,24 @@ namespace Tests
             NoExceptions();
         }
 
+        [Fact]
+        public void ResumeOverTheOpenInventoryKeepsTheGameStopped()
+        {
+            Scene(InventoryRoom, "Level1");
+            Frames(5);
+            var panel = (GameObject)Player.GetComponent<Controller>().Get("inventoryPanel");
+            Press("i");
+            Press("escape");
+            Program.Run("click Resume");
+            Assert.True(panel.activeSelf);
+            Assert.Equal(0f, Time.timeScale);
+
+            Press("i");
+            Assert.False(panel.activeSelf);
+            Assert.Equal(1f, Time.timeScale);
+            NoExceptions();
+        }
+
         /// <summary>The play scene (it has the DialogueManager) and an NPC whose dialogue starts when the player enters it.</summary>
         private static void DialogueRoom()
         {
@@ -194,6 +212,31 @@ namespace Tests
             Assert.Null(GameObject.Find("DialoguePanel"));
             Assert.Null(UIManager.Instance.CurrentPanel);
             Assert.False(UiMode(input));
+            NoExceptions();
+        }
+
+        [Fact]
+        public void AnEmptyDialogueAfterAnotherEndsOnTheNextSubmit()
+        {
+            Scene(() =>
+            {
+                DialogueRoom();
+                var npc = new GameObject("Silent");
+                npc.transform.position = new Vector3(6, 0, 0);
+                npc.AddComponent<BoxCollider2D>().isTrigger = true;
+                npc.AddComponent<DialogTrigger>().Set("triggerID", "silent").Set("dialogue", new Dialogue { type = DialogueType.NPC })
+                    .Set("inputReader", Player.GetComponent<InputReader>()).Set("triggerMode", TriggerMode.OnEnter);
+                Wiring.FillPlaceholders(npc);
+            }, "Level1");
+            Frames(5);
+            Program.Run("click Submit");               // finishes typing
+            Program.Run("click Submit");               // ends Gribo's dialogue
+            Assert.False(DialogueManager.Instance.IsDialogueActive);
+
+            Hold("d", 60);                              // walks into the silent NPC
+            Assert.True(DialogueManager.Instance.IsDialogueActive);
+            Program.Run("click Submit");
+            Assert.False(DialogueManager.Instance.IsDialogueActive);
             NoExceptions();
         }
     }
