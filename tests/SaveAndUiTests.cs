@@ -180,20 +180,26 @@ namespace Tests
             NoExceptions();
         }
 
-        /// <summary>The play scene (it has the DialogueManager) and an NPC whose dialogue starts when the player enters it.</summary>
-        private static void DialogueRoom()
+        /// <summary>An NPC at x whose dialogue starts when the player enters its area.</summary>
+        private static void Npc(string id, Dialogue dialogue, float x)
         {
-            Scenes.BuildPlayScene();
-            var input = Player.GetComponent<InputReader>();
-
-            var npc = new GameObject("NPC");
+            var npc = new GameObject("NPC_" + id);
+            npc.transform.position = new Vector3(x, 0, 0);
             var area = npc.AddComponent<BoxCollider2D>();
             area.size = new Vector2(3, 2);
             area.isTrigger = true;
+            npc.AddComponent<DialogTrigger>().Set("triggerID", id).Set("dialogue", dialogue)
+                .Set("inputReader", Player.GetComponent<InputReader>()).Set("triggerMode", TriggerMode.OnEnter);
+            Wiring.FillPlaceholders(npc);
+        }
+
+        /// <summary>The play scene (it has the DialogueManager) and Gribo, an NPC with one line, where the player stands.</summary>
+        private static void DialogueRoom()
+        {
+            Scenes.BuildPlayScene();
             var dialogue = new Dialogue { type = DialogueType.NPC };
             dialogue.dialogueLines.Add(new DialogueLine { character = new DialogCharacter { name = "Gribo" }, line = "Hello there, little one." });
-            npc.AddComponent<DialogTrigger>().Set("triggerID", "gribo").Set("dialogue", dialogue).Set("inputReader", input).Set("triggerMode", TriggerMode.OnEnter);
-            Wiring.FillPlaceholders(npc);
+            Npc("gribo", dialogue, 0);
         }
 
         [Fact]
@@ -221,12 +227,7 @@ namespace Tests
             Scene(() =>
             {
                 DialogueRoom();
-                var npc = new GameObject("Silent");
-                npc.transform.position = new Vector3(6, 0, 0);
-                npc.AddComponent<BoxCollider2D>().isTrigger = true;
-                npc.AddComponent<DialogTrigger>().Set("triggerID", "silent").Set("dialogue", new Dialogue { type = DialogueType.NPC })
-                    .Set("inputReader", Player.GetComponent<InputReader>()).Set("triggerMode", TriggerMode.OnEnter);
-                Wiring.FillPlaceholders(npc);
+                Npc("silent", new Dialogue { type = DialogueType.NPC }, 6);
             }, "Level1");
             Frames(5);
             Program.Run("click Submit");               // finishes typing
