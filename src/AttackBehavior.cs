@@ -35,6 +35,6 @@ public class AttackBehavior : StateMachineBehaviour
 
     override public void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
     {
-        animator.SetTrigger("Idle");
+        animator.SetTrigger("idle");
     }
 }
