@@ -61,8 +61,9 @@ public class BubbleBouncer : MonoBehaviour
             audioSource = gameObject.AddComponent<AudioSource>();
 
         // The radius comes from the scale, so it must be worked out again after the spawner sets a
-        // random size; OnEnable does that on each activation.
-        UpdateRadius();
+        // random size; StartMovement does that on each launch, before the appear animation.
+        if (movementCoroutine == null)
+            UpdateRadius();
         lifeTimer = lifetime;
     }
 
@@ -378,6 +379,7 @@ public class BubbleBouncer : MonoBehaviour
             StopCoroutine(movementCoroutine);
 
         startPosition = transform.position;
+        UpdateRadius();
         movementCoroutine = StartCoroutine(MoveBubbleCoroutine());
     }
 
