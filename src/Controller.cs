@@ -229,9 +229,9 @@ public class Controller : MonoBehaviour {
             }
             else
             {
-                // Off platforms a jump also needs near-zero vertical speed, so coyote time does
+                // Off platforms a jump also needs no upward vertical speed, so coyote time does
                 // not add a second push to a body already moving up.
-                if (canJump && Mathf.Abs(rb.linearVelocity.y) <= 0.01f)
+                if (canJump && rb.linearVelocity.y <= 0.01f)
                 {
                     Debug.Log($"[JUMP] Ground jump! Setting jumpConsumed = true");
                     DoJump();

@@ -82,6 +82,19 @@ namespace Tests
             Press("space");
             Frames(10);
             Assert.True(Player.transform.position.y > groundY + 0.5f);
+
+            // a press just after running off a ledge still jumps (coyote time)
+            Frames(60);
+            float edge = Player.transform.position.x;
+            Ground(edge - 2, groundY + 3, 4);
+            Player.transform.position = new Vector3(edge - 0.5f, groundY + 4.3f, 0);
+            Frames(5);
+            InputSystem.SetKey("d", true);
+            Until(() => !Player.GetComponent<Controller>().grounded);
+            InputSystem.SetKey("d", false);
+            Press("space");
+            Frames(10);
+            Assert.True(Player.transform.position.y > groundY + 4.5f);
             NoExceptions();
         }
 
