@@ -34,6 +34,7 @@ public class DialogueManager : MonoBehaviour
     private List<DialogueLine> allLines;
     private int currentLineIndex = 0;
     private Coroutine typingCoroutine;
+    private Coroutine hintCoroutine;
     private bool isTyping;
     private string currentFullLine;
 
@@ -124,7 +125,7 @@ public class DialogueManager : MonoBehaviour
         // подсказка
         if (dialogue.type == DialogueType.Hint)
         {
-            StartCoroutine(HandleHint(dialogue));
+            hintCoroutine = StartCoroutine(HandleHint(dialogue));
         }
         else
         {
@@ -156,6 +157,7 @@ public class DialogueManager : MonoBehaviour
     public void OnInteract()
     {
         if (!IsDialogueActive) return;
+        if (currentDialogue != null && currentDialogue.type == DialogueType.Hint) return;
 
         if (isTyping)
         {
@@ -304,6 +306,14 @@ public class DialogueManager : MonoBehaviour
         if (typingCoroutine != null)
             StopCoroutine(typingCoroutine);
 
+        if (hintCoroutine != null)
+        {
+            StopCoroutine(hintCoroutine);
+            hintCoroutine = null;
+            if (currentDialogue != null && currentDialogue.lockPlayer)
+                inputReader.EnableGameplay();
+        }
+
         // начинаем с начала
         IsDialogueActive = false;
 
@@ -361,6 +371,7 @@ public class DialogueManager : MonoBehaviour
         IsDialogueActive = false;
         dialogueText.text = "";
         ClearCharacterUI();
+        hintCoroutine = null;
     }
 
     private void ClearCharacterUI()

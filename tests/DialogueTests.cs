@@ -172,6 +172,8 @@ namespace Tests
             float x = Player.transform.position.x;
             Hold("d", 10);
             Assert.Equal(x, Player.transform.position.x, 2);
+            Submit();                                   // a hint is not advanced by Submit
+            Assert.True(DialoguePanel.activeSelf);
 
             Seconds(1);
             Assert.False(DialoguePanel.activeSelf);
