@@ -55,12 +55,15 @@ public class EnemyRespawn : MonoBehaviour
             sprite.color = c;
         }
 
-        // Health is reset only when an EnemyBehaviorTry2 is present; enemyKnockBack is not
-        // null-checked here.
+        // Health is reset only when an EnemyBehaviorTry2 is present; knockback is reset only
+        // when an EnemyKnockBack is also present.
         if (enemyBehavior != null && damageableObject != null)
         {
             damageableObject.currentHealth = damageableObject.maxHealth;
-            enemyKnockBack.ResetKnockback();
+            if (enemyKnockBack != null)
+            {
+                enemyKnockBack.ResetKnockback();
+            }
         }
 
         if (enemyAnimation != null)
