@@ -66,7 +66,7 @@ namespace Level2.Enemies
         
         /// <summary>
         /// Skips the cooldown and dead zone but still honours pushback. It turns through
-        /// SetFacingRight, though, so the cooldown still applies in the end.
+        /// ForceSetFacingRight, so the cooldown does not apply.
         /// </summary>
         public void ForceFlipTowards(Transform target)
         {
@@ -76,9 +76,9 @@ namespace Level2.Enemies
             float dir = target.position.x - transform.position.x;
             
             if (dir > 0.05f)
-                SetFacingRight(true);
+                ForceSetFacingRight(true);
             else if (dir < -0.05f)
-                SetFacingRight(false);
+                ForceSetFacingRight(false);
         }
 
         public void SetFacingRight(bool facingRight)
