@@ -41,8 +41,8 @@ namespace Level2.Enemies
                     {
                         // Bounce back from the last point to the one before it, so the end point
                         // is not visited twice. With 4 points the index goes 2, 3, then 2. With a
-                        // single point this gives -1 and the next read throws.
-                        CurrentIndex = patrolPoints.Count - 2;
+                        // single point the index stays at 0.
+                        CurrentIndex = Mathf.Max(0, patrolPoints.Count - 2);
                         movingForward = false;
                     }
                 }
@@ -53,7 +53,7 @@ namespace Level2.Enemies
                     {
                         // Mirror of the forward bounce: after index 0 the next index is 1, not 0
                         // again.
-                        CurrentIndex = 1;
+                        CurrentIndex = Mathf.Min(1, patrolPoints.Count - 1);
                         movingForward = true;
                     }
                 }
