@@ -32,6 +32,7 @@ public class MusicZone : MonoBehaviour
     private bool isInside = false;
     private bool hasTriggered = false;
     private Coroutine fadeCoroutine;
+    private bool disablePending = false;
     /// <summary>
     /// Captured once in Start; every fade returns to this level, so a volume changed elsewhere
     /// afterwards is overwritten by the next transition.
@@ -79,15 +80,19 @@ public class MusicZone : MonoBehaviour
         if (logEvents)
             Debug.Log($"[MusicZone] Player exited: {gameObject.name}");
 
-        // Deactivating stops this component's coroutines, so any fade it starts from here on is
-        // cut short.
-        if (disableOnExit)
-            gameObject.SetActive(false);
-
         PlayMusic(exitMusic);
         // Called straight after the exit clip; it stops that clip's fade and starts its own, so
         // when both clips are set the waterdrops clip is the one that ends up playing.
         PlayMusic(waterdropsMusic);
+
+        // Deactivating stops this component's coroutines, so a running fade finishes first.
+        if (disableOnExit)
+        {
+            if (fadeCoroutine != null)
+                disablePending = true;
+            else
+                gameObject.SetActive(false);
+        }
     }
 
     /// <summary>
@@ -169,6 +174,12 @@ public class MusicZone : MonoBehaviour
 
         musicSource.volume = originalVolume;
         fadeCoroutine = null;
+
+        if (disablePending)
+        {
+            disablePending = false;
+            gameObject.SetActive(false);
+        }
     }
 
     public void ForceEnter()

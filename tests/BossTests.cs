@@ -498,6 +498,7 @@ namespace Tests
             var outside = new AudioClip { name = "outside", length = 100 };
             var cave = new AudioClip { name = "cave", length = 100 };
             var music = ZoneScene(outside, cave, outside);
+            var zone = Find<MusicZone>().Set("disableOnExit", true);
 
             Hold("d", 24);
             Frames(10);
@@ -512,6 +513,7 @@ namespace Tests
             Seconds(1f);
             Assert.Equal(outside, music.clip);
             Assert.Equal(0.8f, music.volume);
+            Assert.False(zone.gameObject.activeSelf);   // switched off once its exit fade is done
             NoExceptions();
         }
 
