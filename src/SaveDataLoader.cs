@@ -93,16 +93,16 @@ public class SaveDataLoader : MonoBehaviour
         Debug.Log($"[SaveDataLoader] Waiting {delay}s before applying...");
         // A fixed one-second wait gives the new scene time to load and register its objects before
         // they are looked up.
-        yield return new WaitForSeconds(delay);
+        yield return new WaitForSecondsRealtime(delay);
 
         // Ждём SaveManager.Instance
         float maxWait = 3f;
         float elapsed = 0f;
-        // Time.deltaTime is summed per frame, so the wait is about three seconds of game time, not
-        // real time.
+        // Time.unscaledDeltaTime is summed per frame, so the wait is about three seconds of real
+        // time, even while paused.
         while (SaveManager.Instance == null && elapsed < maxWait)
         {
-            elapsed += Time.deltaTime;
+            elapsed += Time.unscaledDeltaTime;
             yield return null;
         }
 
@@ -146,7 +146,7 @@ public class SaveDataLoader : MonoBehaviour
                 break;
 
             attempts++;
-            yield return new WaitForSeconds(0.1f);
+            yield return new WaitForSecondsRealtime(0.1f);
         }
 
         Debug.Log($"[SaveDataLoader] Found: Stats={playerStats != null}, Mana={playerMana != null}, Inv={inventory != null}, Abilities={abilities != null}");
