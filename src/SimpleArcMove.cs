@@ -21,6 +21,7 @@ public class SimpleArcMove : MonoBehaviour
     private float t = 0f;
     private bool isMoving = false;
     private bool isWaitingForReset = false;
+    private Coroutine resetRoutine;
 
     private void Start()
     {
@@ -121,7 +122,11 @@ public class SimpleArcMove : MonoBehaviour
 
         if (autoReset)
         {
-            StartCoroutine(ResetCoroutine());
+            if (resetRoutine != null)
+            {
+                StopCoroutine(resetRoutine);
+            }
+            resetRoutine = StartCoroutine(ResetCoroutine());
         }
     }
 
@@ -129,6 +134,12 @@ public class SimpleArcMove : MonoBehaviour
     {
         isWaitingForReset = true;
         yield return new WaitForSeconds(resetDelay);
+
+        if (isMoving)
+        {
+            isWaitingForReset = false;
+            yield break;
+        }
 
         // Snaps back to the start after resetDelay.
         transform.position = startPos;
