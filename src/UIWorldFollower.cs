@@ -20,12 +20,19 @@ public class UIWorldFollower : MonoBehaviour
         if (screenPos.z > 0)
         {
             transform.position = screenPos;
+            SetVisible(true);
         }
         else
         {
-            // Nothing here turns the object back on, so once deactivated it stays hidden until
-            // other code re-enables it.
-            gameObject.SetActive(false);
+            // Hide the rendered UI without deactivating the object, so LateUpdate keeps running
+            // and shows it again once the target is back in front of the camera.
+            SetVisible(false);
         }
+    }
+
+    private void SetVisible(bool visible)
+    {
+        foreach (CanvasRenderer r in GetComponentsInChildren<CanvasRenderer>())
+            r.cull = !visible;
     }
 }

@@ -54,6 +54,12 @@ namespace UnityEngine
         public bool flipX { get; set; }
     }
 
+    /// <summary>Draws a UI element; a culled one is not drawn.</summary>
+    public class CanvasRenderer : Component
+    {
+        public bool cull { get; set; }
+    }
+
     public class Camera : Behaviour
     {
         public float orthographicSize { get; set; } = 5f;

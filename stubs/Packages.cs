@@ -23,6 +23,7 @@ namespace UnityEngine.Events
 
 namespace UnityEngine.UI
 {
+    [RequireComponent(typeof(CanvasRenderer))]
     public class Graphic : Behaviour
     {
         public Color color { get; set; } = Color.white;
@@ -77,6 +78,7 @@ namespace TMPro
         public Color color { get; set; } = Color.white;
         public void SetText(string sourceText) => text = sourceText ?? "";
     }
+    [RequireComponent(typeof(CanvasRenderer))]
     public class TextMeshProUGUI : TMP_Text { }
     public class TextMeshPro : TMP_Text { }
 }

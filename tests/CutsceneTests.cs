@@ -555,6 +555,7 @@ namespace Tests
                 target = new GameObject("Target"); target.transform.position = new Vector3(1, 0, 0);
                 var cam = Scenes.MainCamera();
                 follower = new GameObject("HealthBar");
+                follower.AddComponent<Image>();
                 var follow = follower.AddComponent<UIWorldFollower>();
                 follow.target = target.transform; follow.offset = Vector3.up; follow.cam = cam;
             });
@@ -599,7 +600,10 @@ namespace Tests
             Assert.Equal(1, guard.GetComponent<Animator>().GetInteger("state"));
             target.transform.position = new Vector3(0, 0, -20);
             Frames(1);
-            Assert.False(follower.activeSelf);
+            Assert.True(follower.activeSelf && follower.GetComponent<CanvasRenderer>().cull);
+            target.transform.position = new Vector3(1, 0, 0);
+            Frames(1);
+            Assert.False(follower.GetComponent<CanvasRenderer>().cull);
             NoExceptions();
         }
 
