@@ -84,7 +84,7 @@ namespace Tests
         private static GameObject DialoguePanel => Find<DialogueManager>().Get("dialoguePanel") as GameObject;
         private static void Submit() => Find<DialogueManager>().submitButton.Click();
 
-        // ---------- 1. NPC dialogue ----------
+        // ---------- NPC dialogue ----------
 
         [Fact]
         public void InteractKeyStartsDialogueTypesLinesAdvancesBySessionsAndSavesProgress()
@@ -147,7 +147,7 @@ namespace Tests
             NoExceptions();
         }
 
-        // ---------- 2. Hints ----------
+        // ---------- Hints ----------
 
         private static Dialogue Hint() => new Dialogue
         {
@@ -203,7 +203,7 @@ namespace Tests
             NoExceptions();
         }
 
-        // ---------- 3. Typewriter NPC ----------
+        // ---------- Typewriter NPC ----------
 
         [Fact]
         public void NpcInteractButtonTypesItsLinesAdvancesAndCloses()
@@ -252,7 +252,7 @@ namespace Tests
             NoExceptions();
         }
 
-        // ---------- 4. Signs ----------
+        // ---------- Signs ----------
 
         [Fact]
         public void SignShowsItsPromptAndTheInteractKeyShowsItsMessageUntilThePlayerLeaves()
@@ -291,7 +291,7 @@ namespace Tests
             NoExceptions();
         }
 
-        // ---------- 5. Notices ----------
+        // ---------- Notices ----------
 
         [Fact]
         public void NoticeTriggerShowsItsNoticeWhichHidesAfterItsDelayOrByHide()
@@ -326,7 +326,7 @@ namespace Tests
             NoExceptions();
         }
 
-        // ---------- 6. Localization ----------
+        // ---------- Localization ----------
 
         private static GameObject MushroomTravel(GameObject player, InputReader input)
         {
@@ -410,7 +410,7 @@ namespace Tests
             NoExceptions();
         }
 
-        // ---------- 7. Location titles ----------
+        // ---------- Location titles ----------
 
         [Fact]
         public void EnteringALocationShowsItsLocalizedTitleThatHidesAfterItsDuration()
@@ -438,7 +438,7 @@ namespace Tests
             NoExceptions();
         }
 
-        // ---------- 8. Tips ----------
+        // ---------- Tips ----------
 
         private static readonly Sprite KeyIcon = new Sprite { name = "key" }, XboxIcon = new Sprite { name = "xbox" }, PsIcon = new Sprite { name = "ps" };
 
@@ -507,7 +507,7 @@ namespace Tests
             NoExceptions();
         }
 
-        // ---------- 9. Input devices ----------
+        // ---------- Input devices ----------
 
         [Fact]
         public void TheDeviceUsedSwapsTheIconsAndHoldingTheActionFillsTheHoldButton()
@@ -554,7 +554,7 @@ namespace Tests
             NoExceptions();
         }
 
-        // ---------- 10. Title screen ----------
+        // ---------- Title screen ----------
 
         [Fact]
         public void FirstPressOnTheTitleStartsTheIntroOncePlaysItsEffectAndShowsSkipAfterItsDelay()
