@@ -153,7 +153,7 @@ namespace Tests
             // Hits land through IDamageable: health, mana for the player, the flash.
             HitBossUntil(combat, 2);
             Assert.Equal(2, combat.currentBossHealth);
-            Assert.True(Player.GetComponent<PlayerMana>().CurrentMana >= 2 * 15);
+            Assert.True(Player.GetComponent<PlayerMana>().CurrentMana >= 2 * combat.manaPerHit);
             Assert.Equal(Color.white, boss.GetComponentInChildren<SpriteRenderer>().material.GetColor("_FlashColor"));
             Assert.True(combat.isSecondStage);
 
@@ -303,7 +303,7 @@ namespace Tests
             Scene(() =>
             {
                 var player = NewPlayer(new Vector3(0, 0.8f, 0));
-                var ground = Scenes.Ground();
+                Scenes.Ground();
                 mini = Box("MiniStone", new Vector3(7, 0.5f, 0), new Vector2(1, 1), "Boss");
                 mini.AddComponent<Rigidbody2D>().constraints = RigidbodyConstraints2D.FreezeRotation;
                 mini.AddComponent<SpriteRenderer>();

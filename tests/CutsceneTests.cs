@@ -88,7 +88,8 @@ namespace Tests
 
             var submit = Find<DialogueManager>().submitButton;
             for (int i = 0; i < 3; i++) { submit.Click(); Frames(1); }
-            Assert.Equal(100, player.GetComponent<PlayerMana>().CurrentMana);
+            var mana = player.GetComponent<PlayerMana>();
+            Assert.Equal(mana.MaxMana, mana.CurrentMana);
             Frames(2);
             Assert.Equal("disappear", charlie.GetComponent<Animator>().CurrentState);
             charlie.SendMessage("Dissapear");
@@ -143,11 +144,11 @@ namespace Tests
                 Play(out var input, out playerCam);
                 eventCam = new GameObject("EventCamera").AddComponent<CinemachineCamera>();
                 shapeless = new GameObject("Shapeless"); block = new GameObject("Block");
-                Trigger("ShapelessZone", new Vector2(0, 0)).AddComponent<ShaplessTrigger>().Set("shapeless", shapeless).Set("block", block);
+                Trigger("ShapelessZone", Vector2.zero).AddComponent<ShaplessTrigger>().Set("shapeless", shapeless).Set("block", block);
                 anim = new GameObject("ShapelessAnim");
                 spirit1 = new GameObject("Spirit1"); spirit2 = new GameObject("Spirit2");
                 flying = new GameObject("Flying"); gambler = new GameObject("Gambler");
-                var zone = Trigger("AppearZone", new Vector2(0, 0));
+                var zone = Trigger("AppearZone", Vector2.zero);
                 startZone = zone.GetComponent<Collider2D>();
                 zone.AddComponent<ShapeLessFirstAppear>().Set("inputReader", input).Set("playerCamera", playerCam).Set("eventCamera", eventCam)
                     .Set("flyong", flying).Set("gambler", gambler).Set("shapeLessAnim", anim);

@@ -181,15 +181,15 @@ namespace Tests
         [Fact]
         public void RespawnPutsKilledEnemiesBackAliveAtTheirStartAndResetsRocks()
         {
-            GameObject l1 = null, l2 = null, spikes = null; FallingRock rock = null;
+            GameObject level1Enemy = null, level2Enemy = null, spikes = null; FallingRock rock = null;
             Scene(() =>
             {
                 Scenes.Ground(); var player = PlayerAt(0);
                 new GameObject("Level1Manager").AddComponent<Level1Manager>();
-                l1 = Level1Enemy(6, player); l1.AddComponent<EnemyRespawn>();
-                l1.GetComponent<EnemyBehaviorTry2>().detectionRadius = 1;
-                l2 = Object.Instantiate(Level2EnemyPrefab("Slime", 1), new Vector3(9, 0.5f, 0), Quaternion.identity);
-                l2.AddComponent<Rigidbody2D>(); l2.AddComponent<EnemyRespawnLevel2>();
+                level1Enemy = Level1Enemy(6, player); level1Enemy.AddComponent<EnemyRespawn>();
+                level1Enemy.GetComponent<EnemyBehaviorTry2>().detectionRadius = 1;
+                level2Enemy = Object.Instantiate(Level2EnemyPrefab("Slime", 1), new Vector3(9, 0.5f, 0), Quaternion.identity);
+                level2Enemy.AddComponent<Rigidbody2D>(); level2Enemy.AddComponent<EnemyRespawnLevel2>();
                 spikes = new GameObject("Spikes");
                 foreach (var x in new[] { 6f, 9f }) Zone("Spike", x, 1).transform.SetParent(spikes.transform, true);
                 foreach (var zone in spikes.GetComponentsInChildren<BoxCollider2D>()) zone.gameObject.AddComponent<DamageZone>();
@@ -198,18 +198,18 @@ namespace Tests
             });
             Seconds(2);
             spikes.SetActive(false);
-            l1.GetComponentInChildren<EnemyAnimationBehabior>().SendMessage("EnemyInActive");
-            Assert.False(l1.activeSelf);
-            Assert.True(l2.GetComponent<EnemyHealth>().IsDead);
+            level1Enemy.GetComponentInChildren<EnemyAnimationBehabior>().SendMessage("EnemyInActive");
+            Assert.False(level1Enemy.activeSelf);
+            Assert.True(level2Enemy.GetComponent<EnemyHealth>().IsDead);
             Assert.False(rock.GetComponent<SpriteRenderer>().enabled);
 
             Die().SendMessage("RespawnPlayer");
             Frames(1);
-            Assert.True(l1.activeSelf);
-            Assert.Equal(6, l1.transform.position.x, 2);
-            Assert.Equal(2, l1.GetComponent<DamageableObject>().currentHealth);
-            Assert.False(l2.GetComponent<EnemyHealth>().IsDead);
-            Assert.Equal(9, l2.transform.position.x, 2);
+            Assert.True(level1Enemy.activeSelf);
+            Assert.Equal(6, level1Enemy.transform.position.x, 2);
+            Assert.Equal(2, level1Enemy.GetComponent<DamageableObject>().currentHealth);
+            Assert.False(level2Enemy.GetComponent<EnemyHealth>().IsDead);
+            Assert.Equal(9, level2Enemy.transform.position.x, 2);
             Assert.True(rock.GetComponent<SpriteRenderer>().enabled);
             Assert.Equal(7, rock.transform.position.y);
             NoExceptions();
