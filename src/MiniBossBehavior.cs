@@ -89,12 +89,12 @@ public class MiniBossBehavior : MonoBehaviour
             spriteRenderer.color = Color.red;
             if (damageEffect != null)
             {
-                ParticleSystem deathEff = Instantiate(
+                ParticleSystem damageEff = Instantiate(
                     damageEffect,
                     transform.position,
                     Quaternion.identity
                 );
-                deathEff.Play();
+                damageEff.Play();
             }
             Debug.Log("MiniBoss получает урон от игрока");
             StartCoroutine(ResetMiniBossColor());

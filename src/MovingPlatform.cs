@@ -14,7 +14,7 @@ public class MovingPlatform : MonoBehaviour
 
     private Vector2 previousPosition;
     private Rigidbody2D rb;
-    private int i;
+    private int currentWaypointIndex;
 
     private void Start()
     {
@@ -39,17 +39,17 @@ public class MovingPlatform : MonoBehaviour
         if (waypoints.Length == 0)
             return rb.position;
 
-        Vector2 target = waypoints[i].position;
+        Vector2 target = waypoints[currentWaypointIndex].position;
 
         // Проверяем с небольшим буфером, чтобы учесть потенциальный дрейф
         if (Vector2.Distance(rb.position, target) < 0.1f)
         {
-            i++;
+            currentWaypointIndex++;
             // Wraps to the first waypoint, so the path is a closed loop.
-            if (i == waypoints.Length)
-                i = 0;
+            if (currentWaypointIndex == waypoints.Length)
+                currentWaypointIndex = 0;
 
-            target = waypoints[i].position;
+            target = waypoints[currentWaypointIndex].position;
         }
 
         return Vector2.MoveTowards(rb.position, target, speed * Time.fixedDeltaTime);

@@ -116,10 +116,10 @@ public class OrbsAnimEvents : MonoBehaviour
     }
     public void PlayStars()
     {
-        foreach (ParticleSystem orb in stars)
+        foreach (ParticleSystem star in stars)
         {
             // Entries of stars are not null-checked.
-            orb.Play();
+            star.Play();
         }
     }
     public void PlayFlash()

@@ -31,8 +31,7 @@ public class SniffController : MonoBehaviour
     {
         if (currentZone == null) return;
 
-        bool sniffPressed = inputReader.SniffHeld;
-        if (!sniffPressed) return;
+        if (!inputReader.SniffHeld) return;
 
         // A failed CanActivate does not use up the cooldown.
         if (!currentZone.CanActivate()) return;

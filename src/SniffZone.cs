@@ -67,9 +67,8 @@ public class SniffZone : MonoBehaviour
             if (nose != null)
             {
                 
-                Animator _animatorComponent = nose.GetComponent<Animator>();
                 // Assumes the nose has an Animator; a missing one throws here.
-                _animatorComponent.Play("nose_anim");
+                nose.GetComponent<Animator>().Play("nose_anim");
             }
 
             if (pickupZone != null)

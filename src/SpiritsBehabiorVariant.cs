@@ -17,8 +17,8 @@ public class SpiritsBehabiorVariant : MonoBehaviour
     [SerializeField] private Vector2 minBounds;
     [SerializeField] private Vector2 maxBounds;
     
-    private float timescaleValue;
-    private float value;
+    private float zigzagFrequency;
+    private float zigzagAmplitude;
 
     [Header("Transparency")]
     [SerializeField] private float minAlpha = 0.0f;
@@ -46,8 +46,8 @@ public class SpiritsBehabiorVariant : MonoBehaviour
     {
         ChooseNewPoint();
         ChooseNewAlpha();
-        timescaleValue = Random.Range(2f, 5f);
-        value = Random.Range(0.2f, 0.8f);
+        zigzagFrequency = Random.Range(2f, 5f);
+        zigzagAmplitude = Random.Range(0.2f, 0.8f);
         
         // Randomize scale on start
         float randomScale = Random.Range(minScale, maxScale);
@@ -88,9 +88,9 @@ public class SpiritsBehabiorVariant : MonoBehaviour
 
         // Zigzag offset (perpendicular)
         Vector2 zigzagDir = new Vector2(-direction.y, direction.x);
-        // The offset swings between -value and +value. With timescaleValue 2, one full swing takes
+        // The offset swings between -zigzagAmplitude and +zigzagAmplitude. With zigzagFrequency 2, one full swing takes
         // about 3.1 s.
-        float zigzagOffset = Mathf.Sin(Time.time * timescaleValue) * value;
+        float zigzagOffset = Mathf.Sin(Time.time * zigzagFrequency) * zigzagAmplitude;
 
         // Combine zigzag + target direction
         Vector2 finalDirection = (direction + zigzagDir * zigzagOffset);
