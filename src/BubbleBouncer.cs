@@ -346,10 +346,10 @@ public class BubbleBouncer : MonoBehaviour
         // value.
         transform.localScale = Vector3.one;
 
-        BubbleGlowPulse scalePulse = GetComponent<BubbleGlowPulse>();
-        if (scalePulse != null)
+        BubbleGlowPulse glowPulse = GetComponent<BubbleGlowPulse>();
+        if (glowPulse != null)
         {
-            scalePulse.ResetBubble();
+            glowPulse.ResetBubble();
         }
 
         if (movementCoroutine != null)

@@ -116,7 +116,7 @@ public class Controller : MonoBehaviour {
     public bool IsGrounded() {
         
 
-        Vector2 centerPos = (Vector2)groundCheck.position;
+        Vector2 centerPos = groundCheck.position;
 
         // Смещаем лучи чуть выше (на 0.05f), чтобы гарантировать старт внутри объекта
         Vector2 leftRayOrigin = centerPos + (Vector2.left * (groundCheckWidth / 2f)) + (Vector2.up * 0.05f); 

@@ -74,10 +74,10 @@ public class DeathAnimEvents : MonoBehaviour
         if (player != null)
         {
             // launch in opposite direction of the player
-            float dirToPlayer = transform.position.x - player.transform.position.x;
+            float awayFromPlayerX = transform.position.x - player.transform.position.x;
             // Example: enemy at x 5 and player at x 3 gives +2, so the launch is rightward.
             // Standing exactly level also launches right.
-            forceDirX = dirToPlayer >= 0f ? groundArcForceX : -groundArcForceX;
+            forceDirX = awayFromPlayerX >= 0f ? groundArcForceX : -groundArcForceX;
         }
 
         rb.AddForce(new Vector2(forceDirX, groundArcForceY), ForceMode2D.Impulse);

@@ -91,10 +91,10 @@ public class HealthUI : MonoBehaviour
         if (temporary > previousTemporary && temporary > 0)
         {
             // Only the last temporary coin flashes, even when several were added at once.
-            int firstNewTempIndex = current + temporary - 1; // последний из новых временных слотов
-            if (firstNewTempIndex >= 0 && firstNewTempIndex < lifeIcons.Count)
+            int lastNewTempIndex = current + temporary - 1; // последний из новых временных слотов
+            if (lastNewTempIndex >= 0 && lastNewTempIndex < lifeIcons.Count)
             {
-                lifeIcons[firstNewTempIndex].PlayAddMaxHealth();
+                lifeIcons[lastNewTempIndex].PlayAddMaxHealth();
             }
         }
 

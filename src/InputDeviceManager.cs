@@ -122,7 +122,7 @@ public class InputDeviceManager : MonoBehaviour
             {
                 // product or manufacturer may be null, so ToLower can throw; the catch skips this
                 // stage and goes on to the name checks.
-                var deviceDescription = ((InputDevice)gamepad).description;
+                var deviceDescription = gamepad.description;
                 string product = deviceDescription.product.ToLower();
                 string manufacturer = deviceDescription.manufacturer.ToLower();
 

@@ -55,8 +55,7 @@ public class LearningSystem : MonoBehaviour
         currentActionName = actionName;
 
         // Локализуем текст
-        string localizedText = GetLocalizedText(localizationKey);
-        learningText.text = localizedText;
+        learningText.text = GetLocalizedText(localizationKey);
         
         // Обновляем иконку кнопки
         UpdateButtonIcon();
@@ -89,8 +88,7 @@ public class LearningSystem : MonoBehaviour
         currentActionName = null;
 
         // Локализуем текст
-        string localizedText = GetLocalizedText(localizationKey);
-        learningText.text = localizedText;
+        learningText.text = GetLocalizedText(localizationKey);
         buttonImage.sprite = buttonSprite;
         // A null sprite hides the image instead of showing an empty one.
         buttonImage.enabled = buttonSprite != null;

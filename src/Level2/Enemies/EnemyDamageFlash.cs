@@ -83,7 +83,6 @@ namespace Level2.Enemies
         /// </summary>
         private void OnDisable()
         {
-            Color _ = flashColor;
             ResetFlash();
         }
     }

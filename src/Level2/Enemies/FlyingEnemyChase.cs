@@ -304,7 +304,7 @@ namespace Level2.Enemies
 
         private void DrawAreaGizmo()
         {
-            Vector2 center = areaCenterPoint != null ? (Vector2)areaCenterPoint.position : (Vector2)transform.position;
+            Vector2 center = areaCenterPoint != null ? areaCenterPoint.position : transform.position;
 
             Gizmos.color = areaColor;
             Vector3 size = new Vector3(areaSize.x, areaSize.y, 0);

@@ -197,8 +197,7 @@ namespace Level2.Enemies
                 ParticleSystem flash = Instantiate(muzzleFlash, firePoint.position, Quaternion.identity);
                 flash.Play();
 
-                float duration = flash.main.duration;
-                Destroy(flash.gameObject, duration);
+                Destroy(flash.gameObject, flash.main.duration);
             }
         }
 
