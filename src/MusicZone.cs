@@ -41,7 +41,7 @@ public class MusicZone : MonoBehaviour
 
     private void Start()
     {
-        if (musicSource == null && musicSource == null)
+        if (musicSource == null)
         {
             Debug.LogWarning("[MusicZone] AudioSource not found! Please assign one.");
             return;
