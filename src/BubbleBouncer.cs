@@ -61,7 +61,8 @@ public class BubbleBouncer : MonoBehaviour
             audioSource = gameObject.AddComponent<AudioSource>();
 
         // The radius comes from the scale, so it must be worked out again after the spawner sets a
-        // random size; StartMovement does that on each launch, before the appear animation.
+        // random size; OnEnable does that on each activation. Once movement has begun, the appear
+        // animation has already shrunk the scale, so the radius from OnEnable is kept.
         if (movementCoroutine == null)
             UpdateRadius();
         lifeTimer = lifetime;
@@ -379,7 +380,6 @@ public class BubbleBouncer : MonoBehaviour
             StopCoroutine(movementCoroutine);
 
         startPosition = transform.position;
-        UpdateRadius();
         movementCoroutine = StartCoroutine(MoveBubbleCoroutine());
     }
 
