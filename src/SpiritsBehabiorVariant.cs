@@ -88,8 +88,8 @@ public class SpiritsBehabiorVariant : MonoBehaviour
 
         // Zigzag offset (perpendicular)
         Vector2 zigzagDir = new Vector2(-direction.y, direction.x);
-        // The offset swings between -zigzagAmplitude and +zigzagAmplitude. With zigzagFrequency 2, one full swing takes
-        // about 3.1 s.
+        // The offset swings between -zigzagAmplitude and +zigzagAmplitude. With zigzagFrequency 2,
+        // one full swing takes about 3.1 s.
         float zigzagOffset = Mathf.Sin(Time.time * zigzagFrequency) * zigzagAmplitude;
 
         // Combine zigzag + target direction
