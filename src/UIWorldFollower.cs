@@ -6,6 +6,8 @@ public class UIWorldFollower : MonoBehaviour
     public Vector3 offset;
     public Camera cam;
 
+    private bool hidden;
+
     private void LateUpdate()
     {
         if (target == null)
@@ -20,18 +22,21 @@ public class UIWorldFollower : MonoBehaviour
         if (screenPos.z > 0)
         {
             transform.position = screenPos;
-            SetVisible(true);
+            if (hidden)
+                SetVisible(true);
         }
         else
         {
             // Hide the rendered UI without deactivating the object, so LateUpdate keeps running
             // and shows it again once the target is back in front of the camera.
-            SetVisible(false);
+            if (!hidden)
+                SetVisible(false);
         }
     }
 
     private void SetVisible(bool visible)
     {
+        hidden = !visible;
         foreach (CanvasRenderer r in GetComponentsInChildren<CanvasRenderer>())
             r.cull = !visible;
     }
