@@ -42,8 +42,9 @@ public class SpriteFlipper : MonoBehaviour
     }
 
     /// <summary>
-    /// Direction comes from the change in position since last frame. Moves with sqrMagnitude at or
-    /// below 0.001, about 0.032 units, are treated as standing still, and the last facing is kept.
+    /// Direction comes from the change in position since the facing last followed movement. Moves
+    /// that add up to a sqrMagnitude at or below 0.001, about 0.032 units, are treated as standing
+    /// still, and the last facing is kept; slow movement therefore turns it once it has covered that.
     /// </summary>
     void Update()
     {
@@ -69,13 +70,13 @@ public class SpriteFlipper : MonoBehaviour
                     HandleRotate();
                     break;
             }
+
+            lastPosition = transform.position;
         }
         else
         {
             wasMoving = false;
         }
-
-        lastPosition = transform.position;
     }
 
     private void HandleFlip()

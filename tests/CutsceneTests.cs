@@ -520,7 +520,7 @@ namespace Tests
         public void AmbientMoversDriftSpinPulseFollowAndPlayAsTheirCodeSays()
         {
             GameObject spiritSpawner = null, spirit = null, variant = null, patrol = null, patrolCenter = null, arc = null, spinner = null, lamp = null, guard = null,
-                water = null, sniff = null, glow = null, goldOrb = null, follower = null, target = null;
+                water = null, sniff = null, glow = null, goldOrb = null, follower = null, target = null, slowArc = null;
             Scene(() =>
             {
                 var player = new GameObject("Player") { tag = "Player" };
@@ -539,6 +539,10 @@ namespace Tests
                 var end = new GameObject("ArcEnd"); end.transform.position = new Vector3(-4, 5, 0);
                 arc.AddComponent<SimpleArcMove>().Set("endPoint", end.transform);
                 arc.AddComponent<SpriteFlipper>().Set("rotationMode", SpriteFlipper.RotationMode.Flip);
+                slowArc = SpriteObject("SlowArc", new Vector3(0, 8, 0));
+                var slowEnd = new GameObject("SlowArcEnd"); slowEnd.transform.position = new Vector3(-1, 8, 0);
+                slowArc.AddComponent<SimpleArcMove>().Set("endPoint", slowEnd.transform).Set("speed", 1f).Set("height", 0f);
+                slowArc.AddComponent<SpriteFlipper>().Set("rotationMode", SpriteFlipper.RotationMode.Flip);
                 spinner = new GameObject("Spinner");
                 spinner.AddComponent<RotateSprite>();
                 lamp = new GameObject("Lamp"); guard = new GameObject("Guard");
@@ -566,6 +570,7 @@ namespace Tests
             Assert.False(lamp.activeSelf);
             Assert.Equal(1, guard.GetComponent<Animator>().GetInteger("state"));
             arc.SendMessage("ArcMove");
+            slowArc.SendMessage("ArcMove");
             GameObject.Find("FloatLamp").SendMessage("MovingGuard");
             Assert.True(lamp.activeSelf);
             Assert.Equal(2, guard.GetComponent<Animator>().GetInteger("state"));
@@ -576,6 +581,7 @@ namespace Tests
             Seconds(0.25f);
             Assert.Equal(7f, arc.transform.position.y, 1);
             Assert.True(arc.GetComponent<SpriteRenderer>().flipX);
+            Assert.True(slowArc.GetComponent<SpriteRenderer>().flipX);
             Seconds(0.25f);
             Assert.Equal(-4f, spirit.transform.position.x, 1);
             Assert.True(spirit.GetComponent<SpriteRenderer>().flipX);
