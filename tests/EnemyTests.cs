@@ -261,6 +261,7 @@ namespace Tests
             Frames(2);
             Assert.Equal(4, stats.currentHealth);
             Assert.True(enemy.GetComponent<EnemyPushBack>().IsPushing());
+            Assert.False(enemy.GetComponent<EnemyChasePlayer>().enabled);
             enemy.SendMessage("DisableHitbox");
             enemy.SendMessage("OnAttackFinished");
             Assert.False(enemy.GetComponent<EnemyTriangleAttack>().IsAttacking);

@@ -4,8 +4,9 @@ namespace Level2.Enemies
 {
     /// <summary>
     /// Switches a ground enemy between patrol and chase, or a flying enemy's chase on and off, by
-    /// toggling their enabled flags every frame. It works with a small radius to notice the player
-    /// and a larger one to keep chasing, so the state does not flicker at one edge.
+    /// toggling their enabled flags every frame outside a push. It works with a small radius to
+    /// notice the player and a larger one to keep chasing, so the state does not flicker at one
+    /// edge.
     /// </summary>
     public class EnemyPlayerDetection : MonoBehaviour
     {
@@ -30,6 +31,7 @@ namespace Level2.Enemies
         [SerializeField] private bool showGizmos = true;
 
         private float currentRadius;
+        private EnemyPushBack pushBack;
         public bool IsPlayerDetected { get; private set; } = false;
         public Transform Player { get; private set; } = null;
         private void Awake()
@@ -44,6 +46,7 @@ namespace Level2.Enemies
                 enemyGroundPatrol = GetComponent<EnemyGroundPatrol>();
             if (isFlying && flyingEnemyChase == null)
                 flyingEnemyChase = GetComponent<FlyingEnemyChase>();
+            pushBack = GetComponent<EnemyPushBack>();
 
         }
 
@@ -54,6 +57,11 @@ namespace Level2.Enemies
         /// </summary>
         private void Update()
         {
+            // A push has switched the movement scripts off for its duration; EnemyPushBack turns
+            // them back on when it ends.
+            if (pushBack != null && pushBack.IsPushing())
+                return;
+
             if (Player == null)
             {
                 currentRadius = detectRadius;
@@ -79,7 +87,7 @@ namespace Level2.Enemies
 
                 // The component flags are written again on every frame the player is absent, so
                 // any other script that enables chase or disables patrol is overridden on the next
-                // Update.
+                // Update outside a push.
                 if (!detected)
                 {
                     IsPlayerDetected = false;
