@@ -33,7 +33,7 @@ public class UIManager : MonoBehaviour
         if (currentPanel != null)
         {
             currentPanel.Close();
-            // Close already enables gameplay input; this then switches input to inventory.
+            // Close already enables gameplay input; this only turns the Inventory map on beside it.
             inputReader.EnableInventory();
             Debug.Log(currentPanel);
             currentPanel = null;
