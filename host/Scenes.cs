@@ -18,8 +18,12 @@ namespace Host
     {
         public static readonly string[] PlayScenes = { "Intro", "Level1", "Level2" };
 
+        /// <summary>One actions asset for every scene of a run, as Unity loads an asset once.</summary>
+        private static UnityEngine.InputSystem.InputActionAsset actions;
+
         public static void Register()
         {
+            actions = Wiring.Actions();
             SceneManager.RegisterScene("MainMenu", BuildMainMenu);
             foreach (var name in PlayScenes) SceneManager.RegisterScene(name, BuildPlayScene);
         }
@@ -193,7 +197,7 @@ namespace Host
             var agroBox = agro.AddComponent<BoxCollider2D>();
             agroBox.size = new Vector2(0.8f, 1.6f);
             agroBox.isTrigger = true;
-            var input = player.AddComponent<InputReader>().Set("actions", Wiring.Actions());
+            var input = player.AddComponent<InputReader>().Set("actions", actions);
             var animator = player.AddComponent<Animator>();
             foreach (var flag in new[] { "IsGrounded", "isDead", "isFalling", "isJumping" })
                 animator.AddParameter(flag, AnimatorControllerParameterType.Bool);

@@ -65,15 +65,15 @@ public class InputReader : MonoBehaviour
 
 
         // Holds the last value until the action is canceled, which resets it to zero.
-        playerMap.FindAction("Move").performed += ctx => Move = ctx.ReadValue<Vector2>();
-        playerMap.FindAction("Move").canceled += ctx => Move = Vector2.zero;
+        playerMap.FindAction("Move").performed += OnMove;
+        playerMap.FindAction("Move").canceled += OnMoveCanceled;
 
         // started rather than performed, so the press is recorded on first contact.
         playerMap.FindAction("Jump").started += OnJumpStarted;
         playerMap.FindAction("Jump").canceled += OnJumpCanceled;
 
-        playerMap.FindAction("Attack").performed += ctx => AttackPressed = true;
-        playerMap.FindAction("RubAttack").performed += ctx => RubAttackPressed = true;
+        playerMap.FindAction("Attack").performed += OnAttack;
+        playerMap.FindAction("RubAttack").performed += OnRubAttack;
 
         playerMap.FindAction("Interact").performed += OnInteract;
         playerMap.FindAction("InteractWith").performed += OnInteractWith;
@@ -87,28 +87,72 @@ public class InputReader : MonoBehaviour
 
 
         // ----- It should work in UI Maps ------
-        uiMap.FindAction("Submit").performed += ctx => SubmitPressed = true;
+        uiMap.FindAction("Submit").performed += OnSubmit;
         // Submit and Cancel fire only while the UI map is enabled.
-        uiMap.FindAction("Cancel").performed += ctx => CancelPressed = true;
+        uiMap.FindAction("Cancel").performed += OnCancel;
 
-        playerMap.FindAction("Heal").performed += ctx => HealHeld = true;
-        playerMap.FindAction("Heal").canceled += ctx => HealHeld = false;
+        playerMap.FindAction("Heal").performed += OnHealStarted;
+        playerMap.FindAction("Heal").canceled += OnHealCanceled;
         
 
-        GlobalUI.FindAction("Pause").performed += ctx => PausePressed = true;
+        GlobalUI.FindAction("Pause").performed += OnPause;
         
         lookAction = playerMap.FindAction("Look");
 
 
-        uiMap.FindAction("NextTab").performed += ctx => NextTabPressed?.Invoke();
-        uiMap.FindAction("PreviousTab").performed += ctx => PreviousTabPressed?.Invoke();
+        uiMap.FindAction("NextTab").performed += OnNextTab;
+        uiMap.FindAction("PreviousTab").performed += OnPreviousTab;
 
-        inventoryMap.FindAction("Inventory").performed += ctx => InventoryToggleEvent?.Invoke();
+        inventoryMap.FindAction("Inventory").performed += OnInventory;
 
-        playerMap.FindAction("DPadDown").performed += ctx => QuickNextPressed = true;
-        playerMap.FindAction("DPadUp").performed += ctx => QuickUsePressed = true;
+        playerMap.FindAction("DPadDown").performed += OnDPadDown;
+        playerMap.FindAction("DPadUp").performed += OnDPadUp;
 
     }
+
+    /// <summary>
+    /// The asset outlives this reader (a scene load keeps it for the next one), so every handler
+    /// is taken off again; otherwise each dead reader would stay attached and keep running.
+    /// </summary>
+    private void OnDestroy()
+    {
+        playerMap.FindAction("Move").performed -= OnMove;
+        playerMap.FindAction("Move").canceled -= OnMoveCanceled;
+        playerMap.FindAction("Jump").started -= OnJumpStarted;
+        playerMap.FindAction("Jump").canceled -= OnJumpCanceled;
+        playerMap.FindAction("Attack").performed -= OnAttack;
+        playerMap.FindAction("RubAttack").performed -= OnRubAttack;
+        playerMap.FindAction("Interact").performed -= OnInteract;
+        playerMap.FindAction("InteractWith").performed -= OnInteractWith;
+        playerMap.FindAction("Sniff").performed -= OnSniffStarted;
+        playerMap.FindAction("Sniff").canceled -= OnSniffCanceled;
+        playerMap.FindAction("SniffInteract").performed -= OnSniffInteract;
+        uiMap.FindAction("Submit").performed -= OnSubmit;
+        uiMap.FindAction("Cancel").performed -= OnCancel;
+        playerMap.FindAction("Heal").performed -= OnHealStarted;
+        playerMap.FindAction("Heal").canceled -= OnHealCanceled;
+        GlobalUI.FindAction("Pause").performed -= OnPause;
+        uiMap.FindAction("NextTab").performed -= OnNextTab;
+        uiMap.FindAction("PreviousTab").performed -= OnPreviousTab;
+        inventoryMap.FindAction("Inventory").performed -= OnInventory;
+        playerMap.FindAction("DPadDown").performed -= OnDPadDown;
+        playerMap.FindAction("DPadUp").performed -= OnDPadUp;
+    }
+
+    private void OnMove(InputAction.CallbackContext ctx) => Move = ctx.ReadValue<Vector2>();
+    private void OnMoveCanceled(InputAction.CallbackContext ctx) => Move = Vector2.zero;
+    private void OnAttack(InputAction.CallbackContext ctx) => AttackPressed = true;
+    private void OnRubAttack(InputAction.CallbackContext ctx) => RubAttackPressed = true;
+    private void OnSubmit(InputAction.CallbackContext ctx) => SubmitPressed = true;
+    private void OnCancel(InputAction.CallbackContext ctx) => CancelPressed = true;
+    private void OnHealStarted(InputAction.CallbackContext ctx) => HealHeld = true;
+    private void OnHealCanceled(InputAction.CallbackContext ctx) => HealHeld = false;
+    private void OnPause(InputAction.CallbackContext ctx) => PausePressed = true;
+    private void OnNextTab(InputAction.CallbackContext ctx) => NextTabPressed?.Invoke();
+    private void OnPreviousTab(InputAction.CallbackContext ctx) => PreviousTabPressed?.Invoke();
+    private void OnInventory(InputAction.CallbackContext ctx) => InventoryToggleEvent?.Invoke();
+    private void OnDPadDown(InputAction.CallbackContext ctx) => QuickNextPressed = true;
+    private void OnDPadUp(InputAction.CallbackContext ctx) => QuickUsePressed = true;
 
     /// <summary>
     /// One-frame flags are cleared after all Update calls, so each stays true for exactly one frame

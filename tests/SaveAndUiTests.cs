@@ -121,6 +121,8 @@ namespace Tests
             Program.Run("click Restart");
             Assert.Equal(("Level1", 1f), (SceneManager.GetActiveScene().name, Time.timeScale));
             Assert.Equal(0f, Player.transform.position.x, 1);
+            Press("j");
+            Assert.False(input.AttackPressed);
             Press("escape");
             Program.Run("click Main Menu");
             Assert.Equal(("MainMenu", 1f), (SceneManager.GetActiveScene().name, Time.timeScale));
