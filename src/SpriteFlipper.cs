@@ -44,7 +44,7 @@ public class SpriteFlipper : MonoBehaviour
     /// <summary>
     /// Direction comes from the change in position since the facing last followed movement. Moves
     /// that add up to a sqrMagnitude at or below 0.001, about 0.032 units, are treated as standing
-    /// still, and the last facing is kept; slow movement therefore turns it once it has covered that.
+    /// still, and the last facing is kept; slow movement turns it once it has covered that much.
     /// </summary>
     void Update()
     {
